@@ -1,0 +1,97 @@
+#pragma warning disable 1591, 0612, 3021
+#region Designer generated code
+
+using pb = global::ProtoBuf;
+using global::System;
+using global::System.Collections.Generic;
+namespace ixtador
+{
+    /// <summary>
+    /// Live PvP sync message. Both lists are repeated fields, so an empty list writes nothing and
+    /// reads back as empty, never null.
+    /// </summary>
+    [global::System.Serializable, pb::ProtoContract(Name=@"OnlinePVPSyn")]
+    public class OnlinePVPSyn : pb::IExtensible
+    {
+        public OnlinePVPSyn() {}
+
+        /// <summary>
+        /// Getter-only and readonly, so protobuf-net fills this existing list on read. Callers must
+        /// Clear it before reusing an instance, or the old entries stay.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<int> _hp = new global::System.Collections.Generic.List<int>();
+        /// <summary>
+        /// TwosComplement is a plain varint, so a negative hp costs ten bytes on the wire. For
+        /// example, -1 takes 10 bytes where 1 takes 1.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, Name=@"hp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> hp
+        {
+            get { return _hp; }
+        }
+  
+        /// <summary>
+        /// Entries are written and read in list order, so the receiver sees the commands in the
+        /// sender's order.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<global::ixtador.OnlinePVPCommand> _command = new global::System.Collections.Generic.List<global::ixtador.OnlinePVPCommand>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"command", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::ixtador.OnlinePVPCommand> command
+        {
+            get { return _command; }
+        }
+        #region IExtensible
+        /// <summary>
+        /// Returning null means no extension store, so fields with unknown numbers are dropped on
+        /// read. Re-sending a decoded message therefore loses them.
+        /// </summary>
+        pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+            { return null; }
+        #endregion
+
+    }
+
+    /// <summary>
+    /// One PvP command. type and opt are always written, even when zero. param carries any number
+    /// of extra ints.
+    /// </summary>
+    [global::System.Serializable, pb::ProtoContract(Name=@"OnlinePVPCommand")]
+    public class OnlinePVPCommand : pb::IExtensible
+    {
+        public OnlinePVPCommand() {}
+        
+        private int _type;
+        /// <summary>
+        /// IsRequired makes protobuf-net write 0 rather than skip it. A reader that enforces
+        /// required fields rejects a message without it.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private int _opt;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"opt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int opt
+        {
+            get { return _opt; }
+            set { _opt = value; }
+        }
+        private readonly global::System.Collections.Generic.List<int> _param = new global::System.Collections.Generic.List<int>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"param", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public global::System.Collections.Generic.List<int> param
+        {
+            get { return _param; }
+        }
+        #region IExtensible
+        pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
+            { return null; }
+        #endregion
+
+    }
+
+}
+
+#endregion
+#pragma warning restore 1591, 0612, 3021

@@ -1,0 +1,49 @@
+namespace ixtador
+{
+    using System;
+    using ProtoBuf;
+
+    /// <summary>
+    /// Config row pairing an id with a notice string. Both fields are required, so a row without
+    /// its text fails to load instead of yielding null.
+    /// </summary>
+    [Serializable, ProtoContract(Name="RollingNoticeConfig")]
+    public class RollingNoticeConfig : IExtensible
+    {
+        private int _id;
+        private string _sys_string;
+
+        [ProtoMember(1, IsRequired=true, Name="id", DataFormat=DataFormat.TwosComplement)]
+        public int id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+        [ProtoMember(2, IsRequired=true, Name="sys_string", DataFormat=DataFormat.Default)]
+        public string sys_string
+        {
+            get
+            {
+                return this._sys_string;
+            }
+            set
+            {
+                this._sys_string = value;
+            }
+        }
+
+        /// <summary>
+        /// No extension storage; unrecognised fields are dropped.
+        /// </summary>
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return null;
+        }
+    }
+}

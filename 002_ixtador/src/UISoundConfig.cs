@@ -1,0 +1,47 @@
+using System;
+using ProtoBuf;
+
+namespace ixtador {
+    /// <summary>
+    /// Keyed by idx, not id. Both desc and name are strings, and since they are required, null
+    /// values may not serialize like empty strings.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"UISoundConfig")]
+	public class UISoundConfig  : IExtensible
+	{
+		private int _idx;
+		
+		private string _desc;
+		
+		private string _name;
+		
+		[ProtoMember(1, IsRequired = true, Name=@"idx", DataFormat = DataFormat.TwosComplement)]
+		public int idx
+		{
+			get { return _idx; }
+			set { _idx = value; }
+		}
+		
+		[ProtoMember(2, IsRequired = true, Name=@"desc", DataFormat = DataFormat.Default)]
+		public string desc
+		{
+			get { return _desc; }
+			set { _desc = value; }
+		}
+		
+		[ProtoMember(3, IsRequired = true, Name=@"name", DataFormat = DataFormat.Default)]
+		public string name
+		{
+			get { return _name; }
+			set { _name = value; }
+		}
+		
+		/// <summary>
+		/// Unknown fields are not preserved.
+		/// </summary>
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return null;
+		}
+	}
+}

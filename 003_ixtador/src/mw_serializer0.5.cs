@@ -1,0 +1,665 @@
+using global::System;
+public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
+	/// <summary>
+	/// Builds or fills a CommonShopConfig from one message. When obj is non-null, fields present in
+	/// the stream overwrite it and absent fields keep their current values. When obj is null, an
+	/// instance is created on the first field seen.
+	/// </summary>
+	static ixtador.CommonShopConfig Read(ixtador.CommonShopConfig obj, global::ProtoBuf.ProtoReader reader) {
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or group, so the loop ends there.
+		// Each pass consumes exactly one field, and repeated field numbers overwrite earlier
+		// values.
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch(num) {
+			case 1: {
+				// The instance is created lazily inside every case so that a null obj is only
+				// replaced once a field actually arrives. Each case must keep this check, because
+				// any field may come first.
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					// The new instance is registered with the reader before any field is assigned.
+					// This lets reference tracking resolve it if it is referenced again later in
+					// the stream.
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				var tmp0 = obj;
+				var x = reader.ReadInt32();
+				// Stored numbers map one-to-one onto CommonShopType in the order 0 to 18. A new
+				// member needs a new case here, or data carrying it fails to load.
+				switch(x) {
+				case 0: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ARENA; break;
+				case 1: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_HOME; break;
+				case 2: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_MYSTERY; break;
+				case 3: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_COMMON; break;
+				case 4: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_SPECIAL; break;
+				case 5: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_POINTS; break;
+				case 6: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_PAYMENT; break;
+				case 7: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ACTIVITY; break;
+				case 8: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ACCUMU_PAYMENT; break;
+				case 9: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_PANIC_EVENT; break;
+				case 10: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_NEWARENA; break;
+				case 11: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_GUILD; break;
+				case 12: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_AZ_PVP; break;
+				case 13: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_MYSTERYV1; break;
+				case 14: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ARENABIG; break;
+				case 15: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_GUILD_BATTLE; break;
+				case 16: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_GUILDEXPSHOP; break;
+				case 17: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_FUND; break;
+				case 18: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_BACK2SCHOOL; break;
+				// Any number outside 0 to 18 throws, so there is no fallback shop type and the
+				// rest of the message is not read.
+				default: reader.ThrowEnumException (typeof(ixtador.Enums.CommonShopType), x); break;
+				}
+				break;
+			}
+			case 2: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.index = reader.ReadInt32();
+				break;
+			}
+			case 3: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.myindex = reader.ReadInt32();
+				break;
+			}
+			case 4: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.vip = reader.ReadInt32();
+				break;
+			}
+			case 5: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.team_level = reader.ReadInt32();
+				break;
+			}
+			case 6: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.show_lv = reader.ReadInt32();
+				break;
+			}
+			case 7: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.guild_shop_level = reader.ReadInt32();
+				break;
+			}
+			case 8: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_0 = reader.ReadInt32();
+				break;
+			}
+			case 9: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_1 = reader.ReadInt32();
+				break;
+			}
+			case 10: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_2 = reader.ReadInt32();
+				break;
+			}
+			case 11: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_3 = reader.ReadInt32();
+				break;
+			}
+			case 12: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_4 = reader.ReadInt32();
+				break;
+			}
+			case 13: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_5 = reader.ReadInt32();
+				break;
+			}
+			case 14: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_6 = reader.ReadInt32();
+				break;
+			}
+			case 15: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_7 = reader.ReadInt32();
+				break;
+			}
+			case 16: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_8 = reader.ReadInt32();
+				break;
+			}
+			case 17: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_9 = reader.ReadInt32();
+				break;
+			}
+			case 18: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_10 = reader.ReadInt32();
+				break;
+			}
+			case 19: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_11 = reader.ReadInt32();
+				break;
+			}
+			case 20: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_12 = reader.ReadInt32();
+				break;
+			}
+			case 21: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_13 = reader.ReadInt32();
+				break;
+			}
+			case 22: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_14 = reader.ReadInt32();
+				break;
+			}
+			case 23: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cli_limit_vip_15 = reader.ReadInt32();
+				break;
+			}
+			case 24: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.svr_limit_count = reader.ReadInt32();
+				break;
+			}
+			case 25: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				var tmp0 = obj;
+				var x = reader.ReadInt32();
+				// RewardType is read from field 25 into reward_idx, and only 0 to 10 are accepted.
+				// Field 26, reward_type, is a plain integer with no range check.
+				switch(x) {
+				case 0: tmp0.reward_idx = ixtador.Enums.RewardType.RT_NONE; break;
+				case 1: tmp0.reward_idx = ixtador.Enums.RewardType.RT_ITEM; break;
+				case 2: tmp0.reward_idx = ixtador.Enums.RewardType.RT_HERO; break;
+				case 3: tmp0.reward_idx = ixtador.Enums.RewardType.RT_EQUIP; break;
+				case 4: tmp0.reward_idx = ixtador.Enums.RewardType.RT_EXP; break;
+				case 5: tmp0.reward_idx = ixtador.Enums.RewardType.RT_GOLD; break;
+				case 6: tmp0.reward_idx = ixtador.Enums.RewardType.RT_WANTED; break;
+				case 7: tmp0.reward_idx = ixtador.Enums.RewardType.RT_HEER_EXP; break;
+				case 8: tmp0.reward_idx = ixtador.Enums.RewardType.RT_COIN; break;
+				case 9: tmp0.reward_idx = ixtador.Enums.RewardType.RT_CASH; break;
+				case 10: tmp0.reward_idx = ixtador.Enums.RewardType.RT_SKILL; break;
+				default: reader.ThrowEnumException (typeof(ixtador.Enums.RewardType), x); break;
+				}
+				break;
+			}
+			case 26: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.reward_type = reader.ReadInt32();
+				break;
+			}
+			case 27: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.reward_count = reader.ReadInt32();
+				break;
+			}
+			case 28: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cost_type = reader.ReadInt32();
+				break;
+			}
+			case 29: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.look_val = reader.ReadInt32();
+				break;
+			}
+			case 30: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cost_val = reader.ReadInt32();
+				break;
+			}
+			case 31: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cost_type_ex = reader.ReadInt32();
+				break;
+			}
+			case 32: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cost_val_ex = reader.ReadInt32();
+				break;
+			}
+			case 33: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.discount = reader.ReadInt32();
+				break;
+			}
+			case 34: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				var tmp0 = obj;
+				var x = reader.ReadInt32();
+				// TaskType accepts only 0 to 7 here. Any other value aborts the read with an
+				// exception.
+				switch(x) {
+				case 0: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Daily; break;
+				case 1: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Weekly; break;
+				case 2: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Major; break;
+				case 3: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Develop; break;
+				case 4: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Shop; break;
+				case 5: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Activity; break;
+				case 6: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Pvp; break;
+				case 7: tmp0.achieve_type = ixtador.Enums.TaskType.TT_ShareCopy; break;
+				default: reader.ThrowEnumException (typeof(ixtador.Enums.TaskType), x); break;
+				}
+				break;
+			}
+			case 35: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.achieve_id = reader.ReadInt32();
+				break;
+			}
+			case 36: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.activity = reader.ReadInt32();
+				break;
+			}
+			case 37: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.kind = reader.ReadInt32();
+				break;
+			}
+			case 38: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.name = reader.ReadInt32();
+				break;
+			}
+			case 39: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.desc = reader.ReadInt32();
+				break;
+			}
+			case 40: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.txt = reader.ReadInt32();
+				break;
+			}
+			case 41: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				var tmp0 = obj;
+				var val = reader.ReadString();
+				// A null string from the reader leaves the existing picture untouched rather than
+				// clearing it.
+				if (val != null) {
+					tmp0.picture = val;
+				}
+				break;
+			}
+			case 42: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.pre_task = reader.ReadInt32();
+				break;
+			}
+			case 43: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.taskFlag = reader.ReadInt32();
+				break;
+			}
+			case 44: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.alici_idx = reader.ReadInt32();
+				break;
+			}
+			case 45: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.points_limit = reader.ReadInt32();
+				break;
+			}
+			default: {
+				if (obj == null) {
+					var tmp = new ixtador.CommonShopConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				// Unknown field numbers, including any above 45, are stored on obj instead of
+				// being dropped. A writer that appends extension data can then emit them again.
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		// A message with no fields still yields a registered, default-constructed instance. The
+		// result is never null.
+		if (obj == null) {
+			var tmp = new ixtador.CommonShopConfig();
+			global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+			obj = tmp;
+		}
+		return obj;
+	}
+	/// <summary>
+	/// Serialises one DirtyConfig as field 1, then field 2, then any retained unknown fields. This
+	/// matches the field numbers the reader below expects.
+	/// </summary>
+	static void Write(ixtador.DirtyConfig a, global::ProtoBuf.ProtoWriter b) {
+		// Only the exact type is accepted. A derived instance throws, because its extra members
+		// would otherwise be silently lost.
+		if(a.GetType() != typeof(ixtador.DirtyConfig)){
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.DirtyConfig), a.GetType());
+		}
+		var tmp0 = a.id;
+		// id is always written, even when it is 0. The header byte for field 1 as a varint is (1
+		// << 3) | 0 = 0x08, and an id of 300 then follows as the two bytes 0xAC 0x02.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Varint, b);
+		// Negative ids are written as ten-byte varints, because Int32 is sign-extended to 64 bits
+		// on the wire.
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, b);
+		var val = a.desc;
+		// A null desc writes nothing, so after a round trip desc keeps whatever the reader's
+		// target already held. An empty string is written as a header plus a zero length.
+		if(val != null) {
+			// The header byte for field 2, length-delimited, is (2 << 3) | 2 = 0x12.
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
+			global::ProtoBuf.ProtoWriter.WriteString (val, b);
+		}
+		// Retained unknown fields go last, after all known fields, so that a reader sees the known
+		// fields first.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+	/// <summary>
+	/// Same lazy-creation and overwrite rules as the CommonShopConfig reader. Field 1 fills id,
+	/// field 2 fills desc, and everything else is kept as extension data.
+	/// </summary>
+	static ixtador.DirtyConfig Read(ixtador.DirtyConfig obj, global::ProtoBuf.ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch(num) {
+			case 1: {
+				if (obj == null) {
+					var tmp = new ixtador.DirtyConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.id = reader.ReadInt32();
+				break;
+			}
+			case 2: {
+				if (obj == null) {
+					var tmp = new ixtador.DirtyConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				var tmp0 = obj;
+				var val = reader.ReadString();
+				if (val != null) {
+					tmp0.desc = val;
+				}
+				break;
+			}
+			default: {
+				if (obj == null) {
+					var tmp = new ixtador.DirtyConfig();
+					global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				reader.AppendExtensionData(obj);
+				break;
+			}
+			}
+		}
+		if (obj == null) {
+			var tmp = new ixtador.DirtyConfig();
+			global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+			obj = tmp;
+		}
+		// Never null, because an empty message returns a new registered instance.
+		return obj;
+	}
+	/// <summary>
+	/// Serialises one EffectConfig as fields 1 to 5 in order. id, cutscene, wait and type are
+	/// always written, and param is written only when it is non-null.
+	/// </summary>
+	static void Write(ixtador.EffectConfig a, global::ProtoBuf.ProtoWriter b) {
+		if(a.GetType() != typeof(ixtador.EffectConfig)){
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.EffectConfig), a.GetType());
+		}
+		var tmp0 = a.id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, b);
+		// cutscene and wait are written unconditionally, so a value of 0 still costs two bytes
+		// each (header plus a single zero byte).
+		var tmp1 = a.cutscene;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp1, b);
+		var tmp2 = a.wait;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp2, b);
+		var x = a.type;
+		// The field 4 header is written before the enum value is checked. The header byte is (4 <<
+		// 3) | 0 = 0x20.
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.Varint, b);
+		// Each EffectType member maps to a fixed number from 0 to 33. Reordering the enum does not
+		// change the stored numbers, but a new member needs a case here to be writable.
+		switch(x) {
+		case ixtador.Enums.EffectType.EFT_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)0, b); break;
+		case ixtador.Enums.EffectType.EFT_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)1, b); break;
+		case ixtador.Enums.EffectType.EFT_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)2, b); break;
+		case ixtador.Enums.EffectType.EFT_DEBUFF: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)3, b); break;
+		case ixtador.Enums.EffectType.EFT_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)4, b); break;
+		case ixtador.Enums.EffectType.EFT_HEAL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)5, b); break;
+		case ixtador.Enums.EffectType.EFT_KILL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)6, b); break;
+		case ixtador.Enums.EffectType.EFT_REVIVE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)7, b); break;
+		case ixtador.Enums.EffectType.EFT_ENERGY_CHANGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)8, b); break;
+		case ixtador.Enums.EffectType.EFT_SUMMON: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)9, b); break;
+		case ixtador.Enums.EffectType.EFT_IMMUNE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)10, b); break;
+		case ixtador.Enums.EffectType.EFT_RESIST: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)11, b); break;
+		case ixtador.Enums.EffectType.EFT_TRANSFORM: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)12, b); break;
+		case ixtador.Enums.EffectType.EFT_SHIELD: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)13, b); break;
+		case ixtador.Enums.EffectType.EFT_CONTINUOUS_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)14, b); break;
+		case ixtador.Enums.EffectType.EFT_CONTINUOUS_HEAL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)15, b); break;
+		case ixtador.Enums.EffectType.EFT_STEALTH: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)16, b); break;
+		case ixtador.Enums.EffectType.EFT_REVEAL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)17, b); break;
+		case ixtador.Enums.EffectType.EFT_LEECH: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)18, b); break;
+		case ixtador.Enums.EffectType.EFT_REFLECT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)19, b); break;
+		case ixtador.Enums.EffectType.EFT_PROVOKE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)20, b); break;
+		case ixtador.Enums.EffectType.EFT_SILENCE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)21, b); break;
+		case ixtador.Enums.EffectType.EFT_STUN: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)22, b); break;
+		case ixtador.Enums.EffectType.EFT_TAUNT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)23, b); break;
+		case ixtador.Enums.EffectType.EFT_POISON: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)24, b); break;
+		case ixtador.Enums.EffectType.EFT_COOLDOWN: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)25, b); break;
+		case ixtador.Enums.EffectType.EFT_ILLUSION: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)26, b); break;
+		case ixtador.Enums.EffectType.EFT_OPPOSITION: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)27, b); break;
+		case ixtador.Enums.EffectType.EFT_TAUNTED: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)28, b); break;
+		case ixtador.Enums.EffectType.EFT_WARP: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)29, b); break;
+		case ixtador.Enums.EffectType.EFT_MARK: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)30, b); break;
+		case ixtador.Enums.EffectType.EFT_ENERGY_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)31, b); break;
+		case ixtador.Enums.EffectType.EFT_ENERGY_REFLECT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)32, b); break;
+		case ixtador.Enums.EffectType.EFT_DISPELL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)33, b); break;
+		// An unmapped value throws after the field 4 header has already gone out. Output written
+		// up to that point is incomplete and cannot be read back as a whole message.
+		default: global::ProtoBuf.ProtoWriter.ThrowEnumException (b, x); break;
+		}
+		var val = a.param;
+		// param is skipped when null. When it is present, the header byte for field 5,
+		// length-delimited, is (5 << 3) | 2 = 0x2A.
+		if(val != null) {
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader (5, global::ProtoBuf.WireType.String, b);
+			global::ProtoBuf.ProtoWriter.WriteString (val, b);
+		}
+		// Extension data collected when the object was read is written back here unchanged, after
+		// the five known fields.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+}
