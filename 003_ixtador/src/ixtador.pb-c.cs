@@ -9,7 +9,6 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private const int MaxTaskTypeValue = 7;
 
-    private readonly System.Type[] knownTypes;
 
     private static void WriteInt32Field(int fieldNumber, int value, ProtoWriter writer)
     {

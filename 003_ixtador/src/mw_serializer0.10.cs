@@ -52,37 +52,37 @@ static void Write(ixtador.GiftConfig obj, ProtoBuf.ProtoWriter writer)
     // readable.
     switch (rewardIdx0) // Enum (sequence-based)
     {
-        case global::ixtador.Enums.RewardType.NotSet:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::ixtador.Enums.RewardType.Exp:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::ixtador.Enums.RewardType.Role:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleSkin:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::ixtador.Enums.RewardType.Equip:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::ixtador.Enums.RewardType.Skill:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::ixtador.Enums.RewardType.SkillMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::ixtador.Enums.RewardType.Portrait:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::ixtador.Enums.RewardType.Title:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::ixtador.Enums.RewardType.Tool:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -106,37 +106,37 @@ static void Write(ixtador.GiftConfig obj, ProtoBuf.ProtoWriter writer)
     // switches have to stay identical.
     switch (rewardIdx1) // Enum (sequence-based)
     {
-        case global::ixtador.Enums.RewardType.NotSet:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::ixtador.Enums.RewardType.Exp:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::ixtador.Enums.RewardType.Role:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleSkin:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::ixtador.Enums.RewardType.Equip:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::ixtador.Enums.RewardType.Skill:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::ixtador.Enums.RewardType.SkillMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::ixtador.Enums.RewardType.Portrait:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::ixtador.Enums.RewardType.Title:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::ixtador.Enums.RewardType.Tool:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -153,37 +153,37 @@ static void Write(ixtador.GiftConfig obj, ProtoBuf.ProtoWriter writer)
     ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
     switch (rewardIdx2) // Enum (sequence-based)
     {
-        case global::ixtador.Enums.RewardType.NotSet:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::ixtador.Enums.RewardType.Exp:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::ixtador.Enums.RewardType.Role:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleSkin:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::ixtador.Enums.RewardType.Equip:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::ixtador.Enums.RewardType.Skill:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::ixtador.Enums.RewardType.SkillMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::ixtador.Enums.RewardType.Portrait:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::ixtador.Enums.RewardType.Title:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::ixtador.Enums.RewardType.Tool:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -200,37 +200,37 @@ static void Write(ixtador.GiftConfig obj, ProtoBuf.ProtoWriter writer)
     ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
     switch (rewardIdx3) // Enum (sequence-based)
     {
-        case global::ixtador.Enums.RewardType.NotSet:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::ixtador.Enums.RewardType.Exp:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::ixtador.Enums.RewardType.Role:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleSkin:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::ixtador.Enums.RewardType.Equip:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::ixtador.Enums.RewardType.Skill:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::ixtador.Enums.RewardType.SkillMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::ixtador.Enums.RewardType.Portrait:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::ixtador.Enums.RewardType.Title:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::ixtador.Enums.RewardType.Tool:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -247,37 +247,37 @@ static void Write(ixtador.GiftConfig obj, ProtoBuf.ProtoWriter writer)
     ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
     switch (rewardIdx4) // Enum (sequence-based)
     {
-        case global::ixtador.Enums.RewardType.NotSet:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::ixtador.Enums.RewardType.Exp:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::ixtador.Enums.RewardType.Role:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleSkin:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::ixtador.Enums.RewardType.RoleMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::ixtador.Enums.RewardType.Equip:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::ixtador.Enums.RewardType.Skill:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::ixtador.Enums.RewardType.SkillMaterial:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::ixtador.Enums.RewardType.Portrait:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::ixtador.Enums.RewardType.Title:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::ixtador.Enums.RewardType.Tool:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
         default:
@@ -357,37 +357,37 @@ static ixtador.GiftConfig Read(ixtador.GiftConfig obj, ProtoBuf.ProtoReader read
             switch (rewardIdx0)
                 {
                 case 0:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.NotSet; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; //global::mw.GiftConfig
                     break;
                 case 1:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Exp; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_ITEM; //global::mw.GiftConfig
                     break;
                 case 2:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Role; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO; //global::mw.GiftConfig
                     break;
                 case 3:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RoleSkin; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; //global::mw.GiftConfig
                     break;
                 case 4:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RoleMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_STONE; //global::mw.GiftConfig
                     break;
                 case 5:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Equip; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_PET; //global::mw.GiftConfig
                     break;
                 case 6:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Skill; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_BUFF; //global::mw.GiftConfig
                     break;
                 case 7:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.SkillMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP; //global::mw.GiftConfig
                     break;
                 case 8:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Portrait; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; //global::mw.GiftConfig
                     break;
                 case 9:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Title; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT; //global::mw.GiftConfig
                     break;
                 case 10:
-                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.Tool; //global::mw.GiftConfig
+                    obj.reward_idx_0 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; //global::mw.GiftConfig
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::ixtador.Enums.RewardType), rewardIdx0);
@@ -408,37 +408,37 @@ static ixtador.GiftConfig Read(ixtador.GiftConfig obj, ProtoBuf.ProtoReader read
             switch (rewardIdx1)
                 {
                 case 0:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.NotSet; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; //global::mw.GiftConfig
                     break;
                 case 1:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Exp; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_ITEM; //global::mw.GiftConfig
                     break;
                 case 2:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Role; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO; //global::mw.GiftConfig
                     break;
                 case 3:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RoleSkin; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; //global::mw.GiftConfig
                     break;
                 case 4:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RoleMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_STONE; //global::mw.GiftConfig
                     break;
                 case 5:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Equip; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_PET; //global::mw.GiftConfig
                     break;
                 case 6:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Skill; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_BUFF; //global::mw.GiftConfig
                     break;
                 case 7:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.SkillMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP; //global::mw.GiftConfig
                     break;
                 case 8:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Portrait; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; //global::mw.GiftConfig
                     break;
                 case 9:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Title; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT; //global::mw.GiftConfig
                     break;
                 case 10:
-                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.Tool; //global::mw.GiftConfig
+                    obj.reward_idx_1 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; //global::mw.GiftConfig
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::ixtador.Enums.RewardType), rewardIdx1);
@@ -459,37 +459,37 @@ static ixtador.GiftConfig Read(ixtador.GiftConfig obj, ProtoBuf.ProtoReader read
             switch (rewardIdx2)
                 {
                 case 0:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.NotSet; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; //global::mw.GiftConfig
                     break;
                 case 1:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Exp; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_ITEM; //global::mw.GiftConfig
                     break;
                 case 2:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Role; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO; //global::mw.GiftConfig
                     break;
                 case 3:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RoleSkin; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; //global::mw.GiftConfig
                     break;
                 case 4:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RoleMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_STONE; //global::mw.GiftConfig
                     break;
                 case 5:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Equip; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_PET; //global::mw.GiftConfig
                     break;
                 case 6:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Skill; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_BUFF; //global::mw.GiftConfig
                     break;
                 case 7:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.SkillMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP; //global::mw.GiftConfig
                     break;
                 case 8:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Portrait; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; //global::mw.GiftConfig
                     break;
                 case 9:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Title; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT; //global::mw.GiftConfig
                     break;
                 case 10:
-                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.Tool; //global::mw.GiftConfig
+                    obj.reward_idx_2 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; //global::mw.GiftConfig
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::ixtador.Enums.RewardType), rewardIdx2);
@@ -510,37 +510,37 @@ static ixtador.GiftConfig Read(ixtador.GiftConfig obj, ProtoBuf.ProtoReader read
             switch (rewardIdx3)
                 {
                 case 0:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.NotSet; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; //global::mw.GiftConfig
                     break;
                 case 1:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Exp; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_ITEM; //global::mw.GiftConfig
                     break;
                 case 2:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Role; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO; //global::mw.GiftConfig
                     break;
                 case 3:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RoleSkin; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; //global::mw.GiftConfig
                     break;
                 case 4:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RoleMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_STONE; //global::mw.GiftConfig
                     break;
                 case 5:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Equip; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_PET; //global::mw.GiftConfig
                     break;
                 case 6:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Skill; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_BUFF; //global::mw.GiftConfig
                     break;
                 case 7:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.SkillMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP; //global::mw.GiftConfig
                     break;
                 case 8:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Portrait; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; //global::mw.GiftConfig
                     break;
                 case 9:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Title; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT; //global::mw.GiftConfig
                     break;
                 case 10:
-                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.Tool; //global::mw.GiftConfig
+                    obj.reward_idx_3 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; //global::mw.GiftConfig
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::ixtador.Enums.RewardType), rewardIdx3);
@@ -561,37 +561,37 @@ static ixtador.GiftConfig Read(ixtador.GiftConfig obj, ProtoBuf.ProtoReader read
             switch (rewardIdx4)
                 {
                 case 0:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.NotSet; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; //global::mw.GiftConfig
                     break;
                 case 1:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Exp; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_ITEM; //global::mw.GiftConfig
                     break;
                 case 2:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Role; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO; //global::mw.GiftConfig
                     break;
                 case 3:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RoleSkin; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; //global::mw.GiftConfig
                     break;
                 case 4:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RoleMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_STONE; //global::mw.GiftConfig
                     break;
                 case 5:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Equip; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_PET; //global::mw.GiftConfig
                     break;
                 case 6:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Skill; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_BUFF; //global::mw.GiftConfig
                     break;
                 case 7:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.SkillMaterial; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP; //global::mw.GiftConfig
                     break;
                 case 8:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Portrait; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; //global::mw.GiftConfig
                     break;
                 case 9:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Title; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT; //global::mw.GiftConfig
                     break;
                 case 10:
-                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.Tool; //global::mw.GiftConfig
+                    obj.reward_idx_4 = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; //global::mw.GiftConfig
                     break;
                 default:
                     reader.ThrowEnumException(typeof(global::ixtador.Enums.RewardType), rewardIdx4);

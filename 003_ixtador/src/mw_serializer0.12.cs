@@ -19,13 +19,13 @@ public sealed partial class mw_serializer0 : TypeModel
         // Every Int32 field is written even when it is zero, so a reader merging into an existing
         // object gets an explicit zero instead of keeping its old value. As a varint, 300 takes 2
         // bytes and a negative value such as -1 takes 10.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int level = ((ixtador.GuildSkillConfig)value).level;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(level, writer);
         int name = ((ixtador.GuildSkillConfig)value).name;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(name, writer);
         string icon = ((ixtador.GuildSkillConfig)value).icon;
         // A null icon is left off the wire entirely, while an empty string is still written with
@@ -36,16 +36,16 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteString(icon, writer);
         }
         int buildType = ((ixtador.GuildSkillConfig)value).build_type;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buildType, writer);
         int buildLevel = ((ixtador.GuildSkillConfig)value).build_level;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buildLevel, writer);
         int devoteNeed = ((ixtador.GuildSkillConfig)value).devote_need;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(devoteNeed, writer);
         int math = ((ixtador.GuildSkillConfig)value).math;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(math, writer);
         // Unknown fields captured on read are replayed after the known ones. Without this call,
         // data from newer field numbers would be lost on re-save.
@@ -139,10 +139,10 @@ public sealed partial class mw_serializer0 : TypeModel
     {
         if (value.GetType() != typeof(ixtador.GuildWarConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.GuildWarConfig), value.GetType());
         int type = ((ixtador.GuildWarConfig)value).type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
         int resourceName = ((ixtador.GuildWarConfig)value).resource_name;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(resourceName, writer);
         string icon = ((ixtador.GuildWarConfig)value).icon;
         // A null icon is omitted, and an empty one is written with length 0.
@@ -152,51 +152,51 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteString(icon, writer);
         }
         int activity = ((ixtador.GuildWarConfig)value).activity;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activity, writer);
         int activityEx = ((ixtador.GuildWarConfig)value).activity_ex;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activityEx, writer);
         // Each gift is stored at its index plus 6 (gift0 at 6, gift5 at 11, gift11 at 17).
         // Inserting a field before them would shift nothing on the wire, but renumbering them
         // would break existing data.
         int gift0 = ((ixtador.GuildWarConfig)value).gift0;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift0, writer);
         int gift1 = ((ixtador.GuildWarConfig)value).gift1;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift1, writer);
         int gift2 = ((ixtador.GuildWarConfig)value).gift2;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift2, writer);
         int gift3 = ((ixtador.GuildWarConfig)value).gift3;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift3, writer);
         int gift4 = ((ixtador.GuildWarConfig)value).gift4;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift4, writer);
         int gift5 = ((ixtador.GuildWarConfig)value).gift5;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift5, writer);
         int gift6 = ((ixtador.GuildWarConfig)value).gift6;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift6, writer);
         int gift7 = ((ixtador.GuildWarConfig)value).gift7;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift7, writer);
         int gift8 = ((ixtador.GuildWarConfig)value).gift8;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift8, writer);
         int gift9 = ((ixtador.GuildWarConfig)value).gift9;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift9, writer);
         // From field 16 on, the header no longer fits in one byte: (16 << 3) | 0 = 128, so gift10
         // and gift11 each cost 2 header bytes.
         int gift10 = ((ixtador.GuildWarConfig)value).gift10;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift10, writer);
         int gift11 = ((ixtador.GuildWarConfig)value).gift11;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(gift11, writer);
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
     }
@@ -333,7 +333,7 @@ public sealed partial class mw_serializer0 : TypeModel
     {
         if (value.GetType() != typeof(ixtador.TFloat)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TFloat), value.GetType());
         int v = ((ixtador.TFloat)value).v;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(v, writer);
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
     }
@@ -373,7 +373,7 @@ public sealed partial class mw_serializer0 : TypeModel
     {
         if (value.GetType() != typeof(ixtador.TTFloat)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TTFloat), value.GetType());
         int v = ((ixtador.TTFloat)value).v;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(v, writer);
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
     }
@@ -413,13 +413,13 @@ public sealed partial class mw_serializer0 : TypeModel
     {
         if (value.GetType() != typeof(ixtador.HeroBaseConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.HeroBaseConfig), value.GetType());
         int id = ((ixtador.HeroBaseConfig)value).id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
         int name = ((ixtador.HeroBaseConfig)value).name;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(name, writer);
         int star = ((ixtador.HeroBaseConfig)value).star;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(star, writer);
         string sound = ((ixtador.HeroBaseConfig)value).sound;
         // A null sound is omitted, and an empty one is written with length 0.
@@ -429,130 +429,130 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteString(sound, writer);
         }
         int showStar = ((ixtador.HeroBaseConfig)value).show_star;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(showStar, writer);
         int showLevelEx = ((ixtador.HeroBaseConfig)value).show_level_ex;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(showLevelEx, writer);
         int equipId = ((ixtador.HeroBaseConfig)value).equip_id;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(equipId, writer);
         int mixChipCount = ((ixtador.HeroBaseConfig)value).mix_chip_count;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(mixChipCount, writer);
         int skill0 = ((ixtador.HeroBaseConfig)value).skill_0;
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skill0, writer);
         int skill1 = ((ixtador.HeroBaseConfig)value).skill_1;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skill1, writer);
         int skillEx = ((ixtador.HeroBaseConfig)value).skill_ex;
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(skillEx, writer);
         int passiveSkill0 = ((ixtador.HeroBaseConfig)value).passive_skill_0;
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(passiveSkill0, writer);
         int passiveSkill1 = ((ixtador.HeroBaseConfig)value).passive_skill_1;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(passiveSkill1, writer);
         int passiveSkill2 = ((ixtador.HeroBaseConfig)value).passive_skill_2;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(passiveSkill2, writer);
         // Fields 15 and up need care when reordering: from field 16 (yuanfen_hero_1) onward each
         // header takes 2 bytes instead of 1.
         int yuanfenHero0 = ((ixtador.HeroBaseConfig)value).yuanfen_hero_0;
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanfenHero0, writer);
         int yuanfenHero1 = ((ixtador.HeroBaseConfig)value).yuanfen_hero_1;
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanfenHero1, writer);
         int yuanfenHero2 = ((ixtador.HeroBaseConfig)value).yuanfen_hero_2;
-        ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanfenHero2, writer);
         int yuanfenHero3 = ((ixtador.HeroBaseConfig)value).yuanfen_hero_3;
-        ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanfenHero3, writer);
         int yuanfenHero4 = ((ixtador.HeroBaseConfig)value).yuanfen_hero_4;
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanfenHero4, writer);
         int soulexType = ((ixtador.HeroBaseConfig)value).soulex_type;
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt32(soulexType, writer);
         int comboHero = ((ixtador.HeroBaseConfig)value).combo_hero;
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
         ProtoWriter.WriteInt32(comboHero, writer);
         int comboMath = ((ixtador.HeroBaseConfig)value).combo_math;
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
         ProtoWriter.WriteInt32(comboMath, writer);
         int starClMath = ((ixtador.HeroBaseConfig)value).star_cl_math;
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
         ProtoWriter.WriteInt32(starClMath, writer);
         int comboName = ((ixtador.HeroBaseConfig)value).combo_name;
-        ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
         ProtoWriter.WriteInt32(comboName, writer);
         int comboDesc = ((ixtador.HeroBaseConfig)value).combo_desc;
-        ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
         ProtoWriter.WriteInt32(comboDesc, writer);
         // Only field numbers reach the wire, never member or local names, so renaming modelID or
         // the sale_ecconomic members keeps old data readable, while changing a number does not.
         int modelId = ((ixtador.HeroBaseConfig)value).modelID;
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
         ProtoWriter.WriteInt32(modelId, writer);
         int desc = ((ixtador.HeroBaseConfig)value).desc;
-        ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
         ProtoWriter.WriteInt32(desc, writer);
         int element = ((ixtador.HeroBaseConfig)value).element;
-        ProtoWriter.WriteFieldHeader(28, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
         ProtoWriter.WriteInt32(element, writer);
         int camp = ((ixtador.HeroBaseConfig)value).camp;
-        ProtoWriter.WriteFieldHeader(29, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
         ProtoWriter.WriteInt32(camp, writer);
         int posY = ((ixtador.HeroBaseConfig)value).PosY;
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
         ProtoWriter.WriteInt32(posY, writer);
         int scale = ((ixtador.HeroBaseConfig)value).Scale;
-        ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
         ProtoWriter.WriteInt32(scale, writer);
         int typeLimit = ((ixtador.HeroBaseConfig)value).type_limit;
-        ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
         ProtoWriter.WriteInt32(typeLimit, writer);
         int combatReply = ((ixtador.HeroBaseConfig)value).combat_reply;
-        ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
         ProtoWriter.WriteInt32(combatReply, writer);
         int hatred = ((ixtador.HeroBaseConfig)value).hatred;
-        ProtoWriter.WriteFieldHeader(34, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hatred, writer);
         int fightInitial = ((ixtador.HeroBaseConfig)value).fight_initial;
-        ProtoWriter.WriteFieldHeader(35, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(35, WireType.Variant, writer);
         ProtoWriter.WriteInt32(fightInitial, writer);
         int mathInitial = ((ixtador.HeroBaseConfig)value).math_initial;
-        ProtoWriter.WriteFieldHeader(36, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(36, WireType.Variant, writer);
         ProtoWriter.WriteInt32(mathInitial, writer);
         int mathP = ((ixtador.HeroBaseConfig)value).math_p;
-        ProtoWriter.WriteFieldHeader(37, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(37, WireType.Variant, writer);
         ProtoWriter.WriteInt32(mathP, writer);
         int attSpeedClient = ((ixtador.HeroBaseConfig)value).att_speed_client;
-        ProtoWriter.WriteFieldHeader(38, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(38, WireType.Variant, writer);
         ProtoWriter.WriteInt32(attSpeedClient, writer);
         int clientLimit = ((ixtador.HeroBaseConfig)value).clientlimit;
-        ProtoWriter.WriteFieldHeader(39, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(39, WireType.Variant, writer);
         ProtoWriter.WriteInt32(clientLimit, writer);
         int equipLimit = ((ixtador.HeroBaseConfig)value).Equiplimit;
-        ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer);
         ProtoWriter.WriteInt32(equipLimit, writer);
         int colorLimit = ((ixtador.HeroBaseConfig)value).Colorlimit;
-        ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
         ProtoWriter.WriteInt32(colorLimit, writer);
         int heroChoice = ((ixtador.HeroBaseConfig)value).hero_choice;
-        ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
         ProtoWriter.WriteInt32(heroChoice, writer);
         // Fields 43 and 44 are the highest numbers written here. A new field needs a number above
         // 44, or one not used by any stored data.
         int saleEconomicType = ((ixtador.HeroBaseConfig)value).sale_ecconomic_type;
-        ProtoWriter.WriteFieldHeader(43, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
         ProtoWriter.WriteInt32(saleEconomicType, writer);
         int saleEconomicVal = ((ixtador.HeroBaseConfig)value).sale_ecconomic_val;
-        ProtoWriter.WriteFieldHeader(44, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
         ProtoWriter.WriteInt32(saleEconomicVal, writer);
         // Must stay after the known fields so that unknown fields are carried through unchanged.
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);

@@ -28,7 +28,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         // two being the lowest and highest members. Read accepts only wire values 0 through 15 for
         // this field, so a new ItemType member must be added both here and to Read's switch.
         // Otherwise a value that writes successfully will fail to read back.
-        if (type2 >= ixtador.Enums.ItemType.Total && type2 <= ixtador.Enums.ItemType.BgPic)
+        if (type2 >= ixtador.Enums.ItemType.ITEM_TYPE_COMMON && type2 <= ixtador.Enums.ItemType.ITEM_TYPE_MOUNT_EXP)
             global::ProtoBuf.ProtoWriter.WriteInt32((int) type2, dest);
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) type2);
@@ -158,7 +158,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         // Same rule as for type: any value from Total through admin_gift is accepted. Read only
         // maps wire values 0 through 18, so a new CommonShopType member has to be added to both
         // places.
-        if (skipShop >= ixtador.Enums.CommonShopType.Total && skipShop <= ixtador.Enums.CommonShopType.admin_gift)
+        if (skipShop >= ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO && skipShop <= ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP)
             global::ProtoBuf.ProtoWriter.WriteInt32((int) skipShop, dest);
         else
             global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) skipShop);
@@ -217,52 +217,52 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     switch (num2)
                     {
                         case 0:
-                            itemType = ixtador.Enums.ItemType.Total;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_COMMON;
                             break;
                         case 1:
-                            itemType = ixtador.Enums.ItemType.Money;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_HERO_EXP;
                             break;
                         case 2:
-                            itemType = ixtador.Enums.ItemType.Item;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_STONE_EXP_YANG;
                             break;
                         case 3:
-                            itemType = ixtador.Enums.ItemType.Equip;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_STONE_EXP_YIN;
                             break;
                         case 4:
-                            itemType = ixtador.Enums.ItemType.Gift;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_QUALITY;
                             break;
                         case 5:
-                            itemType = ixtador.Enums.ItemType.Hole;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_CL;
                             break;
                         case 6:
-                            itemType = ixtador.Enums.ItemType.Skill;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_XIAOHAO;
                             break;
                         case 7:
-                            itemType = ixtador.Enums.ItemType.Print;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_KEY;
                             break;
                         case 8:
-                            itemType = ixtador.Enums.ItemType.Chip;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_STONE_CL;
                             break;
                         case 9:
-                            itemType = ixtador.Enums.ItemType.Stone;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_QUALITY;
                             break;
                         case 10:
-                            itemType = ixtador.Enums.ItemType.K;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_PET;
                             break;
                         case 11:
-                            itemType = ixtador.Enums.ItemType.Card;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_PET_STONE;
                             break;
                         case 12:
-                            itemType = ixtador.Enums.ItemType.ReplaceBlock;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_PIC;
                             break;
                         case 13:
-                            itemType = ixtador.Enums.ItemType.Avatar;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_TRANS;
                             break;
                         case 14:
-                            itemType = ixtador.Enums.ItemType.Price;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_HERO_SPECIAL;
                             break;
                         case 15:
-                            itemType = ixtador.Enums.ItemType.BgPic;
+                            itemType = ixtador.Enums.ItemType.ITEM_TYPE_MOUNT_EXP;
                             break;
                         default:
                             // ThrowEnumException throws, so an unknown ItemType value aborts the
@@ -624,61 +624,61 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     switch (num3)
                     {
                         case 0:
-                            commonShopType = ixtador.Enums.CommonShopType.Total;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO;
                             break;
                         case 1:
-                            commonShopType = ixtador.Enums.CommonShopType.HotSale;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN;
                             break;
                         case 2:
-                            commonShopType = ixtador.Enums.CommonShopType.Vouchers;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP;
                             break;
                         case 3:
-                            commonShopType = ixtador.Enums.CommonShopType.limited;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT;
                             break;
                         case 4:
-                            commonShopType = ixtador.Enums.CommonShopType.GiftPack;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE;
                             break;
                         case 5:
-                            commonShopType = ixtador.Enums.CommonShopType.Treasure;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK;
                             break;
                         case 6:
-                            commonShopType = ixtador.Enums.CommonShopType.Avatar;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI;
                             break;
                         case 7:
-                            commonShopType = ixtador.Enums.CommonShopType.ReplaceBlock;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU;
                             break;
                         case 8:
-                            commonShopType = ixtador.Enums.CommonShopType.Exchange;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI;
                             break;
                         case 9:
-                            commonShopType = ixtador.Enums.CommonShopType.vipShop;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON;
                             break;
                         case 10:
-                            commonShopType = ixtador.Enums.CommonShopType.Diamond;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN;
                             break;
                         case 11:
-                            commonShopType = ixtador.Enums.CommonShopType.Virtual;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE;
                             break;
                         case 12:
-                            commonShopType = ixtador.Enums.CommonShopType.Daily;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE;
                             break;
                         case 13:
-                            commonShopType = ixtador.Enums.CommonShopType.Price;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG;
                             break;
                         case 14:
-                            commonShopType = ixtador.Enums.CommonShopType.recharge;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE;
                             break;
                         case 15:
-                            commonShopType = ixtador.Enums.CommonShopType.dollar;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY;
                             break;
                         case 16:
-                            commonShopType = ixtador.Enums.CommonShopType.subscribe;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET;
                             break;
                         case 17:
-                            commonShopType = ixtador.Enums.CommonShopType.NationPVP;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB;
                             break;
                         case 18:
-                            commonShopType = ixtador.Enums.CommonShopType.admin_gift;
+                            commonShopType = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP;
                             break;
                         default:
                             // An unknown shop type aborts the read. The default value after this

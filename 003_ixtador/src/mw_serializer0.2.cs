@@ -15,49 +15,49 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 			// Renumbering makes existing data decode into the wrong members. Each header is (field
 			// << 3) | wire type, so field 1 as Varint is the single byte 0x08, and id = 5 goes out
 			// as 08 05.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* common_name */
 		{
 			int val = obj.common_name;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_name */
 		{
 			int val = obj.hard_name;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* equip_name */
 		{
 			int val = obj.equip_name;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* common_show */
 		{
 			int val = obj.common_show;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_show */
 		{
 			int val = obj.hard_show;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* equip_show */
 		{
 			int val = obj.equip_show;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* yigu_show */
 		{
 			int val = obj.yigu_show;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* common_pic */
@@ -81,25 +81,25 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		/* common_level */
 		{
 			int val = obj.common_level;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_level */
 		{
 			int val = obj.hard_level;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* equip_level */
 		{
 			int val = obj.equip_level;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* yigu_level */
 		{
 			int val = obj.yigu_level;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* energy_common */
@@ -107,163 +107,163 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 			int val = obj.energy_common;
 			// From field 16 on, the header no longer fits in seven bits. (16 << 3) | 0 = 128
 			// encodes as the two bytes 80 01.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* energy_hard */
 		{
 			int val = obj.energy_hard;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* energy_equip */
 		{
 			int val = obj.energy_equip;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* energy_yigu */
 		{
 			int val = obj.energy_yigu;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* common_count */
 		{
 			int val = obj.common_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_count */
 		{
 			int val = obj.hard_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* equip_count */
 		{
 			int val = obj.equip_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* yigu_count */
 		{
 			int val = obj.yigu_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_star1_count */
 		{
 			int val = obj.comm_star1_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_star1_rwd */
 		{
 			int val = obj.comm_star1_rwd;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_star2_count */
 		{
 			int val = obj.comm_star2_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_star2_rwd */
 		{
 			int val = obj.comm_star2_rwd;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_star3_count */
 		{
 			int val = obj.comm_star3_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_star3_rwd */
 		{
 			int val = obj.comm_star3_rwd;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_star1_count */
 		{
 			int val = obj.hard_star1_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_star1_rwd */
 		{
 			int val = obj.hard_star1_rwd;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_star2_count */
 		{
 			int val = obj.hard_star2_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_star2_rwd */
 		{
 			int val = obj.hard_star2_rwd;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_star3_count */
 		{
 			int val = obj.hard_star3_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* hard_star3_rwd */
 		{
 			int val = obj.hard_star3_rwd;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* clean_item_type */
 		{
 			int val = obj.clean_item_type;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* clean_item_count */
 		{
 			int val = obj.clean_item_count;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* chapternpc */
 		{
 			int val = obj.chapternpc;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* comm_talk */
 		{
 			int val = obj.comm_talk;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* cameraposx */
 		{
 			int val = obj.cameraposx;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* reward_ex */
 		{
 			int val = obj.reward_ex;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* reward_ex2 */
 		{
 			int val = obj.reward_ex2;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		// Re-emits the unknown fields that Read kept, after all known fields. Data from a sender
@@ -561,25 +561,25 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		/* idx */
 		{
 			int val = obj.idx;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* val */
 		{
 			int val = obj.val;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* PosY */
 		{
 			int val = obj.PosY;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		/* Scale */
 		{
 			int val = obj.Scale;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(val, writer);
 		}
 		// Unknown fields kept from an earlier Read are written back after the known ones.

@@ -19,37 +19,37 @@ public sealed partial class mw_serializer0 : TypeModel {
       // Wire numbers are spelled out per member, so reordering or renumbering the enum does not
       // change the encoding. A value with no case here is rejected rather than written.
       switch((global::ixtador.Enums.RewardType)value) {
-        case global::ixtador.Enums.RewardType.MATERIAL:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::ixtador.Enums.RewardType.EMBLEM:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::ixtador.Enums.RewardType.SKILL_CARD:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::ixtador.Enums.RewardType.WEAPON:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::ixtador.Enums.RewardType.BODY:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_STONE:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::ixtador.Enums.RewardType.CHARA:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::ixtador.Enums.RewardType.TICKET:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::ixtador.Enums.RewardType.WEAPON_CORE_ITEM:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::ixtador.Enums.RewardType.WEAPON_CORE_REGION:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE:
           ProtoWriter.WriteInt32(8, dest);
           break;
-        case global::ixtador.Enums.RewardType.INFORMATION_TECHNIQUE:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT:
           ProtoWriter.WriteInt32(9, dest);
           break;
-        case global::ixtador.Enums.RewardType.NEXT_UPGRADE_WEAPON:
+        case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL:
           ProtoWriter.WriteInt32(10, dest);
           break;
         default:
@@ -100,17 +100,17 @@ public sealed partial class mw_serializer0 : TypeModel {
           if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
           int rawValue = source.ReadInt32();
           switch(rawValue) {
-            case 0: rewardType = global::ixtador.Enums.RewardType.MATERIAL; break; 
-            case 1: rewardType = global::ixtador.Enums.RewardType.EMBLEM; break; 
-            case 2: rewardType = global::ixtador.Enums.RewardType.SKILL_CARD; break; 
-            case 3: rewardType = global::ixtador.Enums.RewardType.WEAPON; break; 
-            case 4: rewardType = global::ixtador.Enums.RewardType.BODY; break; 
-            case 5: rewardType = global::ixtador.Enums.RewardType.CHARA; break; 
-            case 6: rewardType = global::ixtador.Enums.RewardType.TICKET; break; 
-            case 7: rewardType = global::ixtador.Enums.RewardType.WEAPON_CORE_ITEM; break; 
-            case 8: rewardType = global::ixtador.Enums.RewardType.WEAPON_CORE_REGION; break; 
-            case 9: rewardType = global::ixtador.Enums.RewardType.INFORMATION_TECHNIQUE; break; 
-            case 10: rewardType = global::ixtador.Enums.RewardType.NEXT_UPGRADE_WEAPON; break; 
+            case 0: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; break; 
+            case 1: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_ITEM; break; 
+            case 2: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_HERO; break; 
+            case 3: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; break; 
+            case 4: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_STONE; break; 
+            case 5: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_PET; break; 
+            case 6: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_BUFF; break; 
+            case 7: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP; break; 
+            case 8: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; break; 
+            case 9: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT; break; 
+            case 10: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; break; 
             // Any raw value outside 0 to 10 is rejected, so an unknown reward kind never reaches
             // item_type.
             default: source.ThrowEnumException(typeof(global::ixtador.Enums.RewardType), rawValue);  break;

@@ -3,7 +3,7 @@
 /// here are the wire contract and must match the data being read or the data the other side
 /// expects.
 /// </summary>
-public sealed class mw_serializer0 : ProtoBuf.Meta.TypeModel
+public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Fills instance from source, or creates one when null is passed. Fields absent from the input

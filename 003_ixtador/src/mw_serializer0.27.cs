@@ -18,22 +18,22 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             // Each case compares against a member's numeric value, so renumbering a member in the
             // enum changes what is accepted on the wire. Two members sharing one number would not
             // compile here, as duplicate case labels.
-            case (int)ixtador.Enums.ItemType.CARDS_ITEM: result = ixtador.Enums.ItemType.CARDS_ITEM; break;
-            case (int)ixtador.Enums.ItemType.EQUIP_ITEM: result = ixtador.Enums.ItemType.EQUIP_ITEM; break;
-            case (int)ixtador.Enums.ItemType.RESOURCE_PROP_ITEM: result = ixtador.Enums.ItemType.RESOURCE_PROP_ITEM; break;
-            case (int)ixtador.Enums.ItemType.USE_PROP_ITEM: result = ixtador.Enums.ItemType.USE_PROP_ITEM; break;
-            case (int)ixtador.Enums.ItemType.OPTIONAL_SERVICES_ITEM: result = ixtador.Enums.ItemType.OPTIONAL_SERVICES_ITEM; break;
-            case (int)ixtador.Enums.ItemType.HELP_ANSWER_ITEM: result = ixtador.Enums.ItemType.HELP_ANSWER_ITEM; break;
-            case (int)ixtador.Enums.ItemType.SKILL_BOOK_ITEM: result = ixtador.Enums.ItemType.SKILL_BOOK_ITEM; break;
-            case (int)ixtador.Enums.ItemType.RANDOM_CAPSULE_ITEM: result = ixtador.Enums.ItemType.RANDOM_CAPSULE_ITEM; break;
-            case (int)ixtador.Enums.ItemType.GIFT_PACK_ITEM: result = ixtador.Enums.ItemType.GIFT_PACK_ITEM; break;
-            case (int)ixtador.Enums.ItemType.PET_EGG_ITEM: result = ixtador.Enums.ItemType.PET_EGG_ITEM; break;
-            case (int)ixtador.Enums.ItemType.BOTTOMLESS_BOX_ITEM: result = ixtador.Enums.ItemType.BOTTOMLESS_BOX_ITEM; break;
-            case (int)ixtador.Enums.ItemType.VIP_ACTIVE_CODE: result = ixtador.Enums.ItemType.VIP_ACTIVE_CODE; break;
-            case (int)ixtador.Enums.ItemType.VIP_DATE_ITEM: result = ixtador.Enums.ItemType.VIP_DATE_ITEM; break;
-            case (int)ixtador.Enums.ItemType.VIP_EXP_ITEM: result = ixtador.Enums.ItemType.VIP_EXP_ITEM; break;
-            case (int)ixtador.Enums.ItemType.BILLING_POINT: result = ixtador.Enums.ItemType.BILLING_POINT; break;
-            case (int)ixtador.Enums.ItemType.BOX: result = ixtador.Enums.ItemType.BOX; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_COMMON: result = ixtador.Enums.ItemType.ITEM_TYPE_COMMON; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_HERO_EXP: result = ixtador.Enums.ItemType.ITEM_TYPE_HERO_EXP; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_STONE_EXP_YANG: result = ixtador.Enums.ItemType.ITEM_TYPE_STONE_EXP_YANG; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_STONE_EXP_YIN: result = ixtador.Enums.ItemType.ITEM_TYPE_STONE_EXP_YIN; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_QUALITY: result = ixtador.Enums.ItemType.ITEM_TYPE_QUALITY; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_CL: result = ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_CL; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_XIAOHAO: result = ixtador.Enums.ItemType.ITEM_TYPE_XIAOHAO; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_KEY: result = ixtador.Enums.ItemType.ITEM_TYPE_KEY; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_STONE_CL: result = ixtador.Enums.ItemType.ITEM_TYPE_STONE_CL; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_QUALITY: result = ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_QUALITY; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_PET: result = ixtador.Enums.ItemType.ITEM_TYPE_PET; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_PET_STONE: result = ixtador.Enums.ItemType.ITEM_TYPE_PET_STONE; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_PIC: result = ixtador.Enums.ItemType.ITEM_TYPE_EQUIP_PIC; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_TRANS: result = ixtador.Enums.ItemType.ITEM_TYPE_TRANS; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_HERO_SPECIAL: result = ixtador.Enums.ItemType.ITEM_TYPE_HERO_SPECIAL; break;
+            case (int)ixtador.Enums.ItemType.ITEM_TYPE_MOUNT_EXP: result = ixtador.Enums.ItemType.ITEM_TYPE_MOUNT_EXP; break;
             // Any number without a matching member lands here, including a value a peer with a
             // longer ItemType list may send. Adding a member on one side alone makes the other
             // side reject every message that carries it.
@@ -61,9 +61,9 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             // Each member goes out as its own numeric value through WriteInt32. The wire form
             // therefore follows the enum definition, and a negative member would take the full
             // ten-byte varint that protobuf uses for negative int32.
-            case ixtador.Enums.PetType.EGG: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.PetType.EGG, dest); break;
-            case ixtador.Enums.PetType.PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.PetType.PET, dest); break;
-            case ixtador.Enums.PetType.HORSE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.PetType.HORSE, dest); break;
+            case ixtador.Enums.PetType.Pet_TYPE_PUTONG: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.PetType.Pet_TYPE_PUTONG, dest); break;
+            case ixtador.Enums.PetType.Pet_TYPE_YOUXIU: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.PetType.Pet_TYPE_YOUXIU, dest); break;
+            case ixtador.Enums.PetType.Pet_TYPE_SHENSHOU: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.PetType.Pet_TYPE_SHENSHOU, dest); break;
             // This throws for any PetType value not named above, and no value bytes follow the
             // header in that case.
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
@@ -80,9 +80,9 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.PetType.EGG: result = ixtador.Enums.PetType.EGG; break;
-            case (int)ixtador.Enums.PetType.PET: result = ixtador.Enums.PetType.PET; break;
-            case (int)ixtador.Enums.PetType.HORSE: result = ixtador.Enums.PetType.HORSE; break;
+            case (int)ixtador.Enums.PetType.Pet_TYPE_PUTONG: result = ixtador.Enums.PetType.Pet_TYPE_PUTONG; break;
+            case (int)ixtador.Enums.PetType.Pet_TYPE_YOUXIU: result = ixtador.Enums.PetType.Pet_TYPE_YOUXIU; break;
+            case (int)ixtador.Enums.PetType.Pet_TYPE_SHENSHOU: result = ixtador.Enums.PetType.Pet_TYPE_SHENSHOU; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.PetType), tmp); break;
         }
         return result;
@@ -96,17 +96,17 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.RewardType.PLAYER_EXP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.PLAYER_EXP, dest); break;
-            case ixtador.Enums.RewardType.PLAYER_MONEY: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.PLAYER_MONEY, dest); break;
-            case ixtador.Enums.RewardType.PLAYER_TICKET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.PLAYER_TICKET, dest); break;
-            case ixtador.Enums.RewardType.PET_EXP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.PET_EXP, dest); break;
-            case ixtador.Enums.RewardType.ABILITY_ID: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.ABILITY_ID, dest); break;
-            case ixtador.Enums.RewardType.PET_SKILL_ID: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.PET_SKILL_ID, dest); break;
-            case ixtador.Enums.RewardType.ITEM_ID: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.ITEM_ID, dest); break;
-            case ixtador.Enums.RewardType.GET_RANDOM_PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.GET_RANDOM_PET, dest); break;
-            case ixtador.Enums.RewardType.GET_DEFINE_PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.GET_DEFINE_PET, dest); break;
-            case ixtador.Enums.RewardType.ACHIEVEMENT_ACTIVATED: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.ACHIEVEMENT_ACTIVATED, dest); break;
-            case ixtador.Enums.RewardType.PET_CAMP_ACTIVATED: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.PET_CAMP_ACTIVATED, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_ITEM: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_ITEM, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_HERO: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_HERO, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_STONE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_STONE, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_PET, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_BUFF: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_BUFF, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_EQUIP, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_PET_STONE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_PET_STONE, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_MOUNT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_MOUNT, dest); break;
+            case ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -120,17 +120,17 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.RewardType.PLAYER_EXP: result = ixtador.Enums.RewardType.PLAYER_EXP; break;
-            case (int)ixtador.Enums.RewardType.PLAYER_MONEY: result = ixtador.Enums.RewardType.PLAYER_MONEY; break;
-            case (int)ixtador.Enums.RewardType.PLAYER_TICKET: result = ixtador.Enums.RewardType.PLAYER_TICKET; break;
-            case (int)ixtador.Enums.RewardType.PET_EXP: result = ixtador.Enums.RewardType.PET_EXP; break;
-            case (int)ixtador.Enums.RewardType.ABILITY_ID: result = ixtador.Enums.RewardType.ABILITY_ID; break;
-            case (int)ixtador.Enums.RewardType.PET_SKILL_ID: result = ixtador.Enums.RewardType.PET_SKILL_ID; break;
-            case (int)ixtador.Enums.RewardType.ITEM_ID: result = ixtador.Enums.RewardType.ITEM_ID; break;
-            case (int)ixtador.Enums.RewardType.GET_RANDOM_PET: result = ixtador.Enums.RewardType.GET_RANDOM_PET; break;
-            case (int)ixtador.Enums.RewardType.GET_DEFINE_PET: result = ixtador.Enums.RewardType.GET_DEFINE_PET; break;
-            case (int)ixtador.Enums.RewardType.ACHIEVEMENT_ACTIVATED: result = ixtador.Enums.RewardType.ACHIEVEMENT_ACTIVATED; break;
-            case (int)ixtador.Enums.RewardType.PET_CAMP_ACTIVATED: result = ixtador.Enums.RewardType.PET_CAMP_ACTIVATED; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC: result = ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_ITEM: result = ixtador.Enums.RewardType.RWD_TYPE_ITEM; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_HERO: result = ixtador.Enums.RewardType.RWD_TYPE_HERO; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL: result = ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_STONE: result = ixtador.Enums.RewardType.RWD_TYPE_STONE; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_PET: result = ixtador.Enums.RewardType.RWD_TYPE_PET; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_BUFF: result = ixtador.Enums.RewardType.RWD_TYPE_BUFF; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_EQUIP: result = ixtador.Enums.RewardType.RWD_TYPE_EQUIP; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_PET_STONE: result = ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_MOUNT: result = ixtador.Enums.RewardType.RWD_TYPE_MOUNT; break;
+            case (int)ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL: result = ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.RewardType), tmp); break;
         }
         return result;
@@ -144,8 +144,8 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.SysNtfType.ANNOUNCEMENT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.SysNtfType.ANNOUNCEMENT, dest); break;
-            case ixtador.Enums.SysNtfType.OVERLAP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.SysNtfType.OVERLAP, dest); break;
+            case ixtador.Enums.SysNtfType.SYS_NTF_TYPE_COMMON: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.SysNtfType.SYS_NTF_TYPE_COMMON, dest); break;
+            case ixtador.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -157,8 +157,8 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.SysNtfType.ANNOUNCEMENT: result = ixtador.Enums.SysNtfType.ANNOUNCEMENT; break;
-            case (int)ixtador.Enums.SysNtfType.OVERLAP: result = ixtador.Enums.SysNtfType.OVERLAP; break;
+            case (int)ixtador.Enums.SysNtfType.SYS_NTF_TYPE_COMMON: result = ixtador.Enums.SysNtfType.SYS_NTF_TYPE_COMMON; break;
+            case (int)ixtador.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN: result = ixtador.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.SysNtfType), tmp); break;
         }
         return result;
@@ -172,14 +172,14 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.TaskType.FINISH_ONE_ELIMINATION: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.FINISH_ONE_ELIMINATION, dest); break;
-            case ixtador.Enums.TaskType.FINISH_ONE_ARENA: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.FINISH_ONE_ARENA, dest); break;
-            case ixtador.Enums.TaskType.FINISH_PVP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.FINISH_PVP, dest); break;
-            case ixtador.Enums.TaskType.REACH_PET_LV: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.REACH_PET_LV, dest); break;
-            case ixtador.Enums.TaskType.OBTAIN_SOME_PETS: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.OBTAIN_SOME_PETS, dest); break;
-            case ixtador.Enums.TaskType.FINISH_WASH_PET_ATTR: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.FINISH_WASH_PET_ATTR, dest); break;
-            case ixtador.Enums.TaskType.TRAIN_RUNE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TRAIN_RUNE, dest); break;
-            case ixtador.Enums.TaskType.FORGE_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.FORGE_EQUIP, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_COMMON: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_COMMON, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_DAILY: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_DAILY, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_MAIN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_MAIN, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_SIGN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_SIGN, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_GUILD, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_WEEK: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_WEEK, dest); break;
+            case ixtador.Enums.TaskType.TASK_TYPE_MYSTIC: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskType.TASK_TYPE_MYSTIC, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -193,14 +193,14 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.TaskType.FINISH_ONE_ELIMINATION: result = ixtador.Enums.TaskType.FINISH_ONE_ELIMINATION; break;
-            case (int)ixtador.Enums.TaskType.FINISH_ONE_ARENA: result = ixtador.Enums.TaskType.FINISH_ONE_ARENA; break;
-            case (int)ixtador.Enums.TaskType.FINISH_PVP: result = ixtador.Enums.TaskType.FINISH_PVP; break;
-            case (int)ixtador.Enums.TaskType.REACH_PET_LV: result = ixtador.Enums.TaskType.REACH_PET_LV; break;
-            case (int)ixtador.Enums.TaskType.OBTAIN_SOME_PETS: result = ixtador.Enums.TaskType.OBTAIN_SOME_PETS; break;
-            case (int)ixtador.Enums.TaskType.FINISH_WASH_PET_ATTR: result = ixtador.Enums.TaskType.FINISH_WASH_PET_ATTR; break;
-            case (int)ixtador.Enums.TaskType.TRAIN_RUNE: result = ixtador.Enums.TaskType.TRAIN_RUNE; break;
-            case (int)ixtador.Enums.TaskType.FORGE_EQUIP: result = ixtador.Enums.TaskType.FORGE_EQUIP; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_COMMON: result = ixtador.Enums.TaskType.TASK_TYPE_COMMON; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_DAILY: result = ixtador.Enums.TaskType.TASK_TYPE_DAILY; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE: result = ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_MAIN: result = ixtador.Enums.TaskType.TASK_TYPE_MAIN; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_SIGN: result = ixtador.Enums.TaskType.TASK_TYPE_SIGN; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_GUILD: result = ixtador.Enums.TaskType.TASK_TYPE_GUILD; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_WEEK: result = ixtador.Enums.TaskType.TASK_TYPE_WEEK; break;
+            case (int)ixtador.Enums.TaskType.TASK_TYPE_MYSTIC: result = ixtador.Enums.TaskType.TASK_TYPE_MYSTIC; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.TaskType), tmp); break;
         }
         return result;
@@ -214,9 +214,9 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.TaskConditionType.CATCH_PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskConditionType.CATCH_PET, dest); break;
-            case ixtador.Enums.TaskConditionType.BUY_PROP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskConditionType.BUY_PROP, dest); break;
-            case ixtador.Enums.TaskConditionType.USE_PROP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskConditionType.USE_PROP, dest); break;
+            case ixtador.Enums.TaskConditionType.TASK_CONDITION_STAGE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskConditionType.TASK_CONDITION_STAGE, dest); break;
+            case ixtador.Enums.TaskConditionType.TASK_CONDITION_MONSTER: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskConditionType.TASK_CONDITION_MONSTER, dest); break;
+            case ixtador.Enums.TaskConditionType.TASK_CONDITION_ITEM: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TaskConditionType.TASK_CONDITION_ITEM, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -226,9 +226,9 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.TaskConditionType.CATCH_PET: result = ixtador.Enums.TaskConditionType.CATCH_PET; break;
-            case (int)ixtador.Enums.TaskConditionType.BUY_PROP: result = ixtador.Enums.TaskConditionType.BUY_PROP; break;
-            case (int)ixtador.Enums.TaskConditionType.USE_PROP: result = ixtador.Enums.TaskConditionType.USE_PROP; break;
+            case (int)ixtador.Enums.TaskConditionType.TASK_CONDITION_STAGE: result = ixtador.Enums.TaskConditionType.TASK_CONDITION_STAGE; break;
+            case (int)ixtador.Enums.TaskConditionType.TASK_CONDITION_MONSTER: result = ixtador.Enums.TaskConditionType.TASK_CONDITION_MONSTER; break;
+            case (int)ixtador.Enums.TaskConditionType.TASK_CONDITION_ITEM: result = ixtador.Enums.TaskConditionType.TASK_CONDITION_ITEM; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.TaskConditionType), tmp); break;
         }
         return result;
@@ -242,12 +242,12 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.RandShopType.RANDOM_SKILL_PROP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RANDOM_SKILL_PROP, dest); break;
-            case ixtador.Enums.RandShopType.RANDOM_PAY_PROP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RANDOM_PAY_PROP, dest); break;
-            case ixtador.Enums.RandShopType.RANDOM_GOLD_PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RANDOM_GOLD_PET, dest); break;
-            case ixtador.Enums.RandShopType.RANDOM_DIAMOND_PET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RANDOM_DIAMOND_PET, dest); break;
-            case ixtador.Enums.RandShopType.RANDOM_GOLD_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RANDOM_GOLD_EQUIP, dest); break;
-            case ixtador.Enums.RandShopType.RANDOM_DIAMOND_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RANDOM_DIAMOND_EQUIP, dest); break;
+            case ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG, dest); break;
+            case ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP, dest); break;
+            case ixtador.Enums.RandShopType.RAND_SHOP_TYPE_SHENGPIN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_SHENGPIN, dest); break;
+            case ixtador.Enums.RandShopType.RAND_SHOP_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_GUILD, dest); break;
+            case ixtador.Enums.RandShopType.RAND_SHOP_TYPE_QUALITY: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_QUALITY, dest); break;
+            case ixtador.Enums.RandShopType.RAND_SHOP_TYPE_DISCOUNT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_DISCOUNT, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -261,12 +261,12 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.RandShopType.RANDOM_SKILL_PROP: result = ixtador.Enums.RandShopType.RANDOM_SKILL_PROP; break;
-            case (int)ixtador.Enums.RandShopType.RANDOM_PAY_PROP: result = ixtador.Enums.RandShopType.RANDOM_PAY_PROP; break;
-            case (int)ixtador.Enums.RandShopType.RANDOM_GOLD_PET: result = ixtador.Enums.RandShopType.RANDOM_GOLD_PET; break;
-            case (int)ixtador.Enums.RandShopType.RANDOM_DIAMOND_PET: result = ixtador.Enums.RandShopType.RANDOM_DIAMOND_PET; break;
-            case (int)ixtador.Enums.RandShopType.RANDOM_GOLD_EQUIP: result = ixtador.Enums.RandShopType.RANDOM_GOLD_EQUIP; break;
-            case (int)ixtador.Enums.RandShopType.RANDOM_DIAMOND_EQUIP: result = ixtador.Enums.RandShopType.RANDOM_DIAMOND_EQUIP; break;
+            case (int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG: result = ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG; break;
+            case (int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP: result = ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP; break;
+            case (int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_SHENGPIN: result = ixtador.Enums.RandShopType.RAND_SHOP_TYPE_SHENGPIN; break;
+            case (int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_GUILD: result = ixtador.Enums.RandShopType.RAND_SHOP_TYPE_GUILD; break;
+            case (int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_QUALITY: result = ixtador.Enums.RandShopType.RAND_SHOP_TYPE_QUALITY; break;
+            case (int)ixtador.Enums.RandShopType.RAND_SHOP_TYPE_DISCOUNT: result = ixtador.Enums.RandShopType.RAND_SHOP_TYPE_DISCOUNT; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.RandShopType), tmp); break;
         }
         return result;
@@ -280,25 +280,25 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.CommonShopType.CASH_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.CASH_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.CREDIT_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.CREDIT_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.ACT_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.ACT_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.HONOR_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.HONOR_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.MERIT_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.MERIT_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.MONOPOLY_STORE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.MONOPOLY_STORE, dest); break;
-            case ixtador.Enums.CommonShopType.ARENA_STORE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.ARENA_STORE, dest); break;
-            case ixtador.Enums.CommonShopType.LEAGUE_STORE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.LEAGUE_STORE, dest); break;
-            case ixtador.Enums.CommonShopType.TITLE_STORE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.TITLE_STORE, dest); break;
-            case ixtador.Enums.CommonShopType.ALMIGHTY_GOD: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.ALMIGHTY_GOD, dest); break;
-            case ixtador.Enums.CommonShopType.POINTS_EXCHANGE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.POINTS_EXCHANGE, dest); break;
-            case ixtador.Enums.CommonShopType.RMB_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.RMB_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.GIFT_SHOP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.GIFT_SHOP, dest); break;
-            case ixtador.Enums.CommonShopType.VIP_GIFT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.VIP_GIFT, dest); break;
-            case ixtador.Enums.CommonShopType.SYS_NTF_LINK_1: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_1, dest); break;
-            case ixtador.Enums.CommonShopType.SYS_NTF_LINK_2: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_2, dest); break;
-            case ixtador.Enums.CommonShopType.SYS_NTF_LINK_3: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_3, dest); break;
-            case ixtador.Enums.CommonShopType.SYS_NTF_LINK_4: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_4, dest); break;
-            case ixtador.Enums.CommonShopType.SYS_NTF_LINK_5: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_5, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB, dest); break;
+            case ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -312,25 +312,25 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.CommonShopType.CASH_GIFT: result = ixtador.Enums.CommonShopType.CASH_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.CREDIT_GIFT: result = ixtador.Enums.CommonShopType.CREDIT_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.ACT_GIFT: result = ixtador.Enums.CommonShopType.ACT_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.HONOR_GIFT: result = ixtador.Enums.CommonShopType.HONOR_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.MERIT_GIFT: result = ixtador.Enums.CommonShopType.MERIT_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.MONOPOLY_STORE: result = ixtador.Enums.CommonShopType.MONOPOLY_STORE; break;
-            case (int)ixtador.Enums.CommonShopType.ARENA_STORE: result = ixtador.Enums.CommonShopType.ARENA_STORE; break;
-            case (int)ixtador.Enums.CommonShopType.LEAGUE_STORE: result = ixtador.Enums.CommonShopType.LEAGUE_STORE; break;
-            case (int)ixtador.Enums.CommonShopType.TITLE_STORE: result = ixtador.Enums.CommonShopType.TITLE_STORE; break;
-            case (int)ixtador.Enums.CommonShopType.ALMIGHTY_GOD: result = ixtador.Enums.CommonShopType.ALMIGHTY_GOD; break;
-            case (int)ixtador.Enums.CommonShopType.POINTS_EXCHANGE: result = ixtador.Enums.CommonShopType.POINTS_EXCHANGE; break;
-            case (int)ixtador.Enums.CommonShopType.RMB_GIFT: result = ixtador.Enums.CommonShopType.RMB_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.GIFT_SHOP: result = ixtador.Enums.CommonShopType.GIFT_SHOP; break;
-            case (int)ixtador.Enums.CommonShopType.VIP_GIFT: result = ixtador.Enums.CommonShopType.VIP_GIFT; break;
-            case (int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_1: result = ixtador.Enums.CommonShopType.SYS_NTF_LINK_1; break;
-            case (int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_2: result = ixtador.Enums.CommonShopType.SYS_NTF_LINK_2; break;
-            case (int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_3: result = ixtador.Enums.CommonShopType.SYS_NTF_LINK_3; break;
-            case (int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_4: result = ixtador.Enums.CommonShopType.SYS_NTF_LINK_4; break;
-            case (int)ixtador.Enums.CommonShopType.SYS_NTF_LINK_5: result = ixtador.Enums.CommonShopType.SYS_NTF_LINK_5; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB; break;
+            case (int)ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP: result = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.CommonShopType), tmp); break;
         }
         return result;
@@ -343,9 +343,9 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.TitleBuffType.PLAYER_ATTR: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TitleBuffType.PLAYER_ATTR, dest); break;
-            case ixtador.Enums.TitleBuffType.PET_ATTR: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TitleBuffType.PET_ATTR, dest); break;
-            case ixtador.Enums.TitleBuffType.PET_TYPE_ATTR: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TitleBuffType.PET_TYPE_ATTR, dest); break;
+            case ixtador.Enums.TitleBuffType.BUFF_TYPE_RANK: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TitleBuffType.BUFF_TYPE_RANK, dest); break;
+            case ixtador.Enums.TitleBuffType.BUFF_TYPE_ACTIVITY: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TitleBuffType.BUFF_TYPE_ACTIVITY, dest); break;
+            case ixtador.Enums.TitleBuffType.BUFF_TYPE_FASHION: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.TitleBuffType.BUFF_TYPE_FASHION, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -358,9 +358,9 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.TitleBuffType.PLAYER_ATTR: result = ixtador.Enums.TitleBuffType.PLAYER_ATTR; break;
-            case (int)ixtador.Enums.TitleBuffType.PET_ATTR: result = ixtador.Enums.TitleBuffType.PET_ATTR; break;
-            case (int)ixtador.Enums.TitleBuffType.PET_TYPE_ATTR: result = ixtador.Enums.TitleBuffType.PET_TYPE_ATTR; break;
+            case (int)ixtador.Enums.TitleBuffType.BUFF_TYPE_RANK: result = ixtador.Enums.TitleBuffType.BUFF_TYPE_RANK; break;
+            case (int)ixtador.Enums.TitleBuffType.BUFF_TYPE_ACTIVITY: result = ixtador.Enums.TitleBuffType.BUFF_TYPE_ACTIVITY; break;
+            case (int)ixtador.Enums.TitleBuffType.BUFF_TYPE_FASHION: result = ixtador.Enums.TitleBuffType.BUFF_TYPE_FASHION; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.TitleBuffType), tmp); break;
         }
         return result;
@@ -374,14 +374,14 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            case ixtador.Enums.MonopolyType.MortgageEvent: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MortgageEvent, dest); break;
-            case ixtador.Enums.MonopolyType.BookEvent: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.BookEvent, dest); break;
-            case ixtador.Enums.MonopolyType.BankEvent: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.BankEvent, dest); break;
-            case ixtador.Enums.MonopolyType.ChanceEvent: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.ChanceEvent, dest); break;
-            case ixtador.Enums.MonopolyType.MarketEvent: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MarketEvent, dest); break;
-            case ixtador.Enums.MonopolyType.TravelEvent: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.TravelEvent, dest); break;
-            case ixtador.Enums.MonopolyType.Taken: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.Taken, dest); break;
-            case ixtador.Enums.MonopolyType.Robbed: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.Robbed, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_COMM: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_COMM, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_MONEY: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_MONEY, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_SKILL: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_SKILL, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_REWARD: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_REWARD, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_GAME: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_GAME, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_INSTANCEN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_INSTANCEN, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_RETURN: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_RETURN, dest); break;
+            case ixtador.Enums.MonopolyType.MONOPOLYTYPE_STEP: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_STEP, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -395,14 +395,14 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         int tmp = source.ReadInt32();
         switch (tmp)
         {
-            case (int)ixtador.Enums.MonopolyType.MortgageEvent: result = ixtador.Enums.MonopolyType.MortgageEvent; break;
-            case (int)ixtador.Enums.MonopolyType.BookEvent: result = ixtador.Enums.MonopolyType.BookEvent; break;
-            case (int)ixtador.Enums.MonopolyType.BankEvent: result = ixtador.Enums.MonopolyType.BankEvent; break;
-            case (int)ixtador.Enums.MonopolyType.ChanceEvent: result = ixtador.Enums.MonopolyType.ChanceEvent; break;
-            case (int)ixtador.Enums.MonopolyType.MarketEvent: result = ixtador.Enums.MonopolyType.MarketEvent; break;
-            case (int)ixtador.Enums.MonopolyType.TravelEvent: result = ixtador.Enums.MonopolyType.TravelEvent; break;
-            case (int)ixtador.Enums.MonopolyType.Taken: result = ixtador.Enums.MonopolyType.Taken; break;
-            case (int)ixtador.Enums.MonopolyType.Robbed: result = ixtador.Enums.MonopolyType.Robbed; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_COMM: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_COMM; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_MONEY: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_MONEY; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_SKILL: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_SKILL; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_REWARD: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_REWARD; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_GAME: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_GAME; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_INSTANCEN: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_INSTANCEN; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_RETURN: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_RETURN; break;
+            case (int)ixtador.Enums.MonopolyType.MONOPOLYTYPE_STEP: result = ixtador.Enums.MonopolyType.MONOPOLYTYPE_STEP; break;
             default: source.ThrowEnumException(typeof(ixtador.Enums.MonopolyType), tmp); break;
         }
         return result;
@@ -418,45 +418,40 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         {
             // The NS_, NT_ and NST_ groups share no special encoding; each member is a separate
             // case with its own number.
-            case ixtador.Enums.EffectType.NS_Unique: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_Unique, dest); break;
-            case ixtador.Enums.EffectType.NS_Direct: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_Direct, dest); break;
-            case ixtador.Enums.EffectType.NS_LeftAndRight: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_LeftAndRight, dest); break;
-            case ixtador.Enums.EffectType.NS_Area: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_Area, dest); break;
-            case ixtador.Enums.EffectType.NS_FrontAndBack: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_FrontAndBack, dest); break;
-            case ixtador.Enums.EffectType.NS_RowArea: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_RowArea, dest); break;
-            case ixtador.Enums.EffectType.NS_ColArea: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_ColArea, dest); break;
-            case ixtador.Enums.EffectType.NT_Unique: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_Unique, dest); break;
-            case ixtador.Enums.EffectType.NT_Direct: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_Direct, dest); break;
-            case ixtador.Enums.EffectType.NT_LeftAndRight: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_LeftAndRight, dest); break;
-            case ixtador.Enums.EffectType.NT_Area: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_Area, dest); break;
-            case ixtador.Enums.EffectType.NT_FrontAndBack: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_FrontAndBack, dest); break;
-            case ixtador.Enums.EffectType.NT_RowArea: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_RowArea, dest); break;
-            case ixtador.Enums.EffectType.NT_ColArea: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_ColArea, dest); break;
-            case ixtador.Enums.EffectType.NST_Unique: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_Unique, dest); break;
-            case ixtador.Enums.EffectType.NST_Direct: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_Direct, dest); break;
-            case ixtador.Enums.EffectType.NST_LeftAndRight: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_LeftAndRight, dest); break;
-            case ixtador.Enums.EffectType.NST_Area: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_Area, dest); break;
-            case ixtador.Enums.EffectType.NST_FrontAndBack: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_FrontAndBack, dest); break;
-            case ixtador.Enums.EffectType.NST_RowArea: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_RowArea, dest); break;
-            case ixtador.Enums.EffectType.NST_ColArea: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_ColArea, dest); break;
-            // The AreaForCannon, AreaForLastBlood, RowForSelf and ColAreaForSelf members are
-            // listed after the base groups. Their position in this switch has no effect on the
-            // bytes written.
-            case ixtador.Enums.EffectType.NS_AreaForCannon: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_AreaForCannon, dest); break;
-            case ixtador.Enums.EffectType.NT_AreaForCannon: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_AreaForCannon, dest); break;
-            case ixtador.Enums.EffectType.NST_AreaForCannon: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_AreaForCannon, dest); break;
-            case ixtador.Enums.EffectType.NS_AreaForLastBlood: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_AreaForLastBlood, dest); break;
-            case ixtador.Enums.EffectType.NT_AreaForLastBlood: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_AreaForLastBlood, dest); break;
-            case ixtador.Enums.EffectType.NST_AreaForLastBlood: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_AreaForLastBlood, dest); break;
-            case ixtador.Enums.EffectType.NS_RowForSelf: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_RowForSelf, dest); break;
-            case ixtador.Enums.EffectType.NT_RowForSelf: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_RowForSelf, dest); break;
-            case ixtador.Enums.EffectType.NST_RowForSelf: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_RowForSelf, dest); break;
-            case ixtador.Enums.EffectType.NS_ColAreaForSelf: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_ColAreaForSelf, dest); break;
-            case ixtador.Enums.EffectType.NT_ColAreaForSelf: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NT_ColAreaForSelf, dest); break;
-            case ixtador.Enums.EffectType.NST_ColAreaForSelf: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NST_ColAreaForSelf, dest); break;
-            // NS_Self is the last listed member. A value added to EffectType after it needs its
-            // own case here, or every attempt to send it throws.
-            case ixtador.Enums.EffectType.NS_Self: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.NS_Self, dest); break;
+            case ixtador.Enums.EffectType.EffectType_Invalid: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_Invalid, dest); break;
+            case ixtador.Enums.EffectType.EffectType_Wait: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_Wait, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraAnimation: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraAnimation, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraShake: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraShake, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraMove: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraMove, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraPauseResume: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraPauseResume, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraReset: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraReset, dest); break;
+            case ixtador.Enums.EffectType.EffectType_FadeIn: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_FadeIn, dest); break;
+            case ixtador.Enums.EffectType.EffectType_FadeOut: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_FadeOut, dest); break;
+            case ixtador.Enums.EffectType.EffectType_FadeText: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_FadeText, dest); break;
+            case ixtador.Enums.EffectType.EffectType_Talk: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_Talk, dest); break;
+            case ixtador.Enums.EffectType.EffectType_ChangeScene: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_ChangeScene, dest); break;
+            case ixtador.Enums.EffectType.EffectType_Teleport: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_Teleport, dest); break;
+            case ixtador.Enums.EffectType.EffectType_TriggerState: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_TriggerState, dest); break;
+            case ixtador.Enums.EffectType.EffectType_TriggerGate: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_TriggerGate, dest); break;
+            case ixtador.Enums.EffectType.EffectType_TriggerVisible: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_TriggerVisible, dest); break;
+            case ixtador.Enums.EffectType.EffectType_PlayBgm: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_PlayBgm, dest); break;
+            case ixtador.Enums.EffectType.EffectType_StopBgm: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_StopBgm, dest); break;
+            case ixtador.Enums.EffectType.EffectType_PlayAudio: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_PlayAudio, dest); break;
+            case ixtador.Enums.EffectType.EffectType_SpawnCharacter: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_SpawnCharacter, dest); break;
+            case ixtador.Enums.EffectType.EffectType_RemoveCharacter: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_RemoveCharacter, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterMove: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterMove, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterAction: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterAction, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterPaoPao: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterPaoPao, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterBuff: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterBuff, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterAI: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterAI, dest); break;
+            case ixtador.Enums.EffectType.EffectType_SpawnSceneMonster: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_SpawnSceneMonster, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterRandomBuff: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterRandomBuff, dest); break;
+            case ixtador.Enums.EffectType.EffectType_NewbieGuide: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_NewbieGuide, dest); break;
+            case ixtador.Enums.EffectType.EffectType_RemoveGroup: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_RemoveGroup, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraFov: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraFov, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CharacterFX: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CharacterFX, dest); break;
+            case ixtador.Enums.EffectType.EffectType_CameraMoveToTarget: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_CameraMoveToTarget, dest); break;
+            case ixtador.Enums.EffectType.EffectType_SceneFixEffect: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_SceneFixEffect, dest); break;
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }

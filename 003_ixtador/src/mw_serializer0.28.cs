@@ -14,40 +14,40 @@ public sealed partial class mw_serializer0 : TypeModel {
 global::ixtador.Enums.EffectType value;
 int tmp = source.ReadInt32();
 switch(tmp) {
-case 0: value = global::ixtador.Enums.EffectType.Shining; break;
-case 1: value = global::ixtador.Enums.EffectType.Rotate; break;
-case 2: value = global::ixtador.Enums.EffectType.Rate; break;
-case 3: value = global::ixtador.Enums.EffectType.Scale; break;
-case 4: value = global::ixtador.Enums.EffectType.Scale2; break;
-case 5: value = global::ixtador.Enums.EffectType.ExtraRewardScale; break;
-case 6: value = global::ixtador.Enums.EffectType.ExtraBuffRate; break;
-case 7: value = global::ixtador.Enums.EffectType.ExtraMultiScoreScale; break;
-case 8: value = global::ixtador.Enums.EffectType.ExtraCoinScale; break;
-case 9: value = global::ixtador.Enums.EffectType.ExtraTntScale; break;
-case 10: value = global::ixtador.Enums.EffectType.ExtraLuckScale; break;
-case 11: value = global::ixtador.Enums.EffectType.ExtraRewardPointsScale; break;
-case 12: value = global::ixtador.Enums.EffectType.ExtraInfinitePowerScale; break;
-case 13: value = global::ixtador.Enums.EffectType.MainCrazyHunterGunupPercent; break;
-case 14: value = global::ixtador.Enums.EffectType.ExtraGuaranteeMetalNums; break;
-case 15: value = global::ixtador.Enums.EffectType.AddChapterTime; break;
-case 16: value = global::ixtador.Enums.EffectType.AddChapterPower; break;
-case 17: value = global::ixtador.Enums.EffectType.FishRateChangeChapterCostPower; break;
-case 18: value = global::ixtador.Enums.EffectType.FishRateChangeChapterExplosionPower; break;
-case 19: value = global::ixtador.Enums.EffectType.FishRateChangeSwitchPower; break;
-case 20: value = global::ixtador.Enums.EffectType.RefreshSpecialFish; break;
-case 21: value = global::ixtador.Enums.EffectType.ExtraTimedPowerScale; break;
-case 22: value = global::ixtador.Enums.EffectType.ResetFishRate; break;
-case 23: value = global::ixtador.Enums.EffectType.HunterFishRate; break;
-case 24: value = global::ixtador.Enums.EffectType.SwitchFishRate; break;
-case 25: value = global::ixtador.Enums.EffectType.DownFishRate; break;
-case 26: value = global::ixtador.Enums.EffectType.GiveGod; break;
-case 27: value = global::ixtador.Enums.EffectType.AddChangeSwitch; break;
-case 28: value = global::ixtador.Enums.EffectType.ModifyBossSkill; break;
-case 29: value = global::ixtador.Enums.EffectType.DynamicChangeBossMulti; break;
-case 30: value = global::ixtador.Enums.EffectType.FineGold; break;
-case 31: value = global::ixtador.Enums.EffectType.FineDiamond; break;
-case 32: value = global::ixtador.Enums.EffectType.FineGoldPiece; break;
-case 33: value = global::ixtador.Enums.EffectType.FineDiamondPiece; break;
+case 0: value = global::ixtador.Enums.EffectType.EffectType_Invalid; break;
+case 1: value = global::ixtador.Enums.EffectType.EffectType_Wait; break;
+case 2: value = global::ixtador.Enums.EffectType.EffectType_CameraAnimation; break;
+case 3: value = global::ixtador.Enums.EffectType.EffectType_CameraShake; break;
+case 4: value = global::ixtador.Enums.EffectType.EffectType_CameraMove; break;
+case 5: value = global::ixtador.Enums.EffectType.EffectType_CameraPauseResume; break;
+case 6: value = global::ixtador.Enums.EffectType.EffectType_CameraReset; break;
+case 7: value = global::ixtador.Enums.EffectType.EffectType_FadeIn; break;
+case 8: value = global::ixtador.Enums.EffectType.EffectType_FadeOut; break;
+case 9: value = global::ixtador.Enums.EffectType.EffectType_FadeText; break;
+case 10: value = global::ixtador.Enums.EffectType.EffectType_Talk; break;
+case 11: value = global::ixtador.Enums.EffectType.EffectType_ChangeScene; break;
+case 12: value = global::ixtador.Enums.EffectType.EffectType_Teleport; break;
+case 13: value = global::ixtador.Enums.EffectType.EffectType_TriggerState; break;
+case 14: value = global::ixtador.Enums.EffectType.EffectType_TriggerGate; break;
+case 15: value = global::ixtador.Enums.EffectType.EffectType_TriggerVisible; break;
+case 16: value = global::ixtador.Enums.EffectType.EffectType_PlayBgm; break;
+case 17: value = global::ixtador.Enums.EffectType.EffectType_StopBgm; break;
+case 18: value = global::ixtador.Enums.EffectType.EffectType_PlayAudio; break;
+case 19: value = global::ixtador.Enums.EffectType.EffectType_SpawnCharacter; break;
+case 20: value = global::ixtador.Enums.EffectType.EffectType_RemoveCharacter; break;
+case 21: value = global::ixtador.Enums.EffectType.EffectType_CharacterMove; break;
+case 22: value = global::ixtador.Enums.EffectType.EffectType_CharacterAction; break;
+case 23: value = global::ixtador.Enums.EffectType.EffectType_CharacterPaoPao; break;
+case 24: value = global::ixtador.Enums.EffectType.EffectType_CharacterBuff; break;
+case 25: value = global::ixtador.Enums.EffectType.EffectType_CharacterAI; break;
+case 26: value = global::ixtador.Enums.EffectType.EffectType_SpawnSceneMonster; break;
+case 27: value = global::ixtador.Enums.EffectType.EffectType_CharacterRandomBuff; break;
+case 28: value = global::ixtador.Enums.EffectType.EffectType_NewbieGuide; break;
+case 29: value = global::ixtador.Enums.EffectType.EffectType_RemoveGroup; break;
+case 30: value = global::ixtador.Enums.EffectType.EffectType_CameraFov; break;
+case 31: value = global::ixtador.Enums.EffectType.EffectType_CharacterFX; break;
+case 32: value = global::ixtador.Enums.EffectType.EffectType_CameraMoveToTarget; break;
+case 33: value = global::ixtador.Enums.EffectType.EffectType_SceneFixEffect; break;
 default: source.ThrowEnumException(typeof(global::ixtador.Enums.EffectType), tmp); return default(global::ixtador.Enums.EffectType);
 }
 return value;
@@ -62,8 +62,8 @@ private static void Write(global::ixtador.PkgFlag value, ProtoWriter dest)
 // write tag
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch(value) {
-case global::ixtador.PkgFlag.AndroidFlag: ProtoWriter.WriteInt32((int)global::ixtador.PkgFlag.AndroidFlag, dest); break;
-case global::ixtador.PkgFlag.IpaFlag: ProtoWriter.WriteInt32((int)global::ixtador.PkgFlag.IpaFlag, dest); break;
+case global::ixtador.PkgFlag.PKG_COMPRESS: ProtoWriter.WriteInt32((int)global::ixtador.PkgFlag.PKG_COMPRESS, dest); break;
+case global::ixtador.PkgFlag.PKG_CRYPTO: ProtoWriter.WriteInt32((int)global::ixtador.PkgFlag.PKG_CRYPTO, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, value); break;
 }
 }
@@ -72,8 +72,8 @@ private static global::ixtador.PkgFlag Read(global::ixtador.PkgFlag @this, Proto
 global::ixtador.PkgFlag value;
 int tmp = source.ReadInt32();
 switch(tmp) {
-case 0: value = global::ixtador.PkgFlag.AndroidFlag; break;
-case 1: value = global::ixtador.PkgFlag.IpaFlag; break;
+case 0: value = global::ixtador.PkgFlag.PKG_COMPRESS; break;
+case 1: value = global::ixtador.PkgFlag.PKG_CRYPTO; break;
 default: source.ThrowEnumException(typeof(global::ixtador.PkgFlag), tmp); return default(global::ixtador.PkgFlag);
 }
 return value;
@@ -249,11 +249,11 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 // The field header is already written before this check. A value outside the five members
 // therefore throws after a header with no value has gone to the output.
 switch(tmp58) {
-case global::ixtador.Enums.SignType.STDaily: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.STDaily, dest); break;
-case global::ixtador.Enums.SignType.STWeekly: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.STWeekly, dest); break;
-case global::ixtador.Enums.SignType.STMonthly: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.STMonthly, dest); break;
-case global::ixtador.Enums.SignType.STVipWeekly: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.STVipWeekly, dest); break;
-case global::ixtador.Enums.SignType.STChoice: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.STChoice, dest); break;
+case global::ixtador.Enums.SignType.SIGN_TYPE_COMMON: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.SIGN_TYPE_COMMON, dest); break;
+case global::ixtador.Enums.SignType.SIGN_TYPE_INVEST: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.SIGN_TYPE_INVEST, dest); break;
+case global::ixtador.Enums.SignType.SIGN_TYPE_WEEK: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.SIGN_TYPE_WEEK, dest); break;
+case global::ixtador.Enums.SignType.SIGN_TYPE_VIP: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.SIGN_TYPE_VIP, dest); break;
+case global::ixtador.Enums.SignType.SIGN_TYPE_REWARD: ProtoWriter.WriteInt32((int)global::ixtador.Enums.SignType.SIGN_TYPE_REWARD, dest); break;
 default: ProtoWriter.ThrowEnumException(dest, tmp58); break;
 }
 int tmp64 = message.activity;
@@ -319,11 +319,11 @@ if(message==null){ var tmp43 = new ixtador.SignConfig(); ProtoReader.NoteObject(
 global::ixtador.Enums.SignType value;
 int tmp = source.ReadInt32();
 switch(tmp) {
-case 1: value = global::ixtador.Enums.SignType.STDaily; break;
-case 2: value = global::ixtador.Enums.SignType.STWeekly; break;
-case 3: value = global::ixtador.Enums.SignType.STMonthly; break;
-case 4: value = global::ixtador.Enums.SignType.STVipWeekly; break;
-case 5: value = global::ixtador.Enums.SignType.STChoice; break;
+case 1: value = global::ixtador.Enums.SignType.SIGN_TYPE_COMMON; break;
+case 2: value = global::ixtador.Enums.SignType.SIGN_TYPE_INVEST; break;
+case 3: value = global::ixtador.Enums.SignType.SIGN_TYPE_WEEK; break;
+case 4: value = global::ixtador.Enums.SignType.SIGN_TYPE_VIP; break;
+case 5: value = global::ixtador.Enums.SignType.SIGN_TYPE_REWARD; break;
 // ThrowEnumException throws, so a bad wire number never reaches the assignment to type.
 default: source.ThrowEnumException(typeof(global::ixtador.Enums.SignType), tmp); value = default(global::ixtador.Enums.SignType); break; }
 message.type = value;

@@ -23,38 +23,38 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         int num = obj.id;
         // A field header is (field << 3) | wire type. Field 1 as a varint gives 8, a single byte.
         // From field 16 onward the header is 128 or more and needs two bytes.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // This uses standard protobuf int32 varint encoding. The value 300 takes 2 bytes, but any
         // negative value is sign-extended and always takes 10 bytes.
         global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         ixtador.Enums.SpeInsType enumVal = obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         // Wire numbers are spelled out per member rather than cast from the enum. Reordering or
         // renumbering SpeInsType in C# therefore leaves the stored data unchanged as long as this
         // switch and the one in Read keep the same pairs.
         switch (enumVal) {
-            case ixtador.Enums.SpeInsType.TOWER : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_MONEY : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                 break;
-            case ixtador.Enums.SpeInsType.GATE : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_EXP : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                 break;
-            case ixtador.Enums.SpeInsType.FARM : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_QUALITY : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                 break;
-            case ixtador.Enums.SpeInsType.WOOD : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_SKILL : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                 break;
-            case ixtador.Enums.SpeInsType.RED_BOX : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_ : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                 break;
-            case ixtador.Enums.SpeInsType.MONSTER_FOOD : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_PET : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                 break;
-            case ixtador.Enums.SpeInsType.CRYSTAL : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_EQUIP : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                 break;
-            case ixtador.Enums.SpeInsType.FOOD : 
+            case ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_QUALITY : 
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                 break;
             default:
@@ -69,132 +69,132 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         // Fields 3 onward follow the same pattern as field 1: a header, then the int as a varint.
         // The exceptions are field 44, which is a length-prefixed string, and field 2, which goes
         // through the enum switch.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num207, writer);
         // Fields 4–39 hold six groups of hard_level, name, reward, scene, icon and war, in that
         // order. Group N starts at field 4 + 6N. For example, group 5 is fields 34–39 and group 2
         // is fields 16–21. A new field in a group must take a fresh number, not shift these.
         int num217 = obj.hard_level_0;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num217, writer);
         int num227 = obj.name_0;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num227, writer);
         int num237 = obj.reward_0;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num237, writer);
         int num247 = obj.scene_0;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num247, writer);
         int num257 = obj.icon_0;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num257, writer);
         int num267 = obj.war_0;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num267, writer);
         int num277 = obj.hard_level_1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num277, writer);
         int num287 = obj.name_1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num287, writer);
         int num297 = obj.reward_1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num297, writer);
         int num307 = obj.scene_1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num307, writer);
         int num317 = obj.icon_1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num317, writer);
         int num327 = obj.war_1;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num327, writer);
         int num337 = obj.hard_level_2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num337, writer);
         int num347 = obj.name_2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num347, writer);
         int num357 = obj.reward_2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num357, writer);
         int num367 = obj.scene_2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num367, writer);
         int num377 = obj.icon_2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num377, writer);
         int num387 = obj.war_2;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num387, writer);
         int num397 = obj.hard_level_3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num397, writer);
         int num407 = obj.name_3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num407, writer);
         int num417 = obj.reward_3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num417, writer);
         int num427 = obj.scene_3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num427, writer);
         int num437 = obj.icon_3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num437, writer);
         int num447 = obj.war_3;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num447, writer);
         int num457 = obj.hard_level_4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num457, writer);
         int num467 = obj.name_4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num467, writer);
         int num477 = obj.reward_4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num477, writer);
         int num487 = obj.scene_4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num487, writer);
         int num497 = obj.icon_4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num497, writer);
         int num507 = obj.war_4;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num507, writer);
         int num517 = obj.hard_level_5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num517, writer);
         int num527 = obj.name_5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num527, writer);
         int num537 = obj.reward_5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num537, writer);
         int num547 = obj.scene_5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num547, writer);
         int num557 = obj.icon_5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num557, writer);
         int num567 = obj.war_5;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num567, writer);
         // Field 40 writes name. It is separate from the six numbered name_N fields and has no
         // group of its own.
         int num577 = obj.name;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num577, writer);
         int num587 = obj.type_limit;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num587, writer);
         int num597 = obj.text;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num597, writer);
         int num607 = obj.function;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num607, writer);
         // This is the only reference field. A null suggest_text omits field 44 entirely, and a
         // reader then leaves the target's existing value untouched.
@@ -206,16 +206,16 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteString(str447, writer);
         }
         int num617 = obj.activity;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(45, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num617, writer);
         int num627 = obj.ex_activity;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num627, writer);
         int num637 = obj.count;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num637, writer);
         int num647 = obj.clean_cost;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num647, writer);
         // Unknown fields captured by Read go out last, after all known fields. Removing this call
         // would drop them on every save.
@@ -252,28 +252,28 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
                 int value2 = reader.ReadInt32();
                 switch (value2) {
                     case (int)0:
-                        newObj = ixtador.Enums.SpeInsType.TOWER;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_MONEY;
                         break;
                     case (int)1:
-                        newObj = ixtador.Enums.SpeInsType.GATE;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_EXP;
                         break;
                     case (int)2:
-                        newObj = ixtador.Enums.SpeInsType.FARM;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_QUALITY;
                         break;
                     case (int)3:
-                        newObj = ixtador.Enums.SpeInsType.WOOD;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_SKILL;
                         break;
                     case (int)4:
-                        newObj = ixtador.Enums.SpeInsType.RED_BOX;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_;
                         break;
                     case (int)5:
-                        newObj = ixtador.Enums.SpeInsType.MONSTER_FOOD;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_PET;
                         break;
                     case (int)6:
-                        newObj = ixtador.Enums.SpeInsType.CRYSTAL;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_EQUIP;
                         break;
                     case (int)7:
-                        newObj = ixtador.Enums.SpeInsType.FOOD;
+                        newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_QUALITY;
                         break;
                     default:
                         // A wire value outside 0–7 throws here. The assignment below is never

@@ -307,10 +307,10 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     // Both fields are written even when they are zero, so a reader always sees them on the wire. A
     // negative int32 is encoded as a ten-byte varint: for example, val = -1 takes 10 bytes plus
     // its one-byte header.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
     int val = instance.val;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     // Unknown fields that Read kept are appended after the known ones, so a read-then-write round
     // trip preserves them.

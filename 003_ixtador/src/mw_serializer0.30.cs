@@ -91,16 +91,16 @@ public sealed partial class mw_serializer0 : TypeModel {
     // its own members would be lost.
     if ((object)value.GetType() != (object)typeof(ixtador.TalkConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TalkConfig), value.GetType());
     int id = value.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
     int npc = value.npc;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(npc, writer);
     int desc = value.desc;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(desc, writer);
     int nextId = value.nextID;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(nextId, writer);
     // Unknown fields captured by Read are written after the known ones, so a read and write round
     // trip keeps them.
@@ -149,10 +149,10 @@ public sealed partial class mw_serializer0 : TypeModel {
   private static void Write(ixtador.TaskConfig value, ProtoWriter writer) {
     if ((object)value.GetType() != (object)typeof(ixtador.TaskConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskConfig), value.GetType());
     int id = value.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
     ixtador.Enums.TaskType type = value.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     // The header is already out before this check. The range 0 to 7 must match the check in Read
     // and the one for TaskRankConfig, or written records will fail to load.
     int typeNumber = (int)type;
@@ -161,37 +161,37 @@ public sealed partial class mw_serializer0 : TypeModel {
     else
       ProtoWriter.ThrowEnumException(writer, type);
     int name = value.name;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(name, writer);
     int star = value.star;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(star, writer);
     int desc = value.desc;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(desc, writer);
     int level = value.level;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt32(level, writer);
     int preTask = value.pre_task;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt32(preTask, writer);
     int reward = value.reward;
-    ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
     ProtoWriter.WriteInt32(reward, writer);
     int choiceFlag = value.choice_flag;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
     ProtoWriter.WriteInt32(choiceFlag, writer);
     int startTalk = value.start_talk;
-    ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
     ProtoWriter.WriteInt32(startTalk, writer);
     int endTalk = value.end_talk;
-    ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
     ProtoWriter.WriteInt32(endTalk, writer);
     int endType = value.end_type;
-    ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
     ProtoWriter.WriteInt32(endType, writer);
     ixtador.Enums.TaskConditionType finishType = value.finish_type;
-    ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
     int finishTypeNumber = (int)finishType;
     // TaskConditionType accepts only 0 to 2. Keep this in step with the reader.
     if (finishTypeNumber >= 0 && finishTypeNumber <= 2)
@@ -199,21 +199,21 @@ public sealed partial class mw_serializer0 : TypeModel {
     else
       ProtoWriter.ThrowEnumException(writer, finishType);
     int finishParam = value.finish_param;
-    ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
     ProtoWriter.WriteInt32(finishParam, writer);
     int finishCount = value.finish_count;
-    ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
     ProtoWriter.WriteInt32(finishCount, writer);
     int track = value.track;
     // From field 16 on, the key takes two bytes. For example, (16 << 3) | 0 = 128, which is above
     // the one-byte varint limit of 127.
-    ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
     ProtoWriter.WriteInt32(track, writer);
     int secondTrack = value.track2;
-    ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
     ProtoWriter.WriteInt32(secondTrack, writer);
     int trackStage = value.track_stage;
-    ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
     ProtoWriter.WriteInt32(trackStage, writer);
     string icon = value.icon;
     // A null icon writes no field at all, and Read then leaves icon as the target instance already
@@ -223,7 +223,7 @@ public sealed partial class mw_serializer0 : TypeModel {
       ProtoWriter.WriteString(icon, writer);
     }
     int autoSubmit = value.autosubmit;
-    ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
     ProtoWriter.WriteInt32(autoSubmit, writer);
     ProtoWriter.AppendExtensionData(value, writer);
   }
@@ -336,17 +336,17 @@ public sealed partial class mw_serializer0 : TypeModel {
   private static void Write(ixtador.TaskRankConfig value, ProtoWriter writer) {
     if ((object)value.GetType() != (object)typeof(ixtador.TaskRankConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskRankConfig), value.GetType());
     int id = value.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
     ixtador.Enums.TaskType taskType = value.taskype;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     int taskTypeNumber = (int)taskType;
     if (taskTypeNumber >= 0 && taskTypeNumber <= 7)
       ProtoWriter.WriteInt32(taskTypeNumber, writer);
     else
       ProtoWriter.ThrowEnumException(writer, taskType);
     int taskId = value.taskid;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(taskId, writer);
     ProtoWriter.AppendExtensionData(value, writer);
   }
@@ -394,18 +394,18 @@ public sealed partial class mw_serializer0 : TypeModel {
   private static void Write(ixtador.TeamScoreConfig value, ProtoWriter writer) {
     if ((object)value.GetType() != (object)typeof(ixtador.TeamScoreConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TeamScoreConfig), value.GetType());
     int id = value.id;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
     int type = value.type;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     // WriteInt32 sign-extends negative values. For example, -1 takes ten bytes on the wire, while
     // 1 takes one.
     ProtoWriter.WriteInt32(type, writer);
     int score = value.value;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(score, writer);
     int functionId = value.functionid;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(functionId, writer);
     ProtoWriter.AppendExtensionData(value, writer);
   }

@@ -35,13 +35,13 @@ public sealed partial class mw_serializer0 : TypeModel
         ixtador.Enums.TitleBuffType typeValue = type;
         switch (typeValue)
         {
-            case ixtador.Enums.TitleBuffType.Item:
+            case ixtador.Enums.TitleBuffType.BUFF_TYPE_RANK:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case ixtador.Enums.TitleBuffType.Treasury:
+            case ixtador.Enums.TitleBuffType.BUFF_TYPE_ACTIVITY:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case ixtador.Enums.TitleBuffType.WishFairy:
+            case ixtador.Enums.TitleBuffType.BUFF_TYPE_FASHION:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             // A value that is not one of the three named members, such as an integer cast to the
@@ -180,13 +180,13 @@ public sealed partial class mw_serializer0 : TypeModel
                     switch (rawType)
                     {
                         case 0:
-                            buffType = ixtador.Enums.TitleBuffType.Item;
+                            buffType = ixtador.Enums.TitleBuffType.BUFF_TYPE_RANK;
                             break;
                         case 1:
-                            buffType = ixtador.Enums.TitleBuffType.Treasury;
+                            buffType = ixtador.Enums.TitleBuffType.BUFF_TYPE_ACTIVITY;
                             break;
                         case 2:
-                            buffType = ixtador.Enums.TitleBuffType.WishFairy;
+                            buffType = ixtador.Enums.TitleBuffType.BUFF_TYPE_FASHION;
                             break;
                         // Any wire number other than 0, 1 or 2 throws, so the record is not
                         // completed with a guessed type.

@@ -406,15 +406,15 @@ public sealed partial class mw_serializer0 : TypeModel {
         // object's extra state would be lost silently. The instance must not be null, because
         // GetType is called on it before any other check.
         if (((object)instance).GetType() != typeof(global::ixtador.YuanfenConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.YuanfenConfig), ((object)instance).GetType());
-        { int val = instance.id; ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.name; ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.item_1; ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.item_2; ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.item_3; ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.item_4; ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.math_base; ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.active_cost; ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.desc; ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.name; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.item_1; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.item_2; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.item_3; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.item_4; ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.math_base; ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.active_cost; ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.desc; ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
         // Unknown fields collected by Read are written out again after the known ones, so a
         // read-then-write round trip keeps data this schema does not define.
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -493,14 +493,14 @@ public sealed partial class mw_serializer0 : TypeModel {
         // The same exact-type rule applies as for YuanfenConfig: a subclass throws, and a null
         // instance fails on GetType before anything is written.
         if (((object)instance).GetType() != typeof(global::ixtador.YuanfenMapConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.YuanfenMapConfig), ((object)instance).GetType());
-        { int val = instance.id; ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.type; ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.heroID; ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.posX; ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.posY; ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.yuanfen_ID_0; ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.yuanfen_ID_1; ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
-        { int val = instance.yuanfen_ID_2; ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.type; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.heroID; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.posX; ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.posY; ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.yuanfen_ID_0; ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.yuanfen_ID_1; ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
+        { int val = instance.yuanfen_ID_2; ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
         // Extension data captured on read is appended last, after fields 1 to 8, so an unknown
         // field number survives the round trip without changing how the known fields are laid out.
         ProtoWriter.AppendExtensionData(instance, dest);

@@ -29,25 +29,25 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 				// Stored numbers map one-to-one onto CommonShopType in the order 0 to 18. A new
 				// member needs a new case here, or data carrying it fails to load.
 				switch(x) {
-				case 0: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ARENA; break;
-				case 1: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_HOME; break;
-				case 2: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_MYSTERY; break;
-				case 3: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_COMMON; break;
-				case 4: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_SPECIAL; break;
-				case 5: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_POINTS; break;
-				case 6: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_PAYMENT; break;
-				case 7: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ACTIVITY; break;
-				case 8: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ACCUMU_PAYMENT; break;
-				case 9: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_PANIC_EVENT; break;
-				case 10: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_NEWARENA; break;
-				case 11: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_GUILD; break;
-				case 12: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_AZ_PVP; break;
-				case 13: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_MYSTERYV1; break;
-				case 14: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_ARENABIG; break;
-				case 15: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_GUILD_BATTLE; break;
-				case 16: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_GUILDEXPSHOP; break;
-				case 17: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_FUND; break;
-				case 18: tmp0.comm_type = ixtador.Enums.CommonShopType.CST_BACK2SCHOOL; break;
+				case 0: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO; break;
+				case 1: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN; break;
+				case 2: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP; break;
+				case 3: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT; break;
+				case 4: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE; break;
+				case 5: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK; break;
+				case 6: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI; break;
+				case 7: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU; break;
+				case 8: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI; break;
+				case 9: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON; break;
+				case 10: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN; break;
+				case 11: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE; break;
+				case 12: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE; break;
+				case 13: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG; break;
+				case 14: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE; break;
+				case 15: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY; break;
+				case 16: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET; break;
+				case 17: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB; break;
+				case 18: tmp0.comm_type = ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP; break;
 				// Any number outside 0 to 18 throws, so there is no fallback shop type and the
 				// rest of the message is not read.
 				default: reader.ThrowEnumException (typeof(ixtador.Enums.CommonShopType), x); break;
@@ -272,17 +272,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 				// RewardType is read from field 25 into reward_idx, and only 0 to 10 are accepted.
 				// Field 26, reward_type, is a plain integer with no range check.
 				switch(x) {
-				case 0: tmp0.reward_idx = ixtador.Enums.RewardType.RT_NONE; break;
-				case 1: tmp0.reward_idx = ixtador.Enums.RewardType.RT_ITEM; break;
-				case 2: tmp0.reward_idx = ixtador.Enums.RewardType.RT_HERO; break;
-				case 3: tmp0.reward_idx = ixtador.Enums.RewardType.RT_EQUIP; break;
-				case 4: tmp0.reward_idx = ixtador.Enums.RewardType.RT_EXP; break;
-				case 5: tmp0.reward_idx = ixtador.Enums.RewardType.RT_GOLD; break;
-				case 6: tmp0.reward_idx = ixtador.Enums.RewardType.RT_WANTED; break;
-				case 7: tmp0.reward_idx = ixtador.Enums.RewardType.RT_HEER_EXP; break;
-				case 8: tmp0.reward_idx = ixtador.Enums.RewardType.RT_COIN; break;
-				case 9: tmp0.reward_idx = ixtador.Enums.RewardType.RT_CASH; break;
-				case 10: tmp0.reward_idx = ixtador.Enums.RewardType.RT_SKILL; break;
+				case 0: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; break;
+				case 1: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_ITEM; break;
+				case 2: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_HERO; break;
+				case 3: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL; break;
+				case 4: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_STONE; break;
+				case 5: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_PET; break;
+				case 6: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_BUFF; break;
+				case 7: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_EQUIP; break;
+				case 8: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_PET_STONE; break;
+				case 9: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_MOUNT; break;
+				case 10: tmp0.reward_idx = ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL; break;
 				default: reader.ThrowEnumException (typeof(ixtador.Enums.RewardType), x); break;
 				}
 				break;
@@ -370,14 +370,14 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 				// TaskType accepts only 0 to 7 here. Any other value aborts the read with an
 				// exception.
 				switch(x) {
-				case 0: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Daily; break;
-				case 1: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Weekly; break;
-				case 2: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Major; break;
-				case 3: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Develop; break;
-				case 4: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Shop; break;
-				case 5: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Activity; break;
-				case 6: tmp0.achieve_type = ixtador.Enums.TaskType.TT_Pvp; break;
-				case 7: tmp0.achieve_type = ixtador.Enums.TaskType.TT_ShareCopy; break;
+				case 0: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_COMMON; break;
+				case 1: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_DAILY; break;
+				case 2: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE; break;
+				case 3: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_MAIN; break;
+				case 4: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_SIGN; break;
+				case 5: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_GUILD; break;
+				case 6: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_WEEK; break;
+				case 7: tmp0.achieve_type = ixtador.Enums.TaskType.TASK_TYPE_MYSTIC; break;
 				default: reader.ThrowEnumException (typeof(ixtador.Enums.TaskType), x); break;
 				}
 				break;
@@ -522,7 +522,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 		var tmp0 = a.id;
 		// id is always written, even when it is 0. The header byte for field 1 as a varint is (1
 		// << 3) | 0 = 0x08, and an id of 300 then follows as the two bytes 0xAC 0x02.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, b);
 		// Negative ids are written as ten-byte varints, because Int32 is sign-extended to 64 bits
 		// on the wire.
 		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, b);
@@ -596,57 +596,57 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.EffectConfig), a.GetType());
 		}
 		var tmp0 = a.id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, b);
 		// cutscene and wait are written unconditionally, so a value of 0 still costs two bytes
 		// each (header plus a single zero byte).
 		var tmp1 = a.cutscene;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp1, b);
 		var tmp2 = a.wait;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp2, b);
 		var x = a.type;
 		// The field 4 header is written before the enum value is checked. The header byte is (4 <<
 		// 3) | 0 = 0x20.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.Variant, b);
 		// Each EffectType member maps to a fixed number from 0 to 33. Reordering the enum does not
 		// change the stored numbers, but a new member needs a case here to be writable.
 		switch(x) {
-		case ixtador.Enums.EffectType.EFT_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)0, b); break;
-		case ixtador.Enums.EffectType.EFT_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)1, b); break;
-		case ixtador.Enums.EffectType.EFT_BUFF: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)2, b); break;
-		case ixtador.Enums.EffectType.EFT_DEBUFF: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)3, b); break;
-		case ixtador.Enums.EffectType.EFT_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)4, b); break;
-		case ixtador.Enums.EffectType.EFT_HEAL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)5, b); break;
-		case ixtador.Enums.EffectType.EFT_KILL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)6, b); break;
-		case ixtador.Enums.EffectType.EFT_REVIVE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)7, b); break;
-		case ixtador.Enums.EffectType.EFT_ENERGY_CHANGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)8, b); break;
-		case ixtador.Enums.EffectType.EFT_SUMMON: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)9, b); break;
-		case ixtador.Enums.EffectType.EFT_IMMUNE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)10, b); break;
-		case ixtador.Enums.EffectType.EFT_RESIST: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)11, b); break;
-		case ixtador.Enums.EffectType.EFT_TRANSFORM: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)12, b); break;
-		case ixtador.Enums.EffectType.EFT_SHIELD: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)13, b); break;
-		case ixtador.Enums.EffectType.EFT_CONTINUOUS_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)14, b); break;
-		case ixtador.Enums.EffectType.EFT_CONTINUOUS_HEAL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)15, b); break;
-		case ixtador.Enums.EffectType.EFT_STEALTH: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)16, b); break;
-		case ixtador.Enums.EffectType.EFT_REVEAL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)17, b); break;
-		case ixtador.Enums.EffectType.EFT_LEECH: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)18, b); break;
-		case ixtador.Enums.EffectType.EFT_REFLECT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)19, b); break;
-		case ixtador.Enums.EffectType.EFT_PROVOKE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)20, b); break;
-		case ixtador.Enums.EffectType.EFT_SILENCE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)21, b); break;
-		case ixtador.Enums.EffectType.EFT_STUN: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)22, b); break;
-		case ixtador.Enums.EffectType.EFT_TAUNT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)23, b); break;
-		case ixtador.Enums.EffectType.EFT_POISON: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)24, b); break;
-		case ixtador.Enums.EffectType.EFT_COOLDOWN: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)25, b); break;
-		case ixtador.Enums.EffectType.EFT_ILLUSION: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)26, b); break;
-		case ixtador.Enums.EffectType.EFT_OPPOSITION: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)27, b); break;
-		case ixtador.Enums.EffectType.EFT_TAUNTED: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)28, b); break;
-		case ixtador.Enums.EffectType.EFT_WARP: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)29, b); break;
-		case ixtador.Enums.EffectType.EFT_MARK: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)30, b); break;
-		case ixtador.Enums.EffectType.EFT_ENERGY_DAMAGE: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)31, b); break;
-		case ixtador.Enums.EffectType.EFT_ENERGY_REFLECT: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)32, b); break;
-		case ixtador.Enums.EffectType.EFT_DISPELL: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)33, b); break;
+		case ixtador.Enums.EffectType.EffectType_Invalid: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)0, b); break;
+		case ixtador.Enums.EffectType.EffectType_Wait: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)1, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraAnimation: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)2, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraShake: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)3, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraMove: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)4, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraPauseResume: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)5, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraReset: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)6, b); break;
+		case ixtador.Enums.EffectType.EffectType_FadeIn: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)7, b); break;
+		case ixtador.Enums.EffectType.EffectType_FadeOut: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)8, b); break;
+		case ixtador.Enums.EffectType.EffectType_FadeText: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)9, b); break;
+		case ixtador.Enums.EffectType.EffectType_Talk: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)10, b); break;
+		case ixtador.Enums.EffectType.EffectType_ChangeScene: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)11, b); break;
+		case ixtador.Enums.EffectType.EffectType_Teleport: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)12, b); break;
+		case ixtador.Enums.EffectType.EffectType_TriggerState: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)13, b); break;
+		case ixtador.Enums.EffectType.EffectType_TriggerGate: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)14, b); break;
+		case ixtador.Enums.EffectType.EffectType_TriggerVisible: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)15, b); break;
+		case ixtador.Enums.EffectType.EffectType_PlayBgm: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)16, b); break;
+		case ixtador.Enums.EffectType.EffectType_StopBgm: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)17, b); break;
+		case ixtador.Enums.EffectType.EffectType_PlayAudio: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)18, b); break;
+		case ixtador.Enums.EffectType.EffectType_SpawnCharacter: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)19, b); break;
+		case ixtador.Enums.EffectType.EffectType_RemoveCharacter: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)20, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterMove: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)21, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterAction: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)22, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterPaoPao: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)23, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterBuff: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)24, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterAI: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)25, b); break;
+		case ixtador.Enums.EffectType.EffectType_SpawnSceneMonster: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)26, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterRandomBuff: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)27, b); break;
+		case ixtador.Enums.EffectType.EffectType_NewbieGuide: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)28, b); break;
+		case ixtador.Enums.EffectType.EffectType_RemoveGroup: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)29, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraFov: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)30, b); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterFX: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)31, b); break;
+		case ixtador.Enums.EffectType.EffectType_CameraMoveToTarget: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)32, b); break;
+		case ixtador.Enums.EffectType.EffectType_SceneFixEffect: global::ProtoBuf.ProtoWriter.WriteInt32 ((int)33, b); break;
 		// An unmapped value throws after the field 4 header has already gone out. Output written
 		// up to that point is incomplete and cannot be read back as a whole message.
 		default: global::ProtoBuf.ProtoWriter.ThrowEnumException (b, x); break;

@@ -247,7 +247,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     	    // The field is written even when id is zero, so a zero still appears on the wire. The
     	    // header for field 1 as a varint is one byte, 1 << 3 | 0 = 0x08. A value of 300 then
     	    // follows as two bytes, 0xAC 0x02. A negative int takes ten bytes as a varint.
-    	    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	// Extension data collected by Read is written last, after the known fields. This keeps
@@ -284,37 +284,37 @@ public sealed partial class mw_serializer0 : TypeModel {
     	if(((object)instance).GetType() != typeof(ixtador.FightExPosConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightExPosConfig), ((object)instance).GetType());
     	{
     		int value = instance.id;
-    	    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.level_req;
-    	    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.vip_req;
-    	    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.item_count_base;
-    	    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.att_extern_type;
-    	    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.att_extern_val_base;
-    	    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.desc;
-    	    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	ProtoWriter.AppendExtensionData(instance, dest);
@@ -372,104 +372,104 @@ public sealed partial class mw_serializer0 : TypeModel {
     	if(((object)instance).GetType() != typeof(ixtador.FightInfoConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightInfoConfig), ((object)instance).GetType());
     	{
     		int value = instance.id;
-    	    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.hp_val;
-    	    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.phyatt_val;
-    	    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.magatt_val;
-    	    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.phydef_val;
-    	    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.magdef_val;
-    	    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.crit;
-    	    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.un_crit;
-    	    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.crithurt;
-    	    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.block;
-    	    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.un_block;
-    	    ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.blockhurt;
-    	    ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.doge;
-    	    ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.hit;
-    	    ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.wu;
-    	    ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		// From tag 16 on, the field header no longer fits in one byte. 16 << 3 = 128 needs two
     		// varint bytes, while tag 15 gives 120 and fits in one.
     		int value = instance.tian;
-    	    ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.di;
-    	    ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.ren;
-    	    ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.att_speed;
-    	    ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	{
     		int value = instance.move_speed;
-    	    ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+    	    ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
     	    ProtoWriter.WriteInt32(value, dest);
     	}
     	// As in the other writers, unknown fields read earlier are appended after all known ones,

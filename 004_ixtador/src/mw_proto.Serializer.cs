@@ -14,7 +14,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int transID = obj.transID;
 		// transID is always written, even when it is 0, so the field is present on the wire for
 		// every login request.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(transID, dest);
 		string channelID = obj.channelID;
 		// A null channelID is skipped, but an empty one is still written as a zero-length field.
@@ -43,7 +43,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		// the wire, while -1 is left out and the reader keeps the object's own default.
 		if (sdkType != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(sdkType, dest);
 		}
 		string productCode = obj.product_code;
@@ -196,10 +196,10 @@ public sealed partial class mw_proto_serializer : TypeModel
 		}
 		int transID = obj.transID;
 		// state is written even when it is 0, so a zero state is still sent explicitly.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(transID, dest);
 		int state = obj.state;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(state, dest);
 		string channelID = obj.channelID;
 		if (channelID != null)
@@ -229,7 +229,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		// pay_type is left out when it is 0, so a reader sees 0 either way.
 		if (payType != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(payType, dest);
 		}
 		string pay_app_id = obj.pay_app_id;
@@ -408,13 +408,13 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int goodsNumber = obj.goodsNumber;
 		// goodsNumber, goodsPrice and areaID are always written, even when they are 0. A receipt
 		// with a price of 0 still carries field 4 explicitly.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(goodsNumber, dest);
 		int goodsPrice = obj.goodsPrice;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(goodsPrice, dest);
 		int areaID = obj.areaID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(areaID, dest);
 		string areaName = obj.areaName;
 		if (areaName != null && areaName != "")
@@ -429,7 +429,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteString(channelID, dest);
 		}
 		int roleID = obj.roleID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(roleID, dest);
 		string roleName = obj.roleName;
 		if (roleName != null && roleName != "")
@@ -453,7 +453,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		// ios is omitted at 0, so 0 and "not sent" look the same to a reader.
 		if (ios != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(ios, dest);
 		}
 		string app_id = obj.app_id;
@@ -808,7 +808,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		}
 		int error = obj.error;
 		// error is always written, so an error value of 0 still appears on the wire.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(error, dest);
 		string orderID = obj.orderID;
 		if (orderID != null)
@@ -825,7 +825,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int ios = obj.ios;
 		if (ios != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(ios, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -910,7 +910,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int tarUid = obj.tar_uid;
 		// tar_uid is always written. gm_msg is skipped only when it is null, so an empty message
 		// is still sent.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(tarUid, dest);
 		string gm_msg = obj.gm_msg;
 		if (gm_msg != null)

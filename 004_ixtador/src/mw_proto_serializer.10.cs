@@ -26,15 +26,15 @@ public sealed partial class mw_proto_serializer : TypeModel
                 int cLoginType = proto.ReadInt32();
                 switch(cLoginType)
                 {
-                    case 0: c1.loginType = ixtador.ELoginType.EFreedom; break;
-                    case 1: c1.loginType = ixtador.ELoginType.EPhone; break;
-                    case 2: c1.loginType = ixtador.ELoginType.EEmail; break;
-                    case 3: c1.loginType = ixtador.ELoginType.EWechat; break;
-                    case 4: c1.loginType = ixtador.ELoginType.EFacebook; break;
-                    case 5: c1.loginType = ixtador.ELoginType.EGoogle; break;
-                    case 6: c1.loginType = ixtador.ELoginType.EGooglePlay; break;
-                    case 7: c1.loginType = ixtador.ELoginType.EAppleID; break;
-                    case 8: c1.loginType = ixtador.ELoginType.EAmazon; break;
+                    case 0: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_SDK; break;
+                    case 1: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_KEY; break;
+                    case 2: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_QQ; break;
+                    case 3: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_WEIXIN; break;
+                    case 4: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_GAMECENTER; break;
+                    case 5: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_GOOGLE; break;
+                    case 6: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_FACEBOOK; break;
+                    case 7: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_OPENID; break;
+                    case 8: c1.loginType = ixtador.ELoginType.LOGIN_TYPE_DEVICE; break;
                     default: proto.ThrowEnumException(typeof(ixtador.ELoginType), cLoginType); break;
                 }
                 break;
@@ -69,28 +69,28 @@ public sealed partial class mw_proto_serializer : TypeModel
         ixtador.S2C_AccountBindAck c = a as ixtador.S2C_AccountBindAck;
         int cErrCode = c.errCode;
         // errCode is always written, even when it is 0, so the receiver always gets field 1.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cErrCode, proto);
         ixtador.ELoginType cLoginType = c.loginType;
         // EFreedom is the zero value and is treated as the default, so it is left off the wire. A
         // reader that sees no field 2 leaves loginType at its default. That is expected to be
         // EFreedom for the round trip to hold.
-        if(cLoginType != ixtador.ELoginType.EFreedom)
+        if(cLoginType != ixtador.ELoginType.LOGIN_TYPE_SDK)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
             switch(cLoginType)
             {
                 // This case can never be reached, because the guard above already excludes
                 // EFreedom.
-                case ixtador.ELoginType.EFreedom: ProtoWriter.WriteInt32(0, proto); break;
-                case ixtador.ELoginType.EPhone: ProtoWriter.WriteInt32(1, proto); break;
-                case ixtador.ELoginType.EEmail: ProtoWriter.WriteInt32(2, proto); break;
-                case ixtador.ELoginType.EWechat: ProtoWriter.WriteInt32(3, proto); break;
-                case ixtador.ELoginType.EFacebook: ProtoWriter.WriteInt32(4, proto); break;
-                case ixtador.ELoginType.EGoogle: ProtoWriter.WriteInt32(5, proto); break;
-                case ixtador.ELoginType.EGooglePlay: ProtoWriter.WriteInt32(6, proto); break;
-                case ixtador.ELoginType.EAppleID: ProtoWriter.WriteInt32(7, proto); break;
-                case ixtador.ELoginType.EAmazon: ProtoWriter.WriteInt32(8, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_SDK: ProtoWriter.WriteInt32(0, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_KEY: ProtoWriter.WriteInt32(1, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_QQ: ProtoWriter.WriteInt32(2, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_WEIXIN: ProtoWriter.WriteInt32(3, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_GAMECENTER: ProtoWriter.WriteInt32(4, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_GOOGLE: ProtoWriter.WriteInt32(5, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_FACEBOOK: ProtoWriter.WriteInt32(6, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_OPENID: ProtoWriter.WriteInt32(7, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_DEVICE: ProtoWriter.WriteInt32(8, proto); break;
                 // A loginType value outside the nine named members throws while the header for
                 // field 2 has already been written, so the output stream is left incomplete.
                 default: ProtoWriter.ThrowEnumException(proto, cLoginType); break;
@@ -127,15 +127,15 @@ public sealed partial class mw_proto_serializer : TypeModel
                 int cLoginType = proto.ReadInt32();
                 switch(cLoginType)
                 {
-                    case 0: c2.loginType = ixtador.ELoginType.EFreedom; break;
-                    case 1: c2.loginType = ixtador.ELoginType.EPhone; break;
-                    case 2: c2.loginType = ixtador.ELoginType.EEmail; break;
-                    case 3: c2.loginType = ixtador.ELoginType.EWechat; break;
-                    case 4: c2.loginType = ixtador.ELoginType.EFacebook; break;
-                    case 5: c2.loginType = ixtador.ELoginType.EGoogle; break;
-                    case 6: c2.loginType = ixtador.ELoginType.EGooglePlay; break;
-                    case 7: c2.loginType = ixtador.ELoginType.EAppleID; break;
-                    case 8: c2.loginType = ixtador.ELoginType.EAmazon; break;
+                    case 0: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_SDK; break;
+                    case 1: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_KEY; break;
+                    case 2: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_QQ; break;
+                    case 3: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_WEIXIN; break;
+                    case 4: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_GAMECENTER; break;
+                    case 5: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_GOOGLE; break;
+                    case 6: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_FACEBOOK; break;
+                    case 7: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_OPENID; break;
+                    case 8: c2.loginType = ixtador.ELoginType.LOGIN_TYPE_DEVICE; break;
                     default: proto.ThrowEnumException(typeof(ixtador.ELoginType), cLoginType); break;
                 }
                 break;
@@ -188,7 +188,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_BindKeyAck), a.GetType());
         ixtador.S2C_BindKeyAck c = a as ixtador.S2C_BindKeyAck;
         int cErrCode = c.errCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cErrCode, proto);
         string cBind_key = c.bind_key;
         // Skipping empty strings means an empty bind_key and a null bind_key look the same on the
@@ -202,7 +202,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // A gen_time of 0 is treated as absent and is not sent.
         if(cGen_time != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
             ProtoWriter.WriteInt32(cGen_time, proto);
         }
         ProtoWriter.AppendExtensionData(c, proto);
@@ -262,7 +262,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         int cFlag = c.flag;
         // flag and gameChannel, fields 3 and 6, are always written, with no default check.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cFlag, proto);
         string cVersion = c.version;
         if(cVersion != null)
@@ -277,7 +277,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteString(cChannelID, proto);
         }
         int cGameChannel = c.gameChannel;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cGameChannel, proto);
         string cSdkversion = c.sdkversion;
         if(cSdkversion != null)
@@ -303,7 +303,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // sent.
         if(cSdk_type != -1)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, proto);
             ProtoWriter.WriteInt32(cSdk_type, proto);
         }
         string cProduct_code = c.product_code;
@@ -322,20 +322,20 @@ public sealed partial class mw_proto_serializer : TypeModel
         // Field 13 follows the same rule as AccountBindAck field 2. EFreedom (0) is omitted, and
         // other values map 1..8. Values outside the enum throw after the header has already been
         // written.
-        if(cLoginType != ixtador.ELoginType.EFreedom)
+        if(cLoginType != ixtador.ELoginType.LOGIN_TYPE_SDK)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, proto);
             switch(cLoginType)
             {
-                case ixtador.ELoginType.EFreedom: ProtoWriter.WriteInt32(0, proto); break;
-                case ixtador.ELoginType.EPhone: ProtoWriter.WriteInt32(1, proto); break;
-                case ixtador.ELoginType.EEmail: ProtoWriter.WriteInt32(2, proto); break;
-                case ixtador.ELoginType.EWechat: ProtoWriter.WriteInt32(3, proto); break;
-                case ixtador.ELoginType.EFacebook: ProtoWriter.WriteInt32(4, proto); break;
-                case ixtador.ELoginType.EGoogle: ProtoWriter.WriteInt32(5, proto); break;
-                case ixtador.ELoginType.EGooglePlay: ProtoWriter.WriteInt32(6, proto); break;
-                case ixtador.ELoginType.EAppleID: ProtoWriter.WriteInt32(7, proto); break;
-                case ixtador.ELoginType.EAmazon: ProtoWriter.WriteInt32(8, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_SDK: ProtoWriter.WriteInt32(0, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_KEY: ProtoWriter.WriteInt32(1, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_QQ: ProtoWriter.WriteInt32(2, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_WEIXIN: ProtoWriter.WriteInt32(3, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_GAMECENTER: ProtoWriter.WriteInt32(4, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_GOOGLE: ProtoWriter.WriteInt32(5, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_FACEBOOK: ProtoWriter.WriteInt32(6, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_OPENID: ProtoWriter.WriteInt32(7, proto); break;
+                case ixtador.ELoginType.LOGIN_TYPE_DEVICE: ProtoWriter.WriteInt32(8, proto); break;
                 default: ProtoWriter.ThrowEnumException(proto, cLoginType); break;
             }
         }
@@ -427,15 +427,15 @@ public sealed partial class mw_proto_serializer : TypeModel
                 // aborts the whole read.
                 switch(cLoginType)
                 {
-                    case 0: c13.loginType = ixtador.ELoginType.EFreedom; break;
-                    case 1: c13.loginType = ixtador.ELoginType.EPhone; break;
-                    case 2: c13.loginType = ixtador.ELoginType.EEmail; break;
-                    case 3: c13.loginType = ixtador.ELoginType.EWechat; break;
-                    case 4: c13.loginType = ixtador.ELoginType.EFacebook; break;
-                    case 5: c13.loginType = ixtador.ELoginType.EGoogle; break;
-                    case 6: c13.loginType = ixtador.ELoginType.EGooglePlay; break;
-                    case 7: c13.loginType = ixtador.ELoginType.EAppleID; break;
-                    case 8: c13.loginType = ixtador.ELoginType.EAmazon; break;
+                    case 0: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_SDK; break;
+                    case 1: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_KEY; break;
+                    case 2: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_QQ; break;
+                    case 3: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_WEIXIN; break;
+                    case 4: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_GAMECENTER; break;
+                    case 5: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_GOOGLE; break;
+                    case 6: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_FACEBOOK; break;
+                    case 7: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_OPENID; break;
+                    case 8: c13.loginType = ixtador.ELoginType.LOGIN_TYPE_DEVICE; break;
                     default: proto.ThrowEnumException(typeof(ixtador.ELoginType), cLoginType); break;
                 }
                 break;
@@ -458,7 +458,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int cUid = c.uid;
         // uid and flag are always written. Like the other strings in this method, check_key is
         // skipped only when null, so an empty check_key is still sent.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cUid, proto);
         string cCheck_key = c.check_key;
         if(cCheck_key != null)
@@ -467,7 +467,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteString(cCheck_key, proto);
         }
         int cFlag = c.flag;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cFlag, proto);
         string cVersion = c.version;
         if(cVersion != null)
@@ -482,7 +482,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteString(cChannelID, proto);
         }
         int cGameChannel = c.gameChannel;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, proto);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cGameChannel, proto);
         string cSdkversion = c.sdkversion;
         if(cSdkversion != null)
@@ -509,7 +509,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // other value, including 0, is.
         if(cSdk_type != -1)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, proto);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, proto);
             ProtoWriter.WriteInt32(cSdk_type, proto);
         }
         ProtoWriter.AppendExtensionData(c, proto);

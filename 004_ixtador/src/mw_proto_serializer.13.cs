@@ -7,7 +7,7 @@ using ixtador;
 /// type, so an existing mapping must never be renumbered or reused; new identifiers need fresh
 /// numbers on both sides.
 /// </summary>
-public sealed class mw_proto_serializer : TypeModel
+public sealed partial class mw_proto_serializer : TypeModel
 {
     /// <summary>
     /// Writes one packet-type identifier as a tagged varint. Each number is a literal and is not

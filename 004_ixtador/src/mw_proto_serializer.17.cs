@@ -10,252 +10,250 @@ private static void Write(ixtador.EErrorNo pbc_var_obj, global::ProtoBuf.ProtoWr
 	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, pbc_var_writer);
 	switch ((((int) pbc_var_obj))) {
 		case 0:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_FAILED), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_SUCESS), pbc_var_writer);
 			break;
 		case 1:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SUCCESS), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_ERROR), pbc_var_writer);
 			break;
 		case 2:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ACTFInished), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_SVR_CLOSE), pbc_var_writer);
 			break;
 		case 3:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ACTINPROCESS), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_PRE_CREATE_SUCCESS), pbc_var_writer);
 			break;
 		case 4:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TARGETNOTFIND), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_PRE_CREATE_FULL), pbc_var_writer);
 			break;
 		case 5:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TARGETNOTONLINE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_LOGIN_FOBBIDEN), pbc_var_writer);
 			break;
 		case 6:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MYMONEYLOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_SERVER_TESTING), pbc_var_writer);
 			break;
 		case 7:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MONEY_LOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_VESION_LOW), pbc_var_writer);
 			break;
 		case 8:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ITEM_NO_SPACE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_SERVER_BUSY), pbc_var_writer);
 			break;
 		case 9:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ITEM_NOT_EXIST), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_GM_ERROR), pbc_var_writer);
 			break;
 		case 10:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_ITEMPOS), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.SYS_LUA_ERROR), pbc_var_writer);
 			break;
 		case 11:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_GOODID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.LOGIN_SYS_ERR), pbc_var_writer);
 			break;
 		case 12:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_NOT_MADEITEM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.LOGIN_PLATFORMID_ERR), pbc_var_writer);
 			break;
 		case 13:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ITEM_UNACTIVED), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.LOGIN_PWD_ERR), pbc_var_writer);
 			break;
 		case 14:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_ITEMTYPE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.LOGIN_CHECK_ING), pbc_var_writer);
 			break;
 		case 15:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_GOODTYPE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.LOGIN_NO_ROLE), pbc_var_writer);
 			break;
 		case 16:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ITEM_NOT_REPAIRABLE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.LOGIN_NO_ACTIVE), pbc_var_writer);
 			break;
 		case 17:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SCENE_INVALID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.CREATE_SYS_ERR), pbc_var_writer);
 			break;
 		case 18:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SCENE_ISFULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.CREATE_ROLE_ERR), pbc_var_writer);
 			break;
 		case 19:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ENTERCHANNEL_FALID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.CREATE_NAME_ERR), pbc_var_writer);
 			break;
 		case 20:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CONDITION_RESTRICT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_MONEY_NO_ENOUGH), pbc_var_writer);
 			break;
 		case 21:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SKILL_UPNOTFOUND), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_ITEM_NO_ENOUGH), pbc_var_writer);
 			break;
 		case 22:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_EQUIP_SUITINCOMPLETE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_UNKNOWN_ID), pbc_var_writer);
 			break;
 		case 23:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_EQUIP_COLORISFULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.TASKERR_UNKNOWN_TASK), pbc_var_writer);
 			break;
 		case 24:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CAN_NOT_REBORN), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.TASKERR_LVL_ERR), pbc_var_writer);
 			break;
 		case 25:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CAN_NOT_FINISH_TASK), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.TASKERR_PRE_TASK_ERR), pbc_var_writer);
 			break;
 		case 26:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CAN_NOT_ACCEPT_TASK), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.TASKERR_FINISH_ERR), pbc_var_writer);
 			break;
 		case 27:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CAN_NOT_GIVEUP_TASK), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.TASKERR_HAS_FINISH_ERR), pbc_var_writer);
 			break;
 		case 28:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_IN_LEADING), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.PKG_ERR_RESEND), pbc_var_writer);
 			break;
 		case 29:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MAP_INVALID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.GIFTERR_ALREADY_USED), pbc_var_writer);
 			break;
 		case 30:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MAP_ISFULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.GIFTERR_ALREADY_GET), pbc_var_writer);
 			break;
 		case 31:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CONFIG_INVALID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ACTERR_UNKNOWN_ID), pbc_var_writer);
 			break;
 		case 32:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_TEAMID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ACTERR_ALREADY_USED), pbc_var_writer);
 			break;
 		case 33:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SYSTEM_ERROR), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ACTERR_CHANNEL_ERR), pbc_var_writer);
 			break;
 		case 34:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_PASSWORD), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ACTERR_OUT_TIME), pbc_var_writer);
 			break;
 		case 35:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_ITEM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.KICK_ERR_RELOGIN), pbc_var_writer);
 			break;
 		case 36:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_YUANBAO_LOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.CHATERR_SHUTUP_ERR), pbc_var_writer);
 			break;
 		case 37:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_BINDYUANBAO_LOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_LVL_NO_ENOUGH), pbc_var_writer);
 			break;
 		case 38:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_ORDER_NOT_EXIST), pbc_var_writer);
-			// There is no case 39, so the value 39 falls to the default branch and throws. The
-			// same gap exists in Read. Adding a member at 39 needs a case in both switches.
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_OFFLINE), pbc_var_writer);
 			break;
 		case 40:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_HP_FULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_BEATTACK), pbc_var_writer);
 			break;
 		case 41:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MP_FULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_REFUSE), pbc_var_writer);
 			break;
 		case 42:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MP_LOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_SVR_ENDING), pbc_var_writer);
 			break;
 		case 43:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_HP_LOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_ROLE_BEATTACK), pbc_var_writer);
 			break;
 		case 44:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_NOT_ENOUGH_ACN), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_WAR_CAPTURE), pbc_var_writer);
 			break;
 		case 45:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_HP_NOT_FULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_COOLING_DOWN), pbc_var_writer);
 			break;
 		case 46:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MP_NOT_FULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_ONLINE), pbc_var_writer);
 			break;
 		case 47:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_CONTRIBUTE_LOW), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_ON_PROTECT), pbc_var_writer);
 			break;
 		case 48:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MATERIAL_NOT_EXIST), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_ON_ROB_LIMITED), pbc_var_writer);
 			break;
 		case 49:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_NO_SUCH_RELATION), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_NO_GUARD), pbc_var_writer);
 			break;
 		case 50:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_MEM_NOR_REMOVE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_FIGHT_CHECK), pbc_var_writer);
 			break;
 		case 51:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_RELATION_NOT_MEET), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_OUT_TIME), pbc_var_writer);
 			break;
 		case 52:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_NOT_ON_MYSELF), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_ACTIVITY_TIME), pbc_var_writer);
 			break;
 		case 53:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_STATE_ERR), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_LIST_FULL), pbc_var_writer);
 			break;
 		case 54:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_WAIT_TIMEOUT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_NOT_EXIST), pbc_var_writer);
 			break;
 		case 55:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALIDCONDITION), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_EXIST), pbc_var_writer);
 			break;
 		case 56:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_FROIST_NULL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_NOT_ON_LIST), pbc_var_writer);
 			break;
 		case 57:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INDENTITY_INVALID), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_FULL), pbc_var_writer);
 			break;
 		case 58:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_HASCONGEAL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_JOINED_GUILD), pbc_var_writer);
 			break;
 		case 59:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_HASREFRESH), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_PROTO_NOT_CORRECT), pbc_var_writer);
 			break;
 		case 60:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_NEWTIPS_COUNT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_DAILY_COUNT_MAX), pbc_var_writer);
 			break;
 		case 61:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_NO_SAME), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_GUILD_TASK_TAKED), pbc_var_writer);
 			break;
 		case 62:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_LIMIT_LEVELUP), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_GUILD_TASK_NOT_TAKE), pbc_var_writer);
 			break;
 		case 63:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_EQUIP_PLUSONE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_FRIEND_NOT_EXIST), pbc_var_writer);
 			break;
 		case 64:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_EQUIP_MINUSONE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_ENEMY_LIST_FULL), pbc_var_writer);
 			break;
 		case 65:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TRY_PAIMAI), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_GROUP_NOT_IN_LIST), pbc_var_writer);
 			break;
 		case 66:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_PAIMAI_YUANBAO), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_ENEMY_NOT_EXIST), pbc_var_writer);
 			break;
 		case 67:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TRADE_INPROCESS), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_GUILD_JOIN_NOT_FIT), pbc_var_writer);
 			break;
 		case 68:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TRY_FRIENDMAX), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_GROUP_JOIN_NOT_FIT), pbc_var_writer);
 			break;
 		case 69:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TRY_BLACKMAX), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_GUILD_AUTO_JOIN), pbc_var_writer);
 			break;
 		case 70:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_AURA_LIMIT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_VIP_LV_NOT_ENOUGH), pbc_var_writer);
 			break;
 		case 71:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SKILL_LIMIT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_CLEAN_REQ_NOT_FIT), pbc_var_writer);
 			break;
 		case 72:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_YUHUN_LIMIT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TAR_IS_ENEMY), pbc_var_writer);
 			break;
 		case 73:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_EXP_LIMIT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_COUNT_MAX_IN_ATIME), pbc_var_writer);
 			break;
 		case 74:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_LEVEL_LIMIT), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_TABLE_DATA_NOT_CORRECT), pbc_var_writer);
 			break;
 		case 75:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_AURA_GM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_KING_HAVE_SIGNED), pbc_var_writer);
 			break;
 		case 76:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_SKILL_GM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_KING_PHASE_NOT_CORRECT), pbc_var_writer);
 			break;
 		case 77:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_YUHUN_GM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_HERO_SOUL_NOT_ENOUGH), pbc_var_writer);
 			break;
 		case 78:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_EXP_GM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_SHOP_INFO_NOT_SYNC), pbc_var_writer);
 			break;
 		case 79:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_LEVEL_GM), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_BIND_REBIND), pbc_var_writer);
 			break;
 		case 80:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_TRADE_COOL), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_BIND_ALREADY_BIND), pbc_var_writer);
 			break;
 		case 81:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_USED_CODE), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_REGISTER_FORBIT), pbc_var_writer);
 			break;
 		case 82:
-			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.EE_INVALID_TP), pbc_var_writer);
+			global::ProtoBuf.ProtoWriter.WriteInt32(((int) ixtador.EErrorNo.ERR_ESCORT_REATTACK), pbc_var_writer);
 			break;
 		// Any integer not listed, including out-of-range casts, makes the writer throw instead of
 		// emitting an unknown number.
@@ -273,169 +271,169 @@ private static ixtador.EErrorNo Read(ixtador.EErrorNo pbc_var_obj, global::Proto
 	int _pbc_j = pbc_var_reader.ReadInt32();
 	switch (_pbc_j) {
 		case 0:
-			return ixtador.EErrorNo.EE_FAILED;
+			return ixtador.EErrorNo.ERR_SUCESS;
 		case 1:
-			return ixtador.EErrorNo.EE_SUCCESS;
+			return ixtador.EErrorNo.SYS_ERROR;
 		case 2:
-			return ixtador.EErrorNo.EE_ACTFInished;
+			return ixtador.EErrorNo.SYS_SVR_CLOSE;
 		case 3:
-			return ixtador.EErrorNo.EE_ACTINPROCESS;
+			return ixtador.EErrorNo.SYS_PRE_CREATE_SUCCESS;
 		case 4:
-			return ixtador.EErrorNo.EE_TARGETNOTFIND;
+			return ixtador.EErrorNo.SYS_PRE_CREATE_FULL;
 		case 5:
-			return ixtador.EErrorNo.EE_TARGETNOTONLINE;
+			return ixtador.EErrorNo.SYS_LOGIN_FOBBIDEN;
 		case 6:
-			return ixtador.EErrorNo.EE_MYMONEYLOW;
+			return ixtador.EErrorNo.SYS_SERVER_TESTING;
 		case 7:
-			return ixtador.EErrorNo.EE_MONEY_LOW;
+			return ixtador.EErrorNo.SYS_VESION_LOW;
 		case 8:
-			return ixtador.EErrorNo.EE_ITEM_NO_SPACE;
+			return ixtador.EErrorNo.SYS_SERVER_BUSY;
 		case 9:
-			return ixtador.EErrorNo.EE_ITEM_NOT_EXIST;
+			return ixtador.EErrorNo.SYS_GM_ERROR;
 		case 10:
-			return ixtador.EErrorNo.EE_INVALID_ITEMPOS;
+			return ixtador.EErrorNo.SYS_LUA_ERROR;
 		case 11:
-			return ixtador.EErrorNo.EE_INVALID_GOODID;
+			return ixtador.EErrorNo.LOGIN_SYS_ERR;
 		case 12:
-			return ixtador.EErrorNo.EE_NOT_MADEITEM;
+			return ixtador.EErrorNo.LOGIN_PLATFORMID_ERR;
 		case 13:
-			return ixtador.EErrorNo.EE_ITEM_UNACTIVED;
+			return ixtador.EErrorNo.LOGIN_PWD_ERR;
 		case 14:
-			return ixtador.EErrorNo.EE_INVALID_ITEMTYPE;
+			return ixtador.EErrorNo.LOGIN_CHECK_ING;
 		case 15:
-			return ixtador.EErrorNo.EE_INVALID_GOODTYPE;
+			return ixtador.EErrorNo.LOGIN_NO_ROLE;
 		case 16:
-			return ixtador.EErrorNo.EE_ITEM_NOT_REPAIRABLE;
+			return ixtador.EErrorNo.LOGIN_NO_ACTIVE;
 		case 17:
-			return ixtador.EErrorNo.EE_SCENE_INVALID;
+			return ixtador.EErrorNo.CREATE_SYS_ERR;
 		case 18:
-			return ixtador.EErrorNo.EE_SCENE_ISFULL;
+			return ixtador.EErrorNo.CREATE_ROLE_ERR;
 		case 19:
-			return ixtador.EErrorNo.EE_ENTERCHANNEL_FALID;
+			return ixtador.EErrorNo.CREATE_NAME_ERR;
 		case 20:
-			return ixtador.EErrorNo.EE_CONDITION_RESTRICT;
+			return ixtador.EErrorNo.ERR_MONEY_NO_ENOUGH;
 		case 21:
-			return ixtador.EErrorNo.EE_SKILL_UPNOTFOUND;
+			return ixtador.EErrorNo.ERR_ITEM_NO_ENOUGH;
 		case 22:
-			return ixtador.EErrorNo.EE_EQUIP_SUITINCOMPLETE;
+			return ixtador.EErrorNo.ERR_UNKNOWN_ID;
 		case 23:
-			return ixtador.EErrorNo.EE_EQUIP_COLORISFULL;
+			return ixtador.EErrorNo.TASKERR_UNKNOWN_TASK;
 		case 24:
-			return ixtador.EErrorNo.EE_CAN_NOT_REBORN;
+			return ixtador.EErrorNo.TASKERR_LVL_ERR;
 		case 25:
-			return ixtador.EErrorNo.EE_CAN_NOT_FINISH_TASK;
+			return ixtador.EErrorNo.TASKERR_PRE_TASK_ERR;
 		case 26:
-			return ixtador.EErrorNo.EE_CAN_NOT_ACCEPT_TASK;
+			return ixtador.EErrorNo.TASKERR_FINISH_ERR;
 		case 27:
-			return ixtador.EErrorNo.EE_CAN_NOT_GIVEUP_TASK;
+			return ixtador.EErrorNo.TASKERR_HAS_FINISH_ERR;
 		case 28:
-			return ixtador.EErrorNo.EE_IN_LEADING;
+			return ixtador.EErrorNo.PKG_ERR_RESEND;
 		case 29:
-			return ixtador.EErrorNo.EE_MAP_INVALID;
+			return ixtador.EErrorNo.GIFTERR_ALREADY_USED;
 		case 30:
-			return ixtador.EErrorNo.EE_MAP_ISFULL;
+			return ixtador.EErrorNo.GIFTERR_ALREADY_GET;
 		case 31:
-			return ixtador.EErrorNo.EE_CONFIG_INVALID;
+			return ixtador.EErrorNo.ACTERR_UNKNOWN_ID;
 		case 32:
-			return ixtador.EErrorNo.EE_INVALID_TEAMID;
+			return ixtador.EErrorNo.ACTERR_ALREADY_USED;
 		case 33:
-			return ixtador.EErrorNo.EE_SYSTEM_ERROR;
+			return ixtador.EErrorNo.ACTERR_CHANNEL_ERR;
 		case 34:
-			return ixtador.EErrorNo.EE_INVALID_PASSWORD;
+			return ixtador.EErrorNo.ACTERR_OUT_TIME;
 		case 35:
-			return ixtador.EErrorNo.EE_INVALID_ITEM;
+			return ixtador.EErrorNo.KICK_ERR_RELOGIN;
 		case 36:
-			return ixtador.EErrorNo.EE_YUANBAO_LOW;
+			return ixtador.EErrorNo.CHATERR_SHUTUP_ERR;
 		case 37:
-			return ixtador.EErrorNo.EE_BINDYUANBAO_LOW;
+			return ixtador.EErrorNo.ERR_LVL_NO_ENOUGH;
 		case 38:
-			return ixtador.EErrorNo.EE_ORDER_NOT_EXIST;
+			return ixtador.EErrorNo.ERR_TAR_OFFLINE;
 		case 40:
-			return ixtador.EErrorNo.EE_HP_FULL;
+			return ixtador.EErrorNo.ERR_TAR_BEATTACK;
 		case 41:
-			return ixtador.EErrorNo.EE_MP_FULL;
+			return ixtador.EErrorNo.ERR_TAR_REFUSE;
 		case 42:
-			return ixtador.EErrorNo.EE_MP_LOW;
+			return ixtador.EErrorNo.ERR_SVR_ENDING;
 		case 43:
-			return ixtador.EErrorNo.EE_HP_LOW;
+			return ixtador.EErrorNo.ERR_ROLE_BEATTACK;
 		case 44:
-			return ixtador.EErrorNo.EE_NOT_ENOUGH_ACN;
+			return ixtador.EErrorNo.ERR_TAR_WAR_CAPTURE;
 		case 45:
-			return ixtador.EErrorNo.EE_HP_NOT_FULL;
+			return ixtador.EErrorNo.ERR_COOLING_DOWN;
 		case 46:
-			return ixtador.EErrorNo.EE_MP_NOT_FULL;
+			return ixtador.EErrorNo.ERR_TAR_ONLINE;
 		case 47:
-			return ixtador.EErrorNo.EE_CONTRIBUTE_LOW;
+			return ixtador.EErrorNo.ERR_TAR_ON_PROTECT;
 		case 48:
-			return ixtador.EErrorNo.EE_MATERIAL_NOT_EXIST;
+			return ixtador.EErrorNo.ERR_TAR_ON_ROB_LIMITED;
 		case 49:
-			return ixtador.EErrorNo.EE_NO_SUCH_RELATION;
+			return ixtador.EErrorNo.ERR_TAR_NO_GUARD;
 		case 50:
-			return ixtador.EErrorNo.EE_MEM_NOR_REMOVE;
+			return ixtador.EErrorNo.ERR_FIGHT_CHECK;
 		case 51:
-			return ixtador.EErrorNo.EE_RELATION_NOT_MEET;
+			return ixtador.EErrorNo.ERR_TAR_OUT_TIME;
 		case 52:
-			return ixtador.EErrorNo.EE_NOT_ON_MYSELF;
+			return ixtador.EErrorNo.ERR_ACTIVITY_TIME;
 		case 53:
-			return ixtador.EErrorNo.EE_STATE_ERR;
+			return ixtador.EErrorNo.ERR_TAR_LIST_FULL;
 		case 54:
-			return ixtador.EErrorNo.EE_WAIT_TIMEOUT;
+			return ixtador.EErrorNo.ERR_TAR_NOT_EXIST;
 		case 55:
-			return ixtador.EErrorNo.EE_INVALIDCONDITION;
+			return ixtador.EErrorNo.ERR_TAR_EXIST;
 		case 56:
-			return ixtador.EErrorNo.EE_FROIST_NULL;
+			return ixtador.EErrorNo.ERR_TAR_NOT_ON_LIST;
 		case 57:
-			return ixtador.EErrorNo.EE_INDENTITY_INVALID;
+			return ixtador.EErrorNo.ERR_TAR_FULL;
 		case 58:
-			return ixtador.EErrorNo.EE_HASCONGEAL;
+			return ixtador.EErrorNo.ERR_JOINED_GUILD;
 		case 59:
-			return ixtador.EErrorNo.EE_HASREFRESH;
+			return ixtador.EErrorNo.ERR_PROTO_NOT_CORRECT;
 		case 60:
-			return ixtador.EErrorNo.EE_NEWTIPS_COUNT;
+			return ixtador.EErrorNo.ERR_DAILY_COUNT_MAX;
 		case 61:
-			return ixtador.EErrorNo.EE_NO_SAME;
+			return ixtador.EErrorNo.ERR_GUILD_TASK_TAKED;
 		case 62:
-			return ixtador.EErrorNo.EE_LIMIT_LEVELUP;
+			return ixtador.EErrorNo.ERR_GUILD_TASK_NOT_TAKE;
 		case 63:
-			return ixtador.EErrorNo.EE_EQUIP_PLUSONE;
+			return ixtador.EErrorNo.ERR_FRIEND_NOT_EXIST;
 		case 64:
-			return ixtador.EErrorNo.EE_EQUIP_MINUSONE;
+			return ixtador.EErrorNo.ERR_ENEMY_LIST_FULL;
 		case 65:
-			return ixtador.EErrorNo.EE_TRY_PAIMAI;
+			return ixtador.EErrorNo.ERR_GROUP_NOT_IN_LIST;
 		case 66:
-			return ixtador.EErrorNo.EE_PAIMAI_YUANBAO;
+			return ixtador.EErrorNo.ERR_ENEMY_NOT_EXIST;
 		case 67:
-			return ixtador.EErrorNo.EE_TRADE_INPROCESS;
+			return ixtador.EErrorNo.ERR_GUILD_JOIN_NOT_FIT;
 		case 68:
-			return ixtador.EErrorNo.EE_TRY_FRIENDMAX;
+			return ixtador.EErrorNo.ERR_GROUP_JOIN_NOT_FIT;
 		case 69:
-			return ixtador.EErrorNo.EE_TRY_BLACKMAX;
+			return ixtador.EErrorNo.ERR_GUILD_AUTO_JOIN;
 		case 70:
-			return ixtador.EErrorNo.EE_AURA_LIMIT;
+			return ixtador.EErrorNo.ERR_VIP_LV_NOT_ENOUGH;
 		case 71:
-			return ixtador.EErrorNo.EE_SKILL_LIMIT;
+			return ixtador.EErrorNo.ERR_CLEAN_REQ_NOT_FIT;
 		case 72:
-			return ixtador.EErrorNo.EE_YUHUN_LIMIT;
+			return ixtador.EErrorNo.ERR_TAR_IS_ENEMY;
 		case 73:
-			return ixtador.EErrorNo.EE_EXP_LIMIT;
+			return ixtador.EErrorNo.ERR_COUNT_MAX_IN_ATIME;
 		case 74:
-			return ixtador.EErrorNo.EE_LEVEL_LIMIT;
+			return ixtador.EErrorNo.ERR_TABLE_DATA_NOT_CORRECT;
 		case 75:
-			return ixtador.EErrorNo.EE_AURA_GM;
+			return ixtador.EErrorNo.ERR_KING_HAVE_SIGNED;
 		case 76:
-			return ixtador.EErrorNo.EE_SKILL_GM;
+			return ixtador.EErrorNo.ERR_KING_PHASE_NOT_CORRECT;
 		case 77:
-			return ixtador.EErrorNo.EE_YUHUN_GM;
+			return ixtador.EErrorNo.ERR_HERO_SOUL_NOT_ENOUGH;
 		case 78:
-			return ixtador.EErrorNo.EE_EXP_GM;
+			return ixtador.EErrorNo.ERR_SHOP_INFO_NOT_SYNC;
 		case 79:
-			return ixtador.EErrorNo.EE_LEVEL_GM;
+			return ixtador.EErrorNo.ERR_BIND_REBIND;
 		case 80:
-			return ixtador.EErrorNo.EE_TRADE_COOL;
+			return ixtador.EErrorNo.ERR_BIND_ALREADY_BIND;
 		case 81:
-			return ixtador.EErrorNo.EE_USED_CODE;
+			return ixtador.EErrorNo.ERR_REGISTER_FORBIT;
 		case 82:
-			return ixtador.EErrorNo.EE_INVALID_TP;
+			return ixtador.EErrorNo.ERR_ESCORT_REATTACK;
 		// An unlisted number on the wire throws, so a server sending a newer code fails the whole
 		// message rather than decoding to a placeholder.
 		default:

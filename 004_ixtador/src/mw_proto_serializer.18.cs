@@ -95,25 +95,25 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		// default of FightStoneInfo.level; a level of 0 is still written.
 		if (num != 1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.quality;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.levelex;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.color;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		// Unknown fields kept from an earlier Read are written after the known ones, so field
@@ -192,13 +192,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		// skipped at 1.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.levelex;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -255,7 +255,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		int num = (int)obj.level;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -302,7 +302,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		}
 		// star_count has no default check and is always written, even when 0.
 		int num = (int)obj.star_count;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)num, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -348,24 +348,24 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		}
 		// index is written even when it is 0, so every HeroInfo record carries field 1.
 		int num = (int)obj.index;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)num, writer);
 		num = (int)obj.soul_count;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.star;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.exp;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.level;
@@ -373,7 +373,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		// written.
 		if (num != 1)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		ixtador.LevelExInfo levelexInfo = obj.levelexInfo;
@@ -423,19 +423,19 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		num = (int)obj.fashion;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.yf_active_flag;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.color;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		if (obj.soulexInfos != null)
@@ -451,7 +451,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		num = (int)obj.star_cl;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -691,13 +691,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		// from 0 instead of -1 would turn a missing field into a real index.
 		if (num != -1)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.petIdx;
 		if (num != -1)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		if (obj.stoneIdxs != null)
@@ -706,7 +706,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 			// written, and a negative int32 takes ten bytes as a varint.
 			foreach (int item in obj.stoneIdxs)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32((int)item, writer);
 			}
 		}
@@ -778,7 +778,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 					global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Varints are read until the packed block's length runs out; an empty block
 					// adds nothing to the list.
-					while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						stoneIdxs.Add(reader.ReadInt32());
 					}
@@ -835,7 +835,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		}
 		// leader is always written, with no default check.
 		int num = (int)obj.leader;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32((int)num, writer);
 		if (obj.fightInfos != null)
 		{
@@ -850,13 +850,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		num = (int)obj.title;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.ride;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.group_hero;
@@ -864,13 +864,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		// 0.
 		if (num != -1)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		num = (int)obj.default_ride;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32((int)num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -81,12 +81,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         _gift_id_lcl0 = instance.gift_id;
         // The field header is (field << 3) | wire type. For field 1 as a varint that is the single
         // byte 0x08, so gift_id = 300 goes out as 0x08 0xAC 0x02.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A negative int32 is sign-extended to 64 bits, so a value such as -1 takes 10 bytes on
         // the wire.
         ProtoBuf.ProtoWriter.WriteInt32(_gift_id_lcl0, dest);
         _tick_lcl1 = instance.tick;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_tick_lcl1, dest);
         // Extension data kept from an earlier read is appended after the known fields. Readers
         // match fields by number, not position, so this order is harmless.
@@ -161,7 +161,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             {
                 // gift_flag is written unpacked, with one header per value. For example, [5, 7]
                 // goes out as 0x10 0x05 0x10 0x07.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_gift_flag_lcl3, dest);
             }
         }
@@ -226,7 +226,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         // A packed block is read until its length is used up. For example, [5, 7]
                         // packed arrives as 0x12 0x02 0x05 0x07: a header, a length of 2, then the
                         // two varints.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _gift_flag_lcl1;
                             list.Add(source.ReadInt32());
@@ -264,10 +264,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int _last_time_lcl1;
         int _opt_val_lcl2;
         _buff_id_lcl0 = instance.buff_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_buff_id_lcl0, dest);
         _last_time_lcl1 = instance.last_time;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_last_time_lcl1, dest);
         _opt_val_lcl2 = instance.opt_val;
         // When opt_val is 0, field 3 is left out. On read, an absent field 3 leaves opt_val at
@@ -275,7 +275,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // starting value is 0.
         if(_opt_val_lcl2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_opt_val_lcl2, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -340,7 +340,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         }
         int _id_lcl0;
         _id_lcl0 = instance.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_id_lcl0, dest);
         int _lv_lcl1;
         _lv_lcl1 = instance.lv;
@@ -348,7 +348,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // so that starting value must be 1 for a level of 1 to read back as 1.
         if(_lv_lcl1 != 1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_lv_lcl1, dest);
         }
         int _star_lcl2;
@@ -357,7 +357,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // starting value of star.
         if(_star_lcl2 != 1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_star_lcl2, dest);
         }
         int _cl_count_lcl3;
@@ -365,14 +365,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // A cl_count of 0 is left out, so an absent field 4 must mean 0 on the reading side.
         if(_cl_count_lcl3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_cl_count_lcl3, dest);
         }
         int _exp_lcl4;
         _exp_lcl4 = instance.exp;
         if(_exp_lcl4 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_exp_lcl4, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
@@ -455,13 +455,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // mainTask is written even when it is 0, unlike the lists, which add no bytes when null or
         // empty.
         _mainTask_lcl0 = instance.mainTask;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_mainTask_lcl0, dest);
         if(instance.mainTaskReward != null)
         {
             foreach (int _mainTaskReward_lcl1 in instance.mainTaskReward)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_mainTaskReward_lcl1, dest);
             }
         }
@@ -469,7 +469,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _taskInfo_lcl2 in instance.taskInfo)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_taskInfo_lcl2, dest);
             }
         }
@@ -477,7 +477,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _taskReward_lcl3 in instance.taskReward)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_taskReward_lcl3, dest);
             }
         }
@@ -485,7 +485,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _taskDialyInfo_lcl4 in instance.taskDialyInfo)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_taskDialyInfo_lcl4, dest);
             }
         }
@@ -493,7 +493,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _dialyReward_lcl5 in instance.dialyReward)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_dialyReward_lcl5, dest);
             }
         }
@@ -501,7 +501,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _taskSignInfo_lcl6 in instance.taskSignInfo)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_taskSignInfo_lcl6, dest);
             }
         }
@@ -509,7 +509,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _signReward_lcl7 in instance.signReward)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_signReward_lcl7, dest);
             }
         }
@@ -517,7 +517,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _taskWeekInfo_lcl8 in instance.taskWeekInfo)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_taskWeekInfo_lcl8, dest);
             }
         }
@@ -525,7 +525,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             foreach (int _weekReward_lcl9 in instance.weekReward)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(_weekReward_lcl9, dest);
             }
         }
@@ -573,7 +573,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         // This loop stops exactly at the end of the packed block's length. A value
                         // cut off by the block boundary makes the reader fail rather than read
                         // into the next field.
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _mainTaskReward_lcl0;
                             list.Add(source.ReadInt32());
@@ -596,7 +596,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _taskInfo_lcl1;
                             list.Add(source.ReadInt32());
@@ -619,7 +619,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _taskReward_lcl2;
                             list.Add(source.ReadInt32());
@@ -642,7 +642,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _taskDialyInfo_lcl3;
                             list.Add(source.ReadInt32());
@@ -665,7 +665,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _dialyReward_lcl4;
                             list.Add(source.ReadInt32());
@@ -688,7 +688,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _taskSignInfo_lcl5;
                             list.Add(source.ReadInt32());
@@ -711,7 +711,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _signReward_lcl6;
                             list.Add(source.ReadInt32());
@@ -734,7 +734,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _taskWeekInfo_lcl7;
                             list.Add(source.ReadInt32());
@@ -757,7 +757,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         }
                         while (source.TryReadFieldHeader(listFieldNumber)); }
                     else { ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             System.Collections.Generic.List<int> list = _weekReward_lcl8;
                             list.Add(source.ReadInt32());
@@ -793,13 +793,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int _fight_count_lcl1;
         int _reset_count_lcl2;
         _instance_lcl0 = instance.instance;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_instance_lcl0, dest);
         _fight_count_lcl1 = instance.fight_count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_fight_count_lcl1, dest);
         _reset_count_lcl2 = instance.reset_count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_reset_count_lcl2, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
     }

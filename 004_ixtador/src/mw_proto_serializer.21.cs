@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// Pairs a static Write and Read for each message type. Write emits known fields in ascending field
 /// number with unknown fields last. Read accepts fields in any order.
 /// </summary>
-public sealed class mw_proto_serializer : TypeModel {
+public sealed partial class mw_proto_serializer : TypeModel {
 	private static void Write(ixtador.ChapterInfo obj, ProtoWriter writer) {
 		// Only the exact type is accepted. A subclass may carry members this method never writes,
 		// so it throws rather than drop them without notice.
@@ -14,7 +14,7 @@ public sealed class mw_proto_serializer : TypeModel {
 		// Field 1 is written even when zero, so a chapter id of 0 still appears on the wire as the
 		// two bytes 0x08 0x00.
 		int chapterId = obj.chapterID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(chapterId, writer);
 		// Repeated values are written unpacked, one header per element, so a list of 3 stars costs
 		// 3 headers. A null list and an empty list both write nothing, and a reader cannot tell
@@ -24,7 +24,7 @@ public sealed class mw_proto_serializer : TypeModel {
 			using (List<int>.Enumerator it = commStars.GetEnumerator()) { 
 				while (it.MoveNext()) { 
 					int value = it.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -34,7 +34,7 @@ public sealed class mw_proto_serializer : TypeModel {
 			using (List<int>.Enumerator it = hardStars.GetEnumerator()) { 
 				while (it.MoveNext()) { 
 					int value = it.Current;
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -44,7 +44,7 @@ public sealed class mw_proto_serializer : TypeModel {
 			using (List<int>.Enumerator it = equipStars.GetEnumerator()) { 
 				while (it.MoveNext()) { 
 					int value = it.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -54,7 +54,7 @@ public sealed class mw_proto_serializer : TypeModel {
 			using (List<int>.Enumerator it = yiguStars.GetEnumerator()) { 
 				while (it.MoveNext()) { 
 					int value = it.Current;
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -63,12 +63,12 @@ public sealed class mw_proto_serializer : TypeModel {
 		// value the object already held.
 		int commFlag = obj.comn_star_rwd_flag;
 		if (commFlag != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(commFlag, writer);
 		}
 		int hardFlag = obj.hard_star_rwd_flag;
 		if (hardFlag != 0) {
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(hardFlag, writer);
 		}
 		// Unknown fields that Read kept on obj are appended after the known ones. A round trip
@@ -116,7 +116,7 @@ public sealed class mw_proto_serializer : TypeModel {
 						// Varints are read until the packed block's length is used up. EndSubItem
 						// then returns the reader to the enclosing message.
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					break;
@@ -134,7 +134,7 @@ public sealed class mw_proto_serializer : TypeModel {
 						do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					break;
@@ -152,7 +152,7 @@ public sealed class mw_proto_serializer : TypeModel {
 						do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					break;
@@ -170,7 +170,7 @@ public sealed class mw_proto_serializer : TypeModel {
 						do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					break;
@@ -215,14 +215,14 @@ public sealed class mw_proto_serializer : TypeModel {
 		if (obj.GetType() != typeof(ixtador.SpeChapterInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SpeChapterInfo), obj.GetType());
 		// The type is written even when zero, like the chapter id above.
 		int type = obj.type;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(type, writer);
 		List<int> stars = obj.star_count;
 		if (stars != null) {
 			using (List<int>.Enumerator it = stars.GetEnumerator()) { 
 				while (it.MoveNext()) { 
 					int value = it.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -254,7 +254,7 @@ public sealed class mw_proto_serializer : TypeModel {
 						do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					break;
@@ -286,22 +286,22 @@ public sealed class mw_proto_serializer : TypeModel {
 		// Any other negative value is written by WriteInt32 as a 10-byte varint, because int32
 		// varints are sign-extended to 64 bits.
 		if (commInstance != -1) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(commInstance, writer);
 		}
 		int hardInstance = obj.hard_instance;
 		if (hardInstance != -1) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(hardInstance, writer);
 		}
 		int equipInstance = obj.equip_instance;
 		if (equipInstance != -1) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(equipInstance, writer);
 		}
 		int yiguInstance = obj.yigu_instance;
 		if (yiguInstance != -1) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(yiguInstance, writer);
 		}
 		List<ixtador.ChapterInfo> chapters = obj.chapterInfos;
@@ -460,22 +460,22 @@ public sealed class mw_proto_serializer : TypeModel {
 		if (obj.GetType() != typeof(ixtador.SignInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SignInfo), obj.GetType());
 		int id = obj.id;
 		if (id != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(id, writer);
 		}
 		int flag = obj.flag;
 		if (flag != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(flag, writer);
 		}
 		int time = obj.time;
 		if (time != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(time, writer);
 		}
 		int val = obj.val;
 		if (val != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(val, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -539,23 +539,23 @@ public sealed class mw_proto_serializer : TypeModel {
 		// info therefore costs at least 10 bytes: five one-byte headers, each followed by at least
 		// one value byte.
 		int lastResetDate = obj.last_reset_date;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(lastResetDate, writer);
 		int signResetDate = obj.sign_reset_date;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(signResetDate, writer);
 		int rmbResetDate = obj.rmb_reset_date;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rmbResetDate, writer);
 		int lastResetWeek = obj.last_reset_week;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(lastResetWeek, writer);
 		int lastResetMonth = obj.last_reset_month;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(lastResetMonth, writer);
 		int aliciResetDate = obj.alici_reset_date;
 		if (aliciResetDate != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(aliciResetDate, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -646,7 +646,7 @@ public sealed class mw_proto_serializer : TypeModel {
 			using (List<int>.Enumerator it = dailyResets.GetEnumerator()) { 
 				while (it.MoveNext()) { 
 					int value = it.Current;
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(value, writer);
 				}
 			}
@@ -688,7 +688,7 @@ public sealed class mw_proto_serializer : TypeModel {
 						do list.Add(reader.ReadInt32()); while (reader.TryReadFieldHeader(fieldNumber));
 					} else {
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+						while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 						ProtoReader.EndSubItem(token, reader);
 					}
 					break;

@@ -465,37 +465,37 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					{
 						case 0:
 						{
-							eInteractionType = EInteractionType.EIT_DRIVE_AWAY;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_FRIEND;
 							break;
 						}
 						case 1:
 						{
-							eInteractionType = EInteractionType.EIT_ROB;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_HATRED;
 							break;
 						}
 						case 2:
 						{
-							eInteractionType = EInteractionType.EIT_REVENGE;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_TRESUARY_ROB;
 							break;
 						}
 						case 3:
 						{
-							eInteractionType = EInteractionType.EIT_BETRAY;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_TRESUARY_HELP;
 							break;
 						}
 						case 4:
 						{
-							eInteractionType = EInteractionType.EIT_SEND_CRYSTAL;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_PVP;
 							break;
 						}
 						case 5:
 						{
-							eInteractionType = EInteractionType.EIT_SEND_FLOWER;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_JIEBIAO;
 							break;
 						}
 						case 6:
 						{
-							eInteractionType = EInteractionType.EIT_BUTT;
+							eInteractionType = EInteractionType.E_INTERACTION_TYPE_GROUP_INS;
 							break;
 						}
 						default:
@@ -572,37 +572,37 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			// member without adding a case here makes Write throw for that member.
 			switch (type)
 			{
-				case EInteractionType.EIT_DRIVE_AWAY:
+				case EInteractionType.E_INTERACTION_TYPE_FRIEND:
 				{
 					ProtoWriter.WriteInt32(0, dest);
 					break;
 				}
-				case EInteractionType.EIT_ROB:
+				case EInteractionType.E_INTERACTION_TYPE_HATRED:
 				{
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				}
-				case EInteractionType.EIT_REVENGE:
+				case EInteractionType.E_INTERACTION_TYPE_TRESUARY_ROB:
 				{
 					ProtoWriter.WriteInt32(2, dest);
 					break;
 				}
-				case EInteractionType.EIT_BETRAY:
+				case EInteractionType.E_INTERACTION_TYPE_TRESUARY_HELP:
 				{
 					ProtoWriter.WriteInt32(3, dest);
 					break;
 				}
-				case EInteractionType.EIT_SEND_CRYSTAL:
+				case EInteractionType.E_INTERACTION_TYPE_PVP:
 				{
 					ProtoWriter.WriteInt32(4, dest);
 					break;
 				}
-				case EInteractionType.EIT_SEND_FLOWER:
+				case EInteractionType.E_INTERACTION_TYPE_JIEBIAO:
 				{
 					ProtoWriter.WriteInt32(5, dest);
 					break;
 				}
-				case EInteractionType.EIT_BUTT:
+				case EInteractionType.E_INTERACTION_TYPE_GROUP_INS:
 				{
 					ProtoWriter.WriteInt32(6, dest);
 					break;

@@ -476,12 +476,12 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		// is written. For example, exp 0 becomes the two bytes 0x08 0x00, while level -2 takes 11
 		// bytes, because negative Int32 values are sign-extended to a 10-byte varint.
 		if (exp != -1) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(exp, b);
 		}
 		int level = a.level;
 		if (level != -1) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt32(level, b);
 		}
 		ixtador.TeamInfo teamInfo = a.teamInfo;

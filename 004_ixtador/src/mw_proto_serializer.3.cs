@@ -233,25 +233,25 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		// The wire numbers 0 to 6 are fixed here and must match the read switch in the Read for
 		// this type; reordering the enum members does not change them. Any other value throws.
 		switch (var_type) {
-			case global::ixtador.EGMTSettintType.SET_FOBID_CHAT:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACTIVITY:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::ixtador.EGMTSettintType.SET_MSGS:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_GIFT:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::ixtador.EGMTSettintType.TURN_MAP:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACHIEVE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::ixtador.EGMTSettintType.SHOW_TIPS:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_REWARD:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::ixtador.EGMTSettintType.VIEW_MODE:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_COMM_SHOP:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::ixtador.EGMTSettintType.IS_CRY:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_RAND_SHOP:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::ixtador.EGMTSettintType.SET_5_BLOOD:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_NEXT_ACTIVITY:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -292,13 +292,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					// setting kind is rejected rather than misread.
 					switch (var_type_value)
 					{
-						case 0: var_type = global::ixtador.EGMTSettintType.SET_FOBID_CHAT; break;
-						case 1: var_type = global::ixtador.EGMTSettintType.SET_MSGS; break;
-						case 2: var_type = global::ixtador.EGMTSettintType.TURN_MAP; break;
-						case 3: var_type = global::ixtador.EGMTSettintType.SHOW_TIPS; break;
-						case 4: var_type = global::ixtador.EGMTSettintType.VIEW_MODE; break;
-						case 5: var_type = global::ixtador.EGMTSettintType.IS_CRY; break;
-						case 6: var_type = global::ixtador.EGMTSettintType.SET_5_BLOOD; break;
+						case 0: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACTIVITY; break;
+						case 1: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_GIFT; break;
+						case 2: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACHIEVE; break;
+						case 3: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_REWARD; break;
+						case 4: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_COMM_SHOP; break;
+						case 5: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_RAND_SHOP; break;
+						case 6: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_NEXT_ACTIVITY; break;
 						default: reader.ThrowEnumException(typeof(global::ixtador.EGMTSettintType), var_type_value); break;
 					}
 					obj.type = (global::ixtador.EGMTSettintType)var_type;
@@ -425,40 +425,40 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	static void Write(global::ixtador.ESvrOtherRankType obj, ProtoWriter writer) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj) {
-			case global::ixtador.ESvrOtherRankType.RankType_Lv:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_ROLL:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Atk:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_CHALLENGE:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Xiake:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_COMM:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Fashion:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_HARD:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Other:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_EQUIP:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Wing:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_YIGU:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Song:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_ESCORT:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Dao:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_ESCORT_DAILY:
 				ProtoWriter.WriteInt32(7, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Ciyuan:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_RMB:
 				ProtoWriter.WriteInt32(8, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_WingRemould:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_EXCHANGE:
 				ProtoWriter.WriteInt32(9, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_DragonSoul:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_EXCHANGE_DAILY:
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case global::ixtador.ESvrOtherRankType.RankType_Candy:
+			case global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_EXCHANGE_HOURLY:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
 			default:
@@ -473,18 +473,18 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		int value = reader.ReadInt32();
 		switch (value)
 		{
-			case 0: return (global::ixtador.ESvrOtherRankType.RankType_Lv);
-			case 1: return (global::ixtador.ESvrOtherRankType.RankType_Atk);
-			case 2: return (global::ixtador.ESvrOtherRankType.RankType_Xiake);
-			case 3: return (global::ixtador.ESvrOtherRankType.RankType_Fashion);
-			case 4: return (global::ixtador.ESvrOtherRankType.RankType_Other);
-			case 5: return (global::ixtador.ESvrOtherRankType.RankType_Wing);
-			case 6: return (global::ixtador.ESvrOtherRankType.RankType_Song);
-			case 7: return (global::ixtador.ESvrOtherRankType.RankType_Dao);
-			case 8: return (global::ixtador.ESvrOtherRankType.RankType_Ciyuan);
-			case 9: return (global::ixtador.ESvrOtherRankType.RankType_WingRemould);
-			case 10: return (global::ixtador.ESvrOtherRankType.RankType_DragonSoul);
-			case 11: return (global::ixtador.ESvrOtherRankType.RankType_Candy);
+			case 0: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_ROLL);
+			case 1: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_CHALLENGE);
+			case 2: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_COMM);
+			case 3: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_HARD);
+			case 4: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_EQUIP);
+			case 5: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_INS_YIGU);
+			case 6: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_ESCORT);
+			case 7: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_ESCORT_DAILY);
+			case 8: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_RMB);
+			case 9: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_EXCHANGE);
+			case 10: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_EXCHANGE_DAILY);
+			case 11: return (global::ixtador.ESvrOtherRankType.SVR_OTHER_RANK_TYPE_EXCHANGE_HOURLY);
 			// ThrowEnumException throws, so the default return is not reached.
 			default: reader.ThrowEnumException(typeof(global::ixtador.ESvrOtherRankType), value); return default(global::ixtador.ESvrOtherRankType);
 		}
@@ -496,25 +496,25 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	static void Write(global::ixtador.EGMTSettintType obj, ProtoWriter writer) {
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		switch (obj) {
-			case global::ixtador.EGMTSettintType.SET_FOBID_CHAT:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACTIVITY:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::ixtador.EGMTSettintType.SET_MSGS:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_GIFT:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::ixtador.EGMTSettintType.TURN_MAP:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACHIEVE:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case global::ixtador.EGMTSettintType.SHOW_TIPS:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_REWARD:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case global::ixtador.EGMTSettintType.VIEW_MODE:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_COMM_SHOP:
 				ProtoWriter.WriteInt32(4, writer);
 				break;
-			case global::ixtador.EGMTSettintType.IS_CRY:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_RAND_SHOP:
 				ProtoWriter.WriteInt32(5, writer);
 				break;
-			case global::ixtador.EGMTSettintType.SET_5_BLOOD:
+			case global::ixtador.EGMTSettintType.E_GMT_SETTINT_NEXT_ACTIVITY:
 				ProtoWriter.WriteInt32(6, writer);
 				break;
 			default:
@@ -526,13 +526,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		int value = reader.ReadInt32();
 		switch (value)
 		{
-			case 0: return (global::ixtador.EGMTSettintType.SET_FOBID_CHAT);
-			case 1: return (global::ixtador.EGMTSettintType.SET_MSGS);
-			case 2: return (global::ixtador.EGMTSettintType.TURN_MAP);
-			case 3: return (global::ixtador.EGMTSettintType.SHOW_TIPS);
-			case 4: return (global::ixtador.EGMTSettintType.VIEW_MODE);
-			case 5: return (global::ixtador.EGMTSettintType.IS_CRY);
-			case 6: return (global::ixtador.EGMTSettintType.SET_5_BLOOD);
+			case 0: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACTIVITY);
+			case 1: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_GIFT);
+			case 2: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_ACHIEVE);
+			case 3: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_REWARD);
+			case 4: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_COMM_SHOP);
+			case 5: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_RAND_SHOP);
+			case 6: return (global::ixtador.EGMTSettintType.E_GMT_SETTINT_NEXT_ACTIVITY);
 			default: reader.ThrowEnumException(typeof(global::ixtador.EGMTSettintType), value); return default(global::ixtador.EGMTSettintType);
 		}
 	}

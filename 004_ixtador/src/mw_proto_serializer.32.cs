@@ -645,11 +645,11 @@ if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.C2S_Hero
     // The header is written before the switch. The throwing branch therefore fails after the
     // header has already been emitted for an unlisted value.
     switch (type) {
-        case ixtador.ELevelUpType.Common: {
+        case ixtador.ELevelUpType.E_LV_UP_TYPE_NORMAL: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
         }
-        case ixtador.ELevelUpType.Luck: {
+        case ixtador.ELevelUpType.E_LV_UP_TYPE_YUANBAO: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
         }
@@ -719,11 +719,11 @@ while((field = reader.ReadFieldHeader()) > 0) {
             int rawType = reader.ReadInt32();
             switch (rawType) {
                 case 0: {
-                    type = ixtador.ELevelUpType.Common;
+                    type = ixtador.ELevelUpType.E_LV_UP_TYPE_NORMAL;
                     break;
                 }
                 case 1: {
-                    type = ixtador.ELevelUpType.Luck;
+                    type = ixtador.ELevelUpType.E_LV_UP_TYPE_YUANBAO;
                     break;
                 }
                 default: {
@@ -835,11 +835,11 @@ if(itemInfos != null) {
     ixtador.ELevelUpType type = instance.type;
     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
     switch (type) {
-        case ixtador.ELevelUpType.Common: {
+        case ixtador.ELevelUpType.E_LV_UP_TYPE_NORMAL: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
         }
-        case ixtador.ELevelUpType.Luck: {
+        case ixtador.ELevelUpType.E_LV_UP_TYPE_YUANBAO: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
         }

@@ -9,10 +9,10 @@ partial class mw_proto_serializer
         int val0 = obj.hero_idx;
         // hero_idx and flag are always written, even when they are 0. The receiver therefore
         // always gets both fields explicitly.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.flag;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         // Unknown fields captured during an earlier Read are written back unchanged after the
         // known ones. This keeps data from newer peers intact through a read/write round trip.
@@ -48,7 +48,7 @@ partial class mw_proto_serializer
     {
         if (obj.GetType() != typeof(ixtador.S2C_HeroStarLvlUpAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroStarLvlUpAck), obj.GetType());
         int val0 = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         // Nested messages are only written when present. Writing one means: a field header with
         // wire type String (length-delimited), then StartSubItem, the body, and EndSubItem. The
@@ -77,7 +77,7 @@ partial class mw_proto_serializer
         // keeps the flag value the target object already had.
         if (val3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -127,13 +127,13 @@ partial class mw_proto_serializer
         if (obj.GetType() != typeof(ixtador.C2S_HeroSkillLvlUpReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroSkillLvlUpReq), obj.GetType());
         int val0 = obj.hero_idx;
         // All three request fields are always sent, including zero values.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.skill;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         int val2 = obj.item_idx;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -158,7 +158,7 @@ partial class mw_proto_serializer
     {
         if (obj.GetType() != typeof(ixtador.S2C_HeroSkillLvlUpAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroSkillLvlUpAck), obj.GetType());
         int val0 = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         if (obj.version is not null)
         {
@@ -242,14 +242,14 @@ partial class mw_proto_serializer
     {
         if (obj.GetType() != typeof(ixtador.C2S_HeroSkillResetReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroSkillResetReq), obj.GetType());
         int val0 = obj.hero_idx;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.skill;
         // The value -1 is never put on the wire. A reader that sees no field 2 leaves skill at
         // whatever the receiving object already holds. Any other value, including 0, is sent.
         if (val1 != -1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -276,7 +276,7 @@ partial class mw_proto_serializer
     {
         if (obj.GetType() != typeof(ixtador.S2C_HeroSkillResetAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroSkillResetAck), obj.GetType());
         int val0 = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         if (obj.version is not null)
         {
@@ -314,13 +314,13 @@ partial class mw_proto_serializer
         int val5 = obj.yuanbao;
         if (val5 != -1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
         }
         int val6 = obj.yuanbao_unbind;
         if (val6 != -1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -385,14 +385,14 @@ partial class mw_proto_serializer
     {
         if (obj.GetType() != typeof(ixtador.C2S_HeroStarResetReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroStarResetReq), obj.GetType());
         int val0 = obj.hero_idx;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         int val1 = obj.star_idx;
         // The value -1 for star_idx is left off the wire. Every other value is written, so 0 still
         // travels as an explicit field.
         if (val1 != -1)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -478,10 +478,10 @@ partial class mw_proto_serializer
                     switch (raw9)
                     {
                         case 0:
-                            val9 = ixtador.ELevelUpType.ELevelUpType_Normal;
+                            val9 = ixtador.ELevelUpType.E_LV_UP_TYPE_NORMAL;
                             break;
                         case 1:
-                            val9 = ixtador.ELevelUpType.ELevelUpType_BreakThrough;
+                            val9 = ixtador.ELevelUpType.E_LV_UP_TYPE_YUANBAO;
                             break;
                         default:
                             source.ThrowEnumException(typeof(ixtador.ELevelUpType), raw9);

@@ -20,7 +20,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // The error code is written even when it is 0, so a reply always carries it. Field 1 with
         // varint wire type gives header byte (1 << 3) | 0 = 0x08, so error 0 costs two bytes: 08
         // 00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val29, writer);
         ixtador.RoleDateVer vid30 = obj.version;
         // A null version is left out entirely. On reading, a missing field 2 leaves whatever
@@ -75,7 +75,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // therefore cannot be sent. Any other negative value is sent as a 10-byte varint.
         if (val31 != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val31, writer);
         }
         
@@ -83,7 +83,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // Uses the same -1 convention as the balance above, here for field 6.
         if (val32 != -1)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val32, writer);
         }
         // Writes back any unknown fields kept from an earlier read, so data from a newer schema
@@ -179,10 +179,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         
         if(!ReferenceEquals(obj.GetType(), typeof(ixtador.C2S_HeroTransReq)))TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroTransReq), obj.GetType());
         int val = obj.hero_idx_0;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         int val0 = obj.hero_idx_1;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val0, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -218,7 +218,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         
         if(!ReferenceEquals(obj.GetType(), typeof(ixtador.S2C_HeroTransAck)))TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroTransAck), obj.GetType());
         int val33 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val33, writer);
         ixtador.RoleDateVer vid34 = obj.version;
         if (vid34 != null)
@@ -307,7 +307,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         
         if(!ReferenceEquals(obj.GetType(), typeof(ixtador.C2S_HeroColorUpReq)))TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroColorUpReq), obj.GetType());
         int val42 = obj.hero_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val42, writer);
         // item_idxs is written unpacked: the indexes 3 and 7 become 10 03 10 07.
         List<int> ivar = obj.item_idxs;
@@ -319,7 +319,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 while (enumChecker25.MoveNext())
                 {
                     var item = enumChecker25.Current;
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -359,7 +359,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 else
                 {
                     var sub27 = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader)) arfield.Add(reader.ReadInt32());
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader)) arfield.Add(reader.ReadInt32());
                     ProtoReader.EndSubItem(sub27, reader);
                 }
                 break;
@@ -382,7 +382,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         
         if(!ReferenceEquals(obj.GetType(), typeof(ixtador.S2C_HeroColorUpAck)))TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroColorUpAck), obj.GetType());
         int val37 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val37, writer);
         ixtador.RoleDateVer vid38 = obj.version;
         if (vid38 != null)
@@ -487,7 +487,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         
         if(!ReferenceEquals(obj.GetType(), typeof(ixtador.C2S_HeroColorResetReq)))TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroColorResetReq), obj.GetType());
         int val50 = obj.hero_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val50, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -519,7 +519,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         
         if(!ReferenceEquals(obj.GetType(), typeof(ixtador.S2C_HeroColorResetAck)))TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroColorResetAck), obj.GetType());
         int val41 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val41, writer);
         ixtador.RoleDateVer vid42 = obj.version;
         if (vid42 != null)
@@ -562,14 +562,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int val43 = obj.yuanbao;
         if (val43 != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val43, writer);
         }
         
         int val44 = obj.yuanbao_unbind;
         if (val44 != -1)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val44, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

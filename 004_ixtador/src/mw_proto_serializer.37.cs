@@ -16,7 +16,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // The error field is always written, even when zero, so a reader always sees it
         // explicitly.
         int val = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         ixtador.RoleDateVer var_version = obj.version;
         // A null sub-message is simply left off the wire, and the reader then keeps whatever
@@ -57,7 +57,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         }
         // Like error, smelt is written unconditionally, including when it is zero.
         int var_smelt = obj.smelt;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(var_smelt, writer);
         // This must stay after every known field so that extension bytes never split a known
         // field.
@@ -156,10 +156,10 @@ int field = reader.FieldNumber;
         // Exact type only. A subtype throws instead of being written as its base.
         if(((ixtador.C2S_EquipLvlExDownReq)obj).GetType() != typeof(ixtador.C2S_EquipLvlExDownReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_EquipLvlExDownReq), ((ixtador.C2S_EquipLvlExDownReq)obj).GetType());
         int val = obj.hero_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         int val2 = obj.equip_idx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val2, writer);
         // Unknown fields captured on read are written back after the known ones.
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -205,7 +205,7 @@ int field = reader.FieldNumber;
         // Exact type only. A subtype throws.
         if(((ixtador.S2C_EquipLvExDownAck)obj).GetType() != typeof(ixtador.S2C_EquipLvExDownAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_EquipLvExDownAck), ((ixtador.S2C_EquipLvExDownAck)obj).GetType());
         int val = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         ixtador.RoleDateVer var_version = obj.version;
         if (var_version != null) {
@@ -242,17 +242,17 @@ int field = reader.FieldNumber;
         // -1 acts as the "not set" value. With yuanbao = -1, field 5 is omitted, and a reader
         // leaves its own yuanbao untouched. Any other value, including 0, is written.
         if (var_yuanbao != -1) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(var_yuanbao, writer);
         }
         int var_smelt = obj.smelt;
         // smelt goes out even when zero, unlike the two -1-guarded fields on either side of it.
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(var_smelt, writer);
         int var_yuanbao_unbind = obj.yuanbao_unbind;
         // Same -1 rule as yuanbao: -1 omits field 7, and any other value is written.
         if (var_yuanbao_unbind != -1) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(var_yuanbao_unbind, writer);
         }
         // Extension data goes last, after field 7.
@@ -356,7 +356,7 @@ int field = reader.FieldNumber;
         // Exact type only. A subtype throws.
         if(((ixtador.C2S_StoneLvlUpReq)obj).GetType() != typeof(ixtador.C2S_StoneLvlUpReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_StoneLvlUpReq), ((ixtador.C2S_StoneLvlUpReq)obj).GetType());
         int val = obj.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         List<ixtador.ItemInfo> var_itemInfos = obj.itemInfos;
         if (var_itemInfos != null) {
@@ -427,7 +427,7 @@ int field = reader.FieldNumber;
         // Exact type only. A subtype throws.
         if(((ixtador.S2C_StoneLvlUpAck)obj).GetType() != typeof(ixtador.S2C_StoneLvlUpAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_StoneLvlUpAck), ((ixtador.S2C_StoneLvlUpAck)obj).GetType());
         int val = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         ixtador.RoleDateVer var_version = obj.version;
         if (var_version != null) {
@@ -463,7 +463,7 @@ int field = reader.FieldNumber;
         // -1 means money is not set, so field 5 is left out. Zero and negative values other than
         // -1 are still written.
         if (var_money != -1) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(var_money, writer);
         }
         // Extension data is appended last.
@@ -551,7 +551,7 @@ int field = reader.FieldNumber;
         // Exact type only. A subtype throws.
         if(((ixtador.C2S_StoneLvlExUpReq)obj).GetType() != typeof(ixtador.C2S_StoneLvlExUpReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_StoneLvlExUpReq), ((ixtador.C2S_StoneLvlExUpReq)obj).GetType());
         int val = obj.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
         List<ixtador.ItemInfo> var_itemInfos = obj.itemInfos;
         if (var_itemInfos != null) {
@@ -576,7 +576,7 @@ int field = reader.FieldNumber;
             try {
                 while(enumerator.MoveNext()) {
                     int item = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(item, writer);
                 }
             }finally {
@@ -636,7 +636,7 @@ if (reader.WireType != WireType.String) {
                         // Packed form: varints are read until the length-prefixed block is
                         // exhausted. An empty block adds nothing.
                         SubItemToken subItem = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             list.Add(reader.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItem, reader);

@@ -19,7 +19,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num;
         // error has no default check, so it is always on the wire, even when it is 0. Field 1 as
         // varint gives header byte (1<<3)|0 = 0x08, so an error of 0 costs two bytes, 0x08 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         num = a.error;
         ProtoWriter.WriteInt32(num, b);
         ixtador.RoleDateVer version = a.version;
@@ -68,7 +68,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             // the packed form, so either form round-trips.
             foreach (int item2 in list2)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteInt32(item2, b);
             }
         }
@@ -212,7 +212,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         // In the packed form, values are read until the block's length is used up.
                         // The wire type passed in is Varint because the entries carry no headers
                         // of their own.
-                        while (ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             list2.Add(b.ReadInt32());
                         }
@@ -262,14 +262,14 @@ public sealed partial class mw_proto_serializer : TypeModel
         // also saves 11 bytes.
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
         // There is no default check here, so tar_stone_idx is sent even when it is 0, for example
         // as 0x10 0x00.
         num = a.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         List<int> sor_item_idx = a.sor_item_idx;
         if (sor_item_idx != null)
@@ -277,7 +277,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             List<int> list = sor_item_idx;
             foreach (int item in list)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(item, b);
             }
         }
@@ -287,7 +287,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         num = a.opt;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
@@ -357,7 +357,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b))
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
                         {
                             list.Add(b.ReadInt32());
                         }
@@ -413,7 +413,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (a.GetType() != typeof(ixtador.S2C_FightStoneLvlUpAck))
             ThrowUnexpectedSubtype(typeof(ixtador.S2C_FightStoneLvlUpAck), a.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         num = a.error;
         ProtoWriter.WriteInt32(num, b);
         ixtador.RoleDateVer version = a.version;
@@ -429,12 +429,12 @@ public sealed partial class mw_proto_serializer : TypeModel
         num = a.tar_fight_idx;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
         num = a.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         ixtador.FightStoneInfo fightStoneInfo = a.fightStoneInfo;
         if (fightStoneInfo != null)
@@ -463,7 +463,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         num = a.money;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
@@ -636,12 +636,12 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num = a.tar_fight_idx;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
         num = a.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         List<ixtador.ItemInfo> itemInfos = a.itemInfos;
         if (itemInfos != null)
@@ -753,7 +753,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (a.GetType() != typeof(ixtador.S2C_FightStoneLvlExUpAck))
             ThrowUnexpectedSubtype(typeof(ixtador.S2C_FightStoneLvlExUpAck), a.GetType());
         int num;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         num = a.error;
         ProtoWriter.WriteInt32(num, b);
         ixtador.RoleDateVer version = a.version;
@@ -769,12 +769,12 @@ public sealed partial class mw_proto_serializer : TypeModel
         num = a.tar_fight_idx;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
         num = a.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         ixtador.FightStoneInfo fightStoneInfo = a.fightStoneInfo;
         if (fightStoneInfo != null)
@@ -951,18 +951,18 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num = a.tar_fight_idx;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 
         num = a.tar_stone_idx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         // item_idx shares the -1 "unset" convention. An index of 0 is written as 0x18 0x00.
         num = a.item_idx;
         if (num != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num, b);
         }
 

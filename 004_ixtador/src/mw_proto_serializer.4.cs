@@ -19,12 +19,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         if(__fld0 != ((int)-1)) {
             // The header packs field number and wire type as (field << 3) | type. For field 1 as a
             // varint that is (1 << 3) | 0 = 8, so type = 5 goes out as the bytes 8, 5.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         }
         int __fld1 = obj.index;
         if(__fld1 != ((int)-1)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         // A null list and an empty list both write nothing, so the reader cannot tell them apart.
@@ -138,12 +138,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // read, any omitted field keeps the new object's value.
         int __fld0 = obj.uid;
         if(__fld0 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         }
         int __fld1 = obj.zdl_common;
         if(__fld1 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         global::ixtador.KingPersonTeamDetailInfo __fld2 = obj.team_info;
@@ -228,17 +228,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         }
         int __fld0 = obj.server_id;
         if(__fld0 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         }
         int __fld1 = obj.uid;
         if(__fld1 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         int __fld2 = obj.zdl_common;
         if(__fld2 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld2, dest);
         }
         global::ixtador.KingPersonTeamDetailInfo __fld3 = obj.team_info;
@@ -324,11 +324,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // rankValEx and server_id are omitted at 0, and roleInfo is omitted when null. Note that
         // roleInfo sits at field 3, between the two ints.
         int __fld0 = obj.rankVal;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         int __fld1 = obj.rankValEx;
         if(__fld1 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         global::ixtador.Role3rdData __fld2 = obj.roleInfo;
@@ -340,7 +340,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         }
         int __fld3 = obj.server_id;
         if(__fld3 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld3, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -542,7 +542,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_LoginRpt), obj.GetType());
         }
         int __fld0 = obj.uid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         // cyuid, oid and server_id are omitted when null or empty. The reader then never assigns
         // them, so an empty value and a null one look the same once read back.
@@ -586,10 +586,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(__fld6, dest);
         }
         int __fld7 = obj.gameChannel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld7, dest);
         int __fld8 = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld8, dest);
         string __fld9 = obj.deviceID;
         if(__fld9 != null) {
@@ -599,14 +599,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // ip is sent as an int32 varint, so any negative value is sign-extended to ten bytes on
         // the wire.
         int __fld10 = obj.ip;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld10, dest);
         int __fld11 = obj.yuanbao;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld11, dest);
         int __fld12 = obj.vip;
         if(__fld12 != ((int)0)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld12, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -127,11 +127,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // instead.
         if((object)obj.GetType() != (object)typeof(ixtador.C2S_InstanceCleanReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InstanceCleanReq), obj.GetType());}
         int stageId=obj.stage_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         int count=obj.count;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(count,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(count,writer);
         int itemIdx=obj.item_idx;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(itemIdx,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(itemIdx,writer);
         // Unknown fields captured on read are written back after the known ones.
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -190,17 +190,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.S2C_InstanceCleanAck obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.S2C_InstanceCleanAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InstanceCleanAck), obj.GetType());}
         int error=obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int stageId=obj.stage_id;
         // -1 is the "unset" value for stage_id here: it is left off the wire, and on read the
         // field is then never assigned, so the object keeps whatever its constructor gave it.
         // Changing this sentinel changes which values a reader sees.
         if ((stageId != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         }
         int count=obj.count;
         if ((count != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(count,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(count,writer);
         }
         // A sub-message is written with a length-delimited header (WireType.String); StartSubItem
         // and EndSubItem produce the length prefix around the nested Write.
@@ -337,7 +337,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.C2S_InstanceResetReq obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.C2S_InstanceResetReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InstanceResetReq), obj.GetType());}
         int stageId=obj.stageid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
     /// <summary>
@@ -376,10 +376,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.S2C_InstanceResetAck obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.S2C_InstanceResetAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InstanceResetAck), obj.GetType());}
         int error=obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int stageId=obj.stage_id;
         if ((stageId != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         }
         ixtador.RoleDateVer version=obj.version;
         if((object)version != null)
@@ -446,11 +446,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.C2S_StarRewardReq obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.C2S_StarRewardReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_StarRewardReq), obj.GetType());}
         int chapterId=obj.chapterID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(chapterId,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(chapterId,writer);
         int type=obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         int rewardType=obj.reward_type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(rewardType,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(rewardType,writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
     private static ixtador.C2S_StarRewardReq Read(ixtador.C2S_StarRewardReq obj, ProtoBuf.ProtoReader reader){
@@ -504,22 +504,22 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.S2C_StarRewardAck obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.S2C_StarRewardAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_StarRewardAck), obj.GetType());}
         int error=obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int chapterId=obj.chapterID;
         if ((chapterId != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(chapterId,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(chapterId,writer);
         }
         int type=obj.type;
         if ((type != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         }
         int rewardType=obj.reward_type;
         if ((rewardType != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(rewardType,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(rewardType,writer);
         }
         int starRewardFlag=obj.star_rwd_flag;
         if ((starRewardFlag != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(starRewardFlag,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(starRewardFlag,writer);
         }
         ixtador.RewardInfo reward=obj.reward;
         if((object)reward != null)
@@ -616,12 +616,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.C2S_TaskReq obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.C2S_TaskReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TaskReq), obj.GetType());}
         int type=obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         int taskId=obj.taskID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(taskId,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(taskId,writer);
         int optVal=obj.opt_val;
         if ((optVal != (int)(-1))) { 
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(optVal,writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(optVal,writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -675,11 +675,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.S2C_TaskAck obj, ProtoBuf.ProtoWriter writer){
         if((object)obj.GetType() != (object)typeof(ixtador.S2C_TaskAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TaskAck), obj.GetType());}
         int error=obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int type=obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         int taskId=obj.taskID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(taskId,writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(taskId,writer);
         ixtador.RewardInfo reward=obj.reward;
         if((object)reward != null)
         {

@@ -35,8 +35,12 @@ switch(enumValue){case (int)0: {
 type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
 break;
 }
+case (int)0: {
+type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
+break;
+}
 case (int)1: {
-type = ixtador.EPVPType.TYPE_BATTLE_YESTODAY;
+type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
 // Any wire value other than 0 or 1 throws, so an undefined EPVPType never reaches the object.
@@ -73,18 +77,22 @@ int num;
 // error is always written, even when it is 0. Because int32 is sign-extended, a negative value
 // costs a 10-byte varint.
 num = obj.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 // An enum value outside the two known members throws here. Nothing is written for it after the
 // field header.
 switch(enumVal){case global::ixtador.EPVPType.TYPE_BATTLE_TODAY: {
 ProtoWriter.WriteInt32((int)0, dest);
 break;
 }
-case global::ixtador.EPVPType.TYPE_BATTLE_YESTODAY: {
+case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
+ProtoWriter.WriteInt32((int)0, dest);
+break;
+}
+case global::ixtador.EPVPType.E_PVP_TYPE_ALL: {
 ProtoWriter.WriteInt32((int)1, dest);
 break;
 }
@@ -110,7 +118,7 @@ ProtoWriter.EndSubItem(tk, dest);
 }
 int num2;
 num2 = obj.version;
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 // Extension data always goes last, after every known field.
 ProtoWriter.AppendExtensionData(obj, dest);
@@ -151,8 +159,12 @@ switch(enumValue){case (int)0: {
 type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
 break;
 }
+case (int)0: {
+type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
+break;
+}
 case (int)1: {
-type = ixtador.EPVPType.TYPE_BATTLE_YESTODAY;
+type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
 default: source.ThrowEnumException(typeof(global::ixtador.EPVPType), enumValue);
@@ -200,12 +212,16 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_PVPInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_PVPInfoReq), ((object)obj).GetType());
 global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch(enumVal){case global::ixtador.EPVPType.TYPE_BATTLE_TODAY: {
 ProtoWriter.WriteInt32((int)0, dest);
 break;
 }
-case global::ixtador.EPVPType.TYPE_BATTLE_YESTODAY: {
+case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
+ProtoWriter.WriteInt32((int)0, dest);
+break;
+}
+case global::ixtador.EPVPType.E_PVP_TYPE_ALL: {
 ProtoWriter.WriteInt32((int)1, dest);
 break;
 }
@@ -242,8 +258,12 @@ switch(enumValue){case (int)0: {
 type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
 break;
 }
+case (int)0: {
+type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
+break;
+}
 case (int)1: {
-type = ixtador.EPVPType.TYPE_BATTLE_YESTODAY;
+type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
 default: source.ThrowEnumException(typeof(global::ixtador.EPVPType), enumValue);
@@ -264,16 +284,20 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_PVPInfoAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PVPInfoAck), ((object)obj).GetType());
 int num;
 num = obj.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 switch(enumVal){case global::ixtador.EPVPType.TYPE_BATTLE_TODAY: {
 ProtoWriter.WriteInt32((int)0, dest);
 break;
 }
-case global::ixtador.EPVPType.TYPE_BATTLE_YESTODAY: {
+case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
+ProtoWriter.WriteInt32((int)0, dest);
+break;
+}
+case global::ixtador.EPVPType.E_PVP_TYPE_ALL: {
 ProtoWriter.WriteInt32((int)1, dest);
 break;
 }
@@ -286,14 +310,14 @@ break;
 if(((int)obj.pos) != 0) {
 int num2;
 num2 = obj.pos;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 
 }
 if(((int)obj.pt) != 0) {
 int num3;
 num3 = obj.pt;
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num3, dest);
 
 }
@@ -333,8 +357,12 @@ switch(enumValue){case (int)0: {
 type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
 break;
 }
+case (int)0: {
+type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
+break;
+}
 case (int)1: {
-type = ixtador.EPVPType.TYPE_BATTLE_YESTODAY;
+type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
 default: source.ThrowEnumException(typeof(global::ixtador.EPVPType), enumValue);
@@ -418,7 +446,7 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_GiftCodeAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GiftCodeAck), ((object)obj).GetType());
 int num;
 num = obj.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 // A value of -1 is treated as unset and is not written. A reader that gets no field 2 never
 // assigns gift_type and keeps whatever the constructor left. Any other value, including 0, is sent
@@ -426,7 +454,7 @@ ProtoWriter.WriteInt32(num, dest);
 if(((int)obj.gift_type) != -1) {
 int num2;
 num2 = obj.gift_type;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 
 }
@@ -479,55 +507,55 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.ActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.ActivityInfo), ((object)obj).GetType());
 int num;
 num = obj.activityID;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 int num2;
 num2 = obj.day_flag;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 int num3;
 num3 = obj.open_date;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num3, dest);
 int num4;
 num4 = obj.sign_date;
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num4, dest);
 int num5;
 num5 = obj.eternal;
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num5, dest);
 int num6;
 num6 = obj.start_day;
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num6, dest);
 int num7;
 num7 = obj.last_day;
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num7, dest);
 int num8;
 num8 = obj.start_hour;
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num8, dest);
 int num9;
 num9 = obj.start_min;
-ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num9, dest);
 int num10;
 num10 = obj.end_hour;
-ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num10, dest);
 int num11;
 num11 = obj.end_min;
-ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num11, dest);
 int num12;
 num12 = obj.param;
-ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num12, dest);
 int num13;
 num13 = obj.create_date;
-ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num13, dest);
 ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -666,7 +694,7 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_ActivityInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ActivityInfoReq), ((object)obj).GetType());
 int num;
 num = obj.version;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 ProtoWriter.AppendExtensionData(obj, dest);
 }
@@ -706,7 +734,7 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_ActivityInfoAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ActivityInfoAck), ((object)obj).GetType());
 int num;
 num = obj.version;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 {
 var tmpObj = obj.timeInfo;
@@ -772,17 +800,17 @@ return obj;
 if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_RandShopInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RandShopInfoReq), ((object)obj).GetType());
 int num;
 num = obj.shop_type;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num, dest);
 int num2;
 num2 = obj.shop_opt;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 // item_idx is omitted when it is 0. shop_type and shop_opt are always sent.
 if(((int)obj.item_idx) != 0) {
 int num3;
 num3 = obj.item_idx;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num3, dest);
 
 }

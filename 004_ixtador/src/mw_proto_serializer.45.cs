@@ -136,7 +136,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.C2S_GiftReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GiftReq), instance.GetType());
         int giftid;
         giftid = instance.giftid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(giftid, dest);
         // Preserved unknown fields are emitted after the known ones, so a read-then-write round
         // trip keeps them.
@@ -183,11 +183,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.S2C_GiftAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GiftAck), instance.GetType());
         int error;
         error = instance.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(error, dest);
         int giftid;
         giftid = instance.giftid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(giftid, dest);
         global::ixtador.RewardInfo reward = instance.reward;
         if (reward != null)
@@ -264,11 +264,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.C2S_SignReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_SignReq), instance.GetType());
         int id;
         id = instance.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         int index;
         index = instance.index;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         int optVal;
         optVal = instance.opt_val;
@@ -279,7 +279,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // on the reader side starting from -1.
         if (optVal != (int)-1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(optVal, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -339,7 +339,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.S2C_SignAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_SignAck), instance.GetType());
         int error;
         error = instance.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(error, dest);
         // Both references are read before anything is written. Field 2 always precedes field 3 on
         // the wire regardless of which is null.
@@ -451,7 +451,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // a 0 server id.
         if (serverId != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(serverId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -537,16 +537,16 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(__token3, dest);
         }
         value = instance.rankNodeType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         value = instance.rankVal;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         value = instance.rankValEx;
         // A rankValEx of 0 is omitted. A reader gets 0 only if its object already holds 0.
         if (value != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
@@ -621,11 +621,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.C2S_RankReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RankReq), instance.GetType());
         int type;
         type = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         int idx;
         idx = instance.idx;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
     }
@@ -676,7 +676,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.S2C_RankAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_RankAck), instance.GetType());
         int error;
         error = instance.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(error, dest);
         int type;
         type = instance.type;
@@ -684,21 +684,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // cannot be sent, because the reader cannot tell it from an absent field.
         if (type != (int)-1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         int idx;
         idx = instance.idx;
         if (idx != (int)-1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         }
         int currPos;
         currPos = instance.currPos;
         if (currPos != (int)-1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(currPos, dest);
         }
         // A null list writes nothing. An empty list also writes nothing, so a reader cannot tell
@@ -808,7 +808,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.S2C_KickNtf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_KickNtf), instance.GetType());
         int error;
         error = instance.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(error, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
     }
@@ -852,13 +852,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::ixtador.C2S_TalkRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_TalkRpt), instance.GetType());
         int type;
         type = instance.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         int tarId;
         tarId = instance.tar_id;
         if (tarId != (int)-1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tarId, dest);
         }
         string msg;

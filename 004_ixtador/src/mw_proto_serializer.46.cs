@@ -53,16 +53,16 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		if (instance.GetType() != typeof(ixtador.S2C_TalkNtf)) {
 			ThrowUnexpectedSubtype(typeof(ixtador.S2C_TalkNtf), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(instance.type, dest);
 		// -1 is the omitted value. Nothing goes on the wire, so the reader keeps whatever its
 		// instance already held. Written, -1 would cost ten bytes as a sign-extended varint.
 		if (instance.sor_id != -1) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.sor_id, dest);
 		}
 		if (instance.sor_leader != -1) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.sor_leader, dest);
 		}
 		// null and "" are both left out, so the receiver cannot tell them apart.
@@ -126,13 +126,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		if (instance.GetType() != typeof(ixtador.C2S_WorldInviteRpt)) {
 			ThrowUnexpectedSubtype(typeof(ixtador.C2S_WorldInviteRpt), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance.type)
 		{
-			case ixtador.ESYSNtfType.GROUP:
+			case ixtador.ESYSNtfType.E_SYS_NTF_TYPE_ALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ixtador.ESYSNtfType.UNION:
+			case ixtador.ESYSNtfType.E_SYS_NTF_TYPE_GUILD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
@@ -140,10 +140,10 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type);
 				break;
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		switch (instance.sys_type)
 		{
-			case ixtador.EInviteSysType.ADD_OUT:
+			case ixtador.EInviteSysType.E_INVITE_SYS_TYPE_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			default:
@@ -167,8 +167,8 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					int type = source.ReadInt32();
 					switch (type)
 					{
-						case 0: instance.type = ixtador.ESYSNtfType.GROUP; break;
-						case 1: instance.type = ixtador.ESYSNtfType.UNION; break;
+						case 0: instance.type = ixtador.ESYSNtfType.E_SYS_NTF_TYPE_ALL; break;
+						case 1: instance.type = ixtador.ESYSNtfType.E_SYS_NTF_TYPE_GUILD; break;
 						default: source.ThrowEnumException(typeof(ixtador.ESYSNtfType), type); break;
 					}
 					break;
@@ -178,7 +178,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					int sysType = source.ReadInt32();
 					switch (sysType)
 					{
-						case 0: instance.sys_type = ixtador.EInviteSysType.ADD_OUT; break;
+						case 0: instance.sys_type = ixtador.EInviteSysType.E_INVITE_SYS_TYPE_GROUP; break;
 						default: source.ThrowEnumException(typeof(ixtador.EInviteSysType), sysType); break;
 					}
 					break;
@@ -197,23 +197,23 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		if (instance.GetType() != typeof(ixtador.S2C_WorldInviteNtf)) {
 			ThrowUnexpectedSubtype(typeof(ixtador.S2C_WorldInviteNtf), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance.type)
 		{
-			case ixtador.ESYSNtfType.GROUP:
+			case ixtador.ESYSNtfType.E_SYS_NTF_TYPE_ALL:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ixtador.ESYSNtfType.UNION:
+			case ixtador.ESYSNtfType.E_SYS_NTF_TYPE_GUILD:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type);
 				break;
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		switch (instance.sys_type)
 		{
-			case ixtador.EInviteSysType.ADD_OUT:
+			case ixtador.EInviteSysType.E_INVITE_SYS_TYPE_GROUP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			default:
@@ -223,11 +223,11 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		// -1 is skipped for sor_id and sor_leader alike, as in S2C_TalkNtf, but here they are
 		// fields 3 and 4.
 		if (instance.sor_id != -1) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.sor_id, dest);
 		}
 		if (instance.sor_leader != -1) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.sor_leader, dest);
 		}
 		if (instance.sor_name != default(string) && instance.sor_name != "") {
@@ -241,7 +241,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			System.Collections.Generic.List<int> vals = instance.vals;
 			foreach (var item in vals)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
 			}
 
@@ -261,8 +261,8 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					int type = source.ReadInt32();
 					switch (type)
 					{
-						case 0: instance.type = ixtador.ESYSNtfType.GROUP; break;
-						case 1: instance.type = ixtador.ESYSNtfType.UNION; break;
+						case 0: instance.type = ixtador.ESYSNtfType.E_SYS_NTF_TYPE_ALL; break;
+						case 1: instance.type = ixtador.ESYSNtfType.E_SYS_NTF_TYPE_GUILD; break;
 						default: source.ThrowEnumException(typeof(ixtador.ESYSNtfType), type); break;
 					}
 					break;
@@ -271,7 +271,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					int sysType = source.ReadInt32();
 					switch (sysType)
 					{
-						case 0: instance.sys_type = ixtador.EInviteSysType.ADD_OUT; break;
+						case 0: instance.sys_type = ixtador.EInviteSysType.E_INVITE_SYS_TYPE_GROUP; break;
 						default: source.ThrowEnumException(typeof(ixtador.EInviteSysType), sysType); break;
 					}
 					break;
@@ -315,7 +315,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						// HasSubValue stays true until the packed block's length is used up.
-						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 							vals.Add(source.ReadInt32());
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 					}
@@ -339,79 +339,79 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		if (instance.GetType() != typeof(ixtador.S2C_SYSTalk_Ntf)) {
 			ThrowUnexpectedSubtype(typeof(ixtador.S2C_SYSTalk_Ntf), instance.GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (instance.type)
 		{
-			case ixtador.ESYSTalkEventType.ADD_GROUPER:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SYS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ixtador.ESYSTalkEventType.ADD_LEADER:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YABIAO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ixtador.ESYSTalkEventType.GROUP_DIS:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WBOSS_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ixtador.ESYSTalkEventType.GROUP_KICK:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WANBAO_ROLL_HERO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case ixtador.ESYSTalkEventType.UNION_SET_LEADER:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_GUILD_WAR_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case ixtador.ESYSTalkEventType.UNION_DIS:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_STAR_UP_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
-			case ixtador.ESYSTalkEventType.UNION_BANCK:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_EXLV_UP_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 				break;
-			case ixtador.ESYSTalkEventType.DONATE:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_VIP_LV_UP_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_DROP_ITEM:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIRST_CHARGE:
 				global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_DROP_XIU:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_SOULLV_UP_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 				break;
-			case ixtador.ESYSTalkEventType.USER_SEND_HORN:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_BUY_INVESTMENT:
 				global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_USER_GIVE:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EGG_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_USER_BUY:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YUANBAO_OPEN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_USER_SELL:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LV_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_UNION_INVITE:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LVEX_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_GROUP_INVITE:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LV_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_UNION_REPAIR:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LVEX_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_GROUP_REPAIR:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STAR_RLV_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_VIP_BROC:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_LVEX_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_GET_FIRST_CLASS_RED:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SOULEX_LVEX_UP:
 				global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_GET_RAFFLE:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_COLOR_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_USE_ITEM:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_4_FIGHT_STONE_COLOR_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_RAID_ONE_SHOE:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_COLOR_TO:
 				global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
 				break;
-			case ixtador.ESYSTalkEventType.SYS_TALK_TEXT:
+			case ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_KINGMGR_END:
 				global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
 				break;
 			default:
@@ -424,11 +424,11 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		}
 		// Zero is left out for val and ex_val, so a receiver keeps its own value when either is 0.
 		if (instance.val != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.val, dest);
 		}
 		if (instance.ex_val != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.ex_val, dest);
 		}
 		if (instance.msg != default(string) && instance.msg != "") {
@@ -452,30 +452,30 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					int type = source.ReadInt32();
 					switch (type)
 					{
-						case 0: instance.type = ixtador.ESYSTalkEventType.ADD_GROUPER; break;
-						case 1: instance.type = ixtador.ESYSTalkEventType.ADD_LEADER; break;
-						case 2: instance.type = ixtador.ESYSTalkEventType.GROUP_DIS; break;
-						case 3: instance.type = ixtador.ESYSTalkEventType.GROUP_KICK; break;
-						case 4: instance.type = ixtador.ESYSTalkEventType.UNION_SET_LEADER; break;
-						case 5: instance.type = ixtador.ESYSTalkEventType.UNION_DIS; break;
-						case 6: instance.type = ixtador.ESYSTalkEventType.UNION_BANCK; break;
-						case 7: instance.type = ixtador.ESYSTalkEventType.DONATE; break;
-						case 8: instance.type = ixtador.ESYSTalkEventType.SYS_DROP_ITEM; break;
-						case 9: instance.type = ixtador.ESYSTalkEventType.SYS_DROP_XIU; break;
-						case 10: instance.type = ixtador.ESYSTalkEventType.USER_SEND_HORN; break;
-						case 11: instance.type = ixtador.ESYSTalkEventType.SYS_USER_GIVE; break;
-						case 12: instance.type = ixtador.ESYSTalkEventType.SYS_USER_BUY; break;
-						case 13: instance.type = ixtador.ESYSTalkEventType.SYS_USER_SELL; break;
-						case 14: instance.type = ixtador.ESYSTalkEventType.SYS_UNION_INVITE; break;
-						case 15: instance.type = ixtador.ESYSTalkEventType.SYS_GROUP_INVITE; break;
-						case 16: instance.type = ixtador.ESYSTalkEventType.SYS_UNION_REPAIR; break;
-						case 17: instance.type = ixtador.ESYSTalkEventType.SYS_GROUP_REPAIR; break;
-						case 18: instance.type = ixtador.ESYSTalkEventType.SYS_VIP_BROC; break;
-						case 19: instance.type = ixtador.ESYSTalkEventType.SYS_GET_FIRST_CLASS_RED; break;
-						case 20: instance.type = ixtador.ESYSTalkEventType.SYS_GET_RAFFLE; break;
-						case 21: instance.type = ixtador.ESYSTalkEventType.SYS_USE_ITEM; break;
-						case 22: instance.type = ixtador.ESYSTalkEventType.SYS_RAID_ONE_SHOE; break;
-						case 23: instance.type = ixtador.ESYSTalkEventType.SYS_TALK_TEXT; break;
+						case 0: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SYS; break;
+						case 1: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YABIAO; break;
+						case 2: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WBOSS_END; break;
+						case 3: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WANBAO_ROLL_HERO; break;
+						case 4: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_GUILD_WAR_END; break;
+						case 5: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_STAR_UP_TO; break;
+						case 6: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_EXLV_UP_TO; break;
+						case 7: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_VIP_LV_UP_TO; break;
+						case 8: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIRST_CHARGE; break;
+						case 9: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_SOULLV_UP_TO; break;
+						case 10: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_BUY_INVESTMENT; break;
+						case 11: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EGG_OPEN; break;
+						case 12: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YUANBAO_OPEN; break;
+						case 13: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LV_UP; break;
+						case 14: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LVEX_UP; break;
+						case 15: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LV_UP; break;
+						case 16: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LVEX_UP; break;
+						case 17: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STAR_RLV_UP; break;
+						case 18: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_LVEX_UP; break;
+						case 19: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SOULEX_LVEX_UP; break;
+						case 20: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_COLOR_TO; break;
+						case 21: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_4_FIGHT_STONE_COLOR_TO; break;
+						case 22: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_COLOR_TO; break;
+						case 23: instance.type = ixtador.ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_KINGMGR_END; break;
 						default: source.ThrowEnumException(typeof(ixtador.ESYSTalkEventType), type); break;
 					}
 					break;
@@ -528,7 +528,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		}
 		// Zero is the omitted value for svr_tick.
 		if (instance.svr_tick != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(instance.svr_tick, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -92,7 +92,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num = obj.error;
         // error is always written, even when 0. The value 0 encodes as 0x08 0x00: the header for
         // field 1 as a varint, then the value.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -144,7 +144,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         // value is always written. For example, 5 encodes as the two bytes 0x08 0x05.
         int num = obj.value;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -194,7 +194,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_PingNtf), obj2.GetType());
         }
         int num = obj.value;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -281,16 +281,16 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num = obj.boss_id;
         // All four counters are always written, even when 0. With all four at 0 the message is 8
         // bytes: the headers 0x08, 0x10, 0x18 and 0x20, each followed by 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = obj.relive_count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = obj.money_inspire_count;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         int num4 = obj.yuanbao_inspire_count;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num4, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -461,7 +461,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_WBossStartAck), obj2.GetType());
         }
         int num = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int instance_id = obj.instance_id;
         // instance_id is left out when it equals -1, so -1 costs no bytes, while every other
@@ -471,7 +471,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // varint.
         if (instance_id != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance_id, writer);
         }
         int max_hurt_hp = obj.max_hurt_hp;
@@ -479,7 +479,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // absent.
         if (max_hurt_hp != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(max_hurt_hp, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -554,13 +554,13 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num = obj.instance_id;
         // instance_id, hurt_hp and state are always written here. In S2C_WBossStartAck, by
         // contrast, an instance_id of -1 is left out.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = obj.hurt_hp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = obj.state;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         List<FightCheckInfo> list = obj.fight_check;
         if (list != null)
@@ -672,17 +672,17 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_WBossEndNtf), obj2.GetType());
         }
         int num = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = obj.state;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int pos = obj.pos;
         // pos is left out at -1, like the sentinel fields in S2C_WBossStartAck. error and state
         // above are always written, even when 0.
         if (pos != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
         }
         int hurt = obj.hurt;
@@ -690,7 +690,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // 4.
         if (hurt != -1)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(hurt, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -774,7 +774,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(RoleHurtInfo), obj2.GetType());
         }
         int num = obj.uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         Role3rdData roleInfo = obj.roleInfo;
         // A null roleInfo writes no field 2, so a reader keeps the roleInfo it already had or
@@ -788,7 +788,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         int num2 = obj.hurt_hp;
         // Fields go out in ascending number order, 1, 2, 3. Read accepts them in any order.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -909,7 +909,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         // error is always written, even when 0. The rankings and pos follow it.
         int num = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         List<RoleHurtInfo> list = obj.roleInfos;
         if (list != null)
@@ -929,7 +929,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // pos is left out at -1. The value 0 is still written, as the bytes 0x18 0x00.
         if (pos != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(pos, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

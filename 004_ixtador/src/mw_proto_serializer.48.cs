@@ -70,7 +70,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int __pbn__opt_type = instance.opt_type;
         // Field 1 has no unset marker. It is written even when 0, so it is always present in the
         // output.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__opt_type, dest);
         int __pbn__opt_param1 = instance.opt_param1;
         // -1 marks the value as unset. It is left off the wire, and a reader keeps whatever the
@@ -78,7 +78,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // space, because a negative int32 varint always takes 10 bytes, while 0 takes 1.
         if (__pbn__opt_param1 != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__opt_param1, dest);
         }
 
@@ -130,19 +130,19 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__error = instance.error;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__error, dest);
         int __pbn__opt_type = instance.opt_type;
         if (__pbn__opt_type != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__opt_type, dest);
         }
 
         int __pbn__opt_param1 = instance.opt_param1;
         if (__pbn__opt_param1 != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__opt_param1, dest);
         }
 
@@ -161,28 +161,28 @@ public sealed partial class mw_proto_serializer : TypeModel
         int __pbn__money = instance.money;
         if (__pbn__money != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__money, dest);
         }
 
         int __pbn__yuanbao = instance.yuanbao;
         if (__pbn__yuanbao != -1)
         {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__yuanbao, dest);
         }
 
         int __pbn__max_hurt_hp = instance.max_hurt_hp;
         if (__pbn__max_hurt_hp != -1)
         {
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__max_hurt_hp, dest);
         }
 
         int __pbn__yuanbao_unbind = instance.yuanbao_unbind;
         if (__pbn__yuanbao_unbind != -1)
         {
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__yuanbao_unbind, dest);
         }
 
@@ -262,10 +262,10 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__type = instance.type;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__type, dest);
         int __pbn__time = instance.time;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__time, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -306,12 +306,12 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__opt = instance.opt;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__opt, dest);
         int __pbn__opt_val = instance.opt_val;
         if (__pbn__opt_val != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__opt_val, dest);
         }
 
@@ -373,7 +373,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int __pbn__yuanbao = instance.yuanbao;
         // yuanbao is always written here, even at 0 or -1. In S2C_WBossOptAck the same name is
         // guarded by -1.
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__yuanbao, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -422,7 +422,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__version = instance.version;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__version, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -461,14 +461,14 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__error = instance.error;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__error, dest);
         int __pbn__version = instance.version;
         // Unlike the other optional ints in this file, 0 is the unset marker here. A version of -1
         // is written and a version of 0 is not.
         if (__pbn__version != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__version, dest);
         }
 
@@ -535,12 +535,12 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__type = instance.type;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__type, dest);
         int __pbn__uid = instance.uid;
         if (__pbn__uid != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(__pbn__uid, dest);
         }
 
@@ -585,10 +585,10 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__error = instance.error;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__error, dest);
         int __pbn__type = instance.type;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__type, dest);
         global::System.Collections.Generic.List<global::ixtador.Role4Friend> __pbn__friendInfos = instance.friendInfos;
         // Each element gets its own field-3 header with no packing. Nothing is written for a null
@@ -655,7 +655,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         int __pbn__tar_uid = instance.tar_uid;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(__pbn__tar_uid, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

@@ -100,7 +100,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_3rdDataReq), instance.GetType());
 		}
 		int num = instance.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		// Extension data from an earlier read goes after the known fields.
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
@@ -218,7 +218,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_CollectReq), instance.GetType());
 		}
 		int num = instance.id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		List<ixtador.ItemInfo> itemInfos = instance.itemInfos;
 		if(itemInfos != null)
@@ -313,7 +313,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_CollectAck), instance.GetType());
 		}
 		int num = instance.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		List<ixtador.ItemInfo> itemInfos = instance.itemInfos;
 		if(itemInfos != null)
@@ -429,7 +429,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ChallengeResetReq), instance.GetType());
 		}
 		int num = instance.curr_chapter;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
 	}
@@ -476,7 +476,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ChallengeResetAck), instance.GetType());
 		}
 		int num = instance.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		ixtador.RoleDateVer version = instance.version;
 		if(version != null)
@@ -492,13 +492,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		int num2 = instance.curr_chapter;
 		if(num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = instance.challenge_reset_count;
 		if(num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
@@ -583,7 +583,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ChallengeStartReq), instance.GetType());
 		}
 		int num = instance.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		List<ixtador.FightCheckInfo> fight_check = instance.fight_check;
 		if(fight_check != null)
@@ -671,7 +671,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		// error is always written. A negative code such as -1 takes ten bytes as a varint, because
 		// int32 is sign-extended to 64 bits.
 		int num = instance.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		int num2 = instance.level;
 		// For level and instance the skipped value is -1, not 0, so 0 is still sent. Omission
@@ -679,13 +679,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		// alone.
 		if(num2 != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = instance.instance;
 		if(num3 != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		// Here fight_check is a single int32 on field 4, skipped when 0. It is not the repeated
@@ -693,7 +693,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		int num4 = instance.fight_check;
 		if(num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
@@ -768,10 +768,10 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ChallengeEndReq), instance.GetType());
 		}
 		int num = instance.instance;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		int num2 = instance.flag;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		List<ixtador.FightCheckInfo> fight_check = instance.fight_check;
 		if(fight_check != null)

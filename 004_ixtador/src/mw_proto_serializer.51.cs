@@ -17,30 +17,30 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             int val = obj.error;
             // Field numbers and wire types are the contract with the server and must match on both
             // sides. The header byte here is (1 << 3) | 0 = 0x08.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         {
             int val = obj.flag;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if (obj.curr_level != 0)
         {
             int val = obj.curr_level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if (obj.max_level != 0)
         {
             int val = obj.max_level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if (obj.curr_box_cnt != 0)
         {
             int val = obj.curr_box_cnt;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.reward != null)
@@ -142,7 +142,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (obj.challenge_reset_count != 0)
         {
             int val = obj.challenge_reset_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -209,7 +209,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeCleanAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeCleanAck), ((object)obj).GetType());
         {
             int val = obj.error;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         {
@@ -217,7 +217,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             // S2C_ChallengeEndAck it is field 3 and skipped at zero. The numbers are per message
             // and must not be copied between them.
             int val = obj.curr_level;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.reward != null)
@@ -232,7 +232,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (obj.curr_box_count != 0)
         {
             int val = obj.curr_box_count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -299,7 +299,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         {
             // index is always written, so a zero index is still sent as 0x08 0x00.
             int val = obj.index;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -327,14 +327,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeRewardAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeRewardAck), ((object)obj).GetType());
         {
             int val = obj.error;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // A zero chapter_reward_flag is not sent; the reader then leaves the field at its default.
         if (obj.chapter_reward_flag != 0)
         {
             int val = obj.chapter_reward_flag;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.reward != null)
@@ -384,7 +384,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             // The request always sends count, even at zero, while the acknowledgement below omits
             // a zero count.
             int val = obj.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -412,13 +412,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeBoxOpenAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeBoxOpenAck), ((object)obj).GetType());
         {
             int val = obj.error;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if (obj.count != 0)
         {
             int val = obj.count;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         if(obj.reward != null)
@@ -432,7 +432,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (obj.yuanbao != 0)
         {
             int val = obj.yuanbao;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -479,12 +479,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             // speInsID and index are always written, so the server receives both even when they
             // are zero.
             int val = obj.speInsID;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         {
             int val = obj.index;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         // Each element gets its own field-3 header and length prefix; the list is not packed. A

@@ -21,7 +21,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // error is written even when it is 0. Field 1 as a varint has header (1 << 3) | 0 = 8, so
         // an error of 0 costs two bytes: 0x08 0x00.
         int num = message.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = message.instance_id;
         // -1 is the value treated as "not set". Writing it would cost a 10-byte varint, because a
@@ -29,7 +29,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // 2 and keeps whatever instance_id its object already holds.
         if (num2 != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         List<ixtador.Role3rdData> mateInfos = message.mateInfos;
@@ -156,26 +156,26 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_SpeInstanceEndReq), message.GetType());
         }
         int num = message.instance_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         // flag, opt_val and star share the -1 "unset" convention. Any other value, including 0 and
         // other negatives, is written as given.
         int num2 = message.flag;
         if (num2 != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = message.opt_val;
         if (num3 != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = message.star;
         if (num4 != -1)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         List<ixtador.FightCheckInfo> fight_check = message.fight_check;
@@ -304,12 +304,12 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_SpeInstanceEndAck), message.GetType());
         }
         int num = message.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = message.flag;
         if (num2 != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ixtador.InsCountInfo ins_count = message.ins_count;
@@ -335,7 +335,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num3 = message.star;
         if (num3 != -1)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -454,13 +454,13 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_SpeInstanceCleanReq), message.GetType());
         }
         int num = message.speInsID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = message.index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = message.count;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         ProtoWriter.AppendExtensionData(message, writer);
     }
@@ -534,18 +534,18 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_SpeInstanceCleanAck), message.GetType());
         }
         int num = message.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = message.speInsID;
         if (num2 != -1)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = message.count;
         if (num3 != -1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         ixtador.InsCountInfo insCount = message.InsCount;
@@ -577,7 +577,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num4 = message.yuanbao;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -707,17 +707,17 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_RollReq), message.GetType());
         }
         int num = message.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = message.opt_val;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         int num3 = message.item_idx;
         // Example: item_idx 3 is written as 0x18 0x03, where the header is (3 << 3) | 0 = 24. An
         // item_idx of 0 writes nothing.
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         ProtoWriter.AppendExtensionData(message, writer);
@@ -792,19 +792,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_RollAck), message.GetType());
         }
         int num = message.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         int num2 = message.type;
         // type follows the 0 default, not -1. For this message that differs from opt_val, which
         // has no default check at all.
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         // opt_val is sent even when it is 0 or -1. Negative values take the full ten-byte varint.
         int num3 = message.opt_val;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         ixtador.RollInfo rollInfo = message.rollInfo;
         if (rollInfo != null)

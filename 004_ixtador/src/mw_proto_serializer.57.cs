@@ -11,14 +11,14 @@ private static void Write(ixtador.S2C_GuildListAck a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.S2C_GuildListAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildListAck), a.GetType());
 {
 int c = a.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
 int c = a.curr_idx;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -26,7 +26,7 @@ ProtoWriter.WriteInt32(c, b);
 int c = a.all_idx;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -115,7 +115,7 @@ private static void Write(ixtador.S2C_GuildSearchAck a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.S2C_GuildSearchAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildSearchAck), a.GetType());
 {
 int c = a.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
@@ -173,7 +173,7 @@ private static void Write(ixtador.S2C_GuildWaitRoleAck a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.S2C_GuildWaitRoleAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildWaitRoleAck), a.GetType());
 {
 int c = a.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
@@ -230,17 +230,17 @@ ProtoWriter.WriteString(c, b);
 }
 {
 int c = a.pic;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
 int c = a.team_level_req;
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
 bool c = a.b_need_aprove;
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 ProtoWriter.WriteBoolean(c, b);
 }
 ProtoWriter.AppendExtensionData(a, b);
@@ -280,14 +280,14 @@ private static void Write(ixtador.S2C_GuildCreateAck a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.S2C_GuildCreateAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildCreateAck), a.GetType());
 {
 int c = a.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
 int c = a.id;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -302,7 +302,7 @@ ProtoWriter.WriteString(c, b);
 int c = a.pic;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -319,7 +319,7 @@ ProtoWriter.EndSubItem(d, b);
 int c = a.money;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -327,7 +327,7 @@ ProtoWriter.WriteInt32(c, b);
 int c = a.yuanbao;
 if(c != -1)
 {
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -335,7 +335,7 @@ ProtoWriter.WriteInt32(c, b);
 int c = a.team_level_req;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -343,7 +343,7 @@ ProtoWriter.WriteInt32(c, b);
 bool c = a.b_need_aprove;
 if(c != default(bool))
 {
-ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
 ProtoWriter.WriteBoolean(c, b);
 }
 }
@@ -351,7 +351,7 @@ ProtoWriter.WriteBoolean(c, b);
 int c = a.yuanbao_unbind;
 if(c != -1)
 {
-ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -420,7 +420,7 @@ private static void Write(ixtador.C2S_GuildJoinReq a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.C2S_GuildJoinReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_GuildJoinReq), a.GetType());
 {
 int c = a.id;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 ProtoWriter.AppendExtensionData(a, b);
@@ -445,14 +445,14 @@ private static void Write(ixtador.S2C_GuildJoinAck a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.S2C_GuildJoinAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildJoinAck), a.GetType());
 {
 int c = a.error;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
 int c = a.id;
 if(c != default(int))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 }
@@ -482,12 +482,12 @@ private static void Write(ixtador.S2C_GuildJoinNtf a, ProtoWriter b) {
 if (a.GetType() != typeof(ixtador.S2C_GuildJoinNtf)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildJoinNtf), a.GetType());
 {
 int c = a.waited_count;
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {
 int c = a.uid;
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 ProtoWriter.WriteInt32(c, b);
 }
 {

@@ -11,10 +11,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // writes, so the call throws instead of dropping them.
         if (obj.GetType() != typeof(global::ixtador.C2S_GuildJoinReplyReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GuildJoinReplyReq), obj.GetType());
         int tmp0 = obj.uid;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.reply;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         // Unknown fields captured by Read are re-emitted after the known ones. A message passed
         // through therefore keeps fields this encoder does not define.
@@ -63,20 +63,20 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.S2C_GuildJoinReplyAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildJoinReplyAck), obj.GetType());
         int tmp0 = obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.uid;
         // A zero is never sent, so the receiver leaves uid at whatever value its instance already
         // holds. On the wire, zero and "not set" cannot be told apart.
         if (tmp1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         int tmp2 = obj.reply;
         if (tmp2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -111,7 +111,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.S2C_GuildEnterNtf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildEnterNtf), obj.GetType());
         int tmp0 = obj.guild_id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         // roleInfo is length-delimited and written only when set. When it is null the field is
         // absent, and a receiver keeps its existing roleInfo.
@@ -159,12 +159,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.C2S_GuildLeaveReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GuildLeaveReq), obj.GetType());
         int tmp0 = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.uid;
         if (tmp1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -195,18 +195,18 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.S2C_GuildLeaveAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildLeaveAck), obj.GetType());
         int tmp0 = obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.type;
         if (tmp1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         int tmp2 = obj.uid;
         if (tmp2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -241,12 +241,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.S2C_GuildLeaveNtf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildLeaveNtf), obj.GetType());
         int tmp0 = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.uid;
         if (tmp1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -287,13 +287,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // qq_number, team_level_req and b_need_approve are always written, even when zero or
         // false. The boolean goes out as a varint 0 or 1.
         int tmp1 = obj.qq_number;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         int tmp2 = obj.team_level_req;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         bool tmp3 = obj.b_need_approve;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp3, writer);
         string tmp4 = obj.opt_info;
         // Unlike notice, opt_info is dropped when empty as well as when null. An empty opt_info
@@ -347,7 +347,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.S2C_GuildSettingAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildSettingAck), obj.GetType());
         int tmp0 = obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
@@ -383,13 +383,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(tmp0, writer);
         }
         int tmp1 = obj.qq_number;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         int tmp2 = obj.team_level_req;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         bool tmp3 = obj.b_need_approve;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(tmp3, writer);
         string tmp4 = obj.opt_info;
         if (tmp4 != null && tmp4 != "")
@@ -442,12 +442,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.C2S_GuildDevoteReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GuildDevoteReq), obj.GetType());
         int tmp0 = obj.type;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         int tmp1 = obj.yuanbao_dev;
         if (tmp1 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -482,7 +482,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(global::ixtador.S2C_GuildDevoteAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildDevoteAck), obj.GetType());
         int tmp0 = obj.error;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
         // version is nested the same way as roleInfo: length-delimited, written only when
         // non-null.
@@ -497,7 +497,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int tmp2 = obj.money;
         if (tmp2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
         int tmp3 = obj.yuanbao;
@@ -506,37 +506,37 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // encoded as a 10-byte varint, so skipping -1 saves 11 bytes with its header.
         if (tmp3 != -1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
         }
         int tmp4 = obj.devote_count;
         if (tmp4 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
         }
         int tmp5 = obj.devote;
         if (tmp5 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
         }
         int tmp6 = obj.active;
         if (tmp6 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
         }
         int tmp7 = obj.guild_active;
         if (tmp7 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
         }
         int tmp8 = obj.type;
         if (tmp8 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
         }
         int tmp9 = obj.yuanbao_unbind;
@@ -544,7 +544,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // 0x50 (field 10, varint).
         if (tmp9 != -1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);

@@ -18,7 +18,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildWarFightStateNtf), obj.GetType());
         // error is written even when zero, so the field is always present on the wire.
         var field_5 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Int32 varints sign-extend negatives, so error = -1 takes ten bytes while 1 takes one.
         ProtoWriter.WriteInt32(field_5, writer);
         var field_6 = obj.war_type;
@@ -26,7 +26,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // absent cannot be told apart.
         if(field_6 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_6, writer);
         }
         var arr5 = obj.idxInfos;
@@ -114,10 +114,10 @@ public sealed partial class mw_proto_serializer : TypeModel
         if(obj.GetType() != typeof(global::ixtador.C2S_GuildWarFightStartReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GuildWarFightStartReq), obj.GetType());
         var field_1 = obj.war_type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         var field_2 = obj.war_idx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_2, writer);
         // Each FightCheckInfo goes out as its own field 3 entry.
         var arr2 = obj.fight_check;
@@ -183,20 +183,20 @@ public sealed partial class mw_proto_serializer : TypeModel
         if(obj.GetType() != typeof(global::ixtador.S2C_GuildWarFightStartAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildWarFightStartAck), obj.GetType());
         var field_1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         var field_2 = obj.war_type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_2, writer);
         var field_3 = obj.war_idx;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_3, writer);
         var field_4 = obj.instance_id;
         // instance_id is omitted here when zero, but C2S_GuildWarFightEndReq always writes its
         // instance_id.
         if(field_4 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_4, writer);
         }
         var field_5 = obj.def_roleInfo;
@@ -263,17 +263,17 @@ public sealed partial class mw_proto_serializer : TypeModel
         if(obj.GetType() != typeof(global::ixtador.C2S_GuildWarFightEndReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GuildWarFightEndReq), obj.GetType());
         var field_1 = obj.war_type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         var field_2 = obj.war_idx;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_2, writer);
         var field_3 = obj.instance_id;
         // Written even when zero, unlike instance_id in S2C_GuildWarFightStartAck.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_3, writer);
         var field_4 = obj.flag;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_4, writer);
         var arr7 = obj.fight_check;
         if(arr7!=null) 
@@ -383,17 +383,17 @@ public sealed partial class mw_proto_serializer : TypeModel
         if(obj.GetType() != typeof(global::ixtador.S2C_GuildWarFightEndAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildWarFightEndAck), obj.GetType());
         var field_1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         var field_2 = obj.war_type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_2, writer);
         var field_3 = obj.war_idx;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_3, writer);
         var field_4 = obj.flag;
         // flag is always written, even when 0.
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_4, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -434,7 +434,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if(obj.GetType() != typeof(global::ixtador.GuildWarRankDataPre))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.GuildWarRankDataPre), obj.GetType());
         var field_1 = obj.guild_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         var field_2 = obj.guild_name;
         // A null guild_name writes no field 2. An empty string is still written as a zero-length
@@ -446,7 +446,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         var field_3 = obj.value;
         // value is always written, even when 0, unlike value in S2C_GuildWarRankAck.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_3, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -491,7 +491,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         var field_1 = obj.war_type;
         // war_type is the only known field and is always written, so even a zero request has a
         // body.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -520,19 +520,19 @@ public sealed partial class mw_proto_serializer : TypeModel
         if(obj.GetType() != typeof(global::ixtador.S2C_GuildWarRankAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GuildWarRankAck), obj.GetType());
         var field_1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field_1, writer);
         var field_2 = obj.war_type;
         // war_type and value are omitted when zero, and a reader then keeps their defaults.
         if(field_2 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_2, writer);
         }
         var field_3 = obj.value;
         if(field_3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(field_3, writer);
         }
         var arr7 = obj.warData;

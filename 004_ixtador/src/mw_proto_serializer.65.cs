@@ -94,14 +94,14 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int num = obj.error;
         // error is always written, even when it is 0, so the receiver always sees an explicit
         // result code.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         int index = obj.index;
         // index is skipped when it is 0. The reader then leaves the default of 0, so the value
         // still round-trips.
         if (index != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         }
         var reward = obj.reward;
@@ -187,13 +187,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     {
         if (obj.GetType() != typeof(ixtador.C2S_TreasuryStartReq)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TreasuryStartReq), obj.GetType()); }
         int type = obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         int time = obj.time;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(time, dest);
         int index = obj.index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         var hero_index = obj.hero_index;
         // A null list writes nothing, and so does an empty one. Either way, the receiver cannot
@@ -205,7 +205,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
             // varints.
             foreach (var item in list)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -270,7 +270,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // Packed form: read varints until the block's length is used up. An empty
                     // block adds nothing.
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                     {
                         __newList.Add(source.ReadInt32());
                     }
@@ -304,7 +304,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // pt_info and version are both optional sub-messages. Only error is always written.
         if (obj.GetType() != typeof(ixtador.S2C_TreasuryStartAck)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TreasuryStartAck), obj.GetType()); }
         int num = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         var pt_info = obj.pt_info;
         if (pt_info != null)
@@ -396,12 +396,12 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     {
         if (obj.GetType() != typeof(ixtador.C2S_TreasuryEndReq)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TreasuryEndReq), obj.GetType()); }
         int num = obj.index;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         int type = obj.type;
         if (type != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -455,12 +455,12 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     {
         if (obj.GetType() != typeof(ixtador.S2C_TreasuryEndAck)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TreasuryEndAck), obj.GetType()); }
         int num = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         int index = obj.index;
         if (index != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         }
         var reward = obj.reward;
@@ -475,7 +475,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int clean_yb_cost = obj.clean_yb_cost;
         if (clean_yb_cost != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(clean_yb_cost, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -553,7 +553,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // fields.
         if (obj.GetType() != typeof(ixtador.C2S_TreasuryProtectReq)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TreasuryProtectReq), obj.GetType()); }
         int type = obj.type;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -597,13 +597,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     {
         if (obj.GetType() != typeof(ixtador.S2C_TreasuryProtectAck)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TreasuryProtectAck), obj.GetType()); }
         int num = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         // protect_end_time of 0 is not written, so the receiver sees 0 as well.
         int protect_end_time = obj.protect_end_time;
         if (protect_end_time != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(protect_end_time, dest);
         }
         var version = obj.version;
@@ -681,12 +681,12 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         if (obj.GetType() != typeof(ixtador.C2S_TreasuryRobStartReq)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TreasuryRobStartReq), obj.GetType()); }
         // uid is always written. index is sent only when nonzero.
         int uid = obj.uid;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
         int index = obj.index;
         if (index != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(index, dest);
         }
         var fight_check = obj.fight_check;
@@ -773,11 +773,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     {
         if (obj.GetType() != typeof(ixtador.S2C_TreasuryRobStartAck)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TreasuryRobStartAck), obj.GetType()); }
         int num = obj.error;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         // instance_id is always written, even when 0, unlike index in the other acks.
         int instance_id = obj.instance_id;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(instance_id, dest);
         var targetInfo = obj.targetInfo;
         // A null targetInfo omits field 3 entirely.

@@ -100,7 +100,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // error is always written, even when it is 0, so the peer always sees field 1 in a roll
         // reply.
         int __value_2 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_2, writer);
         // Nested messages are written with WireType.String, which means they are length-prefixed.
         // StartSubItem and EndSubItem backfill the length, so they must always be called as a pair
@@ -127,17 +127,17 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // A negative int32 such as -2 still passes this check and is written as a ten-byte varint,
         // because WriteInt32 sign-extends it to 64 bits.
         if (__value_5 != -1) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_5, writer);
         }
         int __value_6 = obj.monopoly_time;
         if (__value_6 != -1) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_6, writer);
         }
         int __value_8 = obj.monopoly_count;
         if (__value_8 != -1) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_8, writer);
         }
         // Extension data is appended after the known fields, so fields read from unknown numbers
@@ -245,7 +245,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // the matching case label must change with it.
         int __value_1 = obj.flag;
         if (__value_1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_1, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -290,14 +290,14 @@ public sealed partial class mw_proto_serializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_MonopolyInsStart_Ack), obj.GetType());
         }
         int __value_1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_1, writer);
         int __value_2 = obj.instance_id;
         // instance_id in this reply is omitted only when it is -1, so 0 is sent as a real value.
         // The request message C2S_MonopolyInsEnd_Req omits instance_id when it is 0, so the two
         // messages treat 0 differently.
         if (__value_2 != -1) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_2, writer);
         }
         ixtador.MonopolyInfo __field_2 = obj.monopolyInfo;
@@ -397,12 +397,12 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // same. Field numbers 1 and 2 must match the case labels in the Read method below.
         int __value_1 = obj.instance_id;
         if (__value_1 != default(int)) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_1, writer);
         }
         int __value_2 = obj.flag;
         if (__value_2 != default(int)) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -455,7 +455,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_MonopolyInsEnd_Ack), obj.GetType());
         }
         int __value_1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_1, writer);
         ixtador.MonopolyInfo __field_2 = obj.monopolyInfo;
         if (__field_2 != null) {
@@ -476,12 +476,12 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // class default must change together.
         int __value_4 = obj.yuanbao;
         if (__value_4 != -1) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_4, writer);
         }
         int __value_5 = obj.yuanbao_unbind;
         if (__value_5 != -1) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_5, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -570,10 +570,10 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // eventid and stepid are always written, even when they are 0, so a tutorial report always
         // carries both fields 1 and 2.
         int __value_1 = obj.eventid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_1, writer);
         int __value_2 = obj.stepid;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_2, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -623,7 +623,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // item_idx is always written, even when it is 0, so index 0 can be told apart from an
         // unset value on the wire.
         int __value_1 = obj.item_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_1, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -667,7 +667,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_SoulLvUpAck), obj.GetType());
         }
         int __value_1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(__value_1, writer);
         // version is written only when it is not null. On read, a missing field 2 leaves the
         // existing version untouched rather than clearing it.
@@ -682,12 +682,12 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // field was absent or was 0. Readers cannot tell these two cases apart.
         int __value_3 = obj.curLevel;
         if (__value_3 != default(int)) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_3, writer);
         }
         int __value_4 = obj.curSoulVal;
         if (__value_4 != default(int)) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(__value_4, writer);
         }
         ixtador.ItemInfo __field_5 = obj.itemInfo;

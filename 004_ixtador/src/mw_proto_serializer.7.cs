@@ -100,24 +100,24 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             int tmp = obj.uid;
             // The header packs the field number and wire type as (number << 3) | type. Field 1 as
             // a varint is the single byte 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Varints take 7 bits per byte, so 300 needs two bytes. A negative int32 is
             // sign-extended to ten bytes, so negative ids and levels are costly on the wire.
             ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             int tmp = obj.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             int tmp = obj.slotid;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             int tmp = obj.action;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
 
@@ -212,21 +212,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int tmp2 = obj.id;
         if (tmp2 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
 
         int tmp3 = obj.level;
         if (tmp3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
         }
 
         int tmp4 = obj.level_ex;
         if (tmp4 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp4, writer);
         }
 
@@ -306,21 +306,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int tmp2 = obj.id;
         if (tmp2 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
 
         int tmp3 = obj.star;
         if (tmp3 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
         }
 
         int tmp4 = obj.quality;
         if (tmp4 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp4, writer);
         }
 
@@ -399,32 +399,32 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_InstanceRpt), obj.GetType());
         {
             int tmp1 = obj.uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp1, writer);
         }
         {
             int tmp2 = obj.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
         {
             int tmp3 = obj.stagetype;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
         }
         {
             int tmp4 = obj.stageid;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp4, writer);
         }
         {
             int tmp5 = obj.result;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp5, writer);
         }
         {
             int tmp6 = obj.star;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp6, writer);
         }
 
@@ -487,12 +487,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         }
         {
             int tmp = obj.clean_times;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         {
             int tmp8 = obj.zdl;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp8, writer);
         }
         // Unlike the surrounding fields, a zero guild id is not written. The reader then leaves it
@@ -500,20 +500,20 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int tmp9 = obj.guild_id;
         if (tmp9 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp9, writer);
         }
 
         int tmp10 = obj.guild_jifen;
         if (tmp10 != default(int))
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp10, writer);
         }
 
         {
             int tmp = obj.vip;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp, writer);
         }
         // Unknown fields captured on read go out last.
@@ -728,43 +728,43 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_EquipLvUpRpt), obj.GetType());
         {
             int tmp1 = obj.uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp1, writer);
         }
         {
             int tmp2 = obj.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
         {
             int tmp3 = obj.hero_idx;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
         }
         {
             int tmp4 = obj.hero_level;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp4, writer);
         }
         {
             int tmp5 = obj.hero_levelex;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp5, writer);
         }
         {
             int tmp6 = obj.equip_id;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp6, writer);
         }
         {
             int tmp7 = obj.equip_level_bf;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp7, writer);
         }
         {
             int tmp8 = obj.equip_level_af;
             // Field 9 as a varint gives the header byte (9 << 3) | 0 = 0x48.
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp8, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -891,32 +891,32 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_PetRpt), obj.GetType());
         {
             int tmp1 = obj.uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp1, writer);
         }
         {
             int tmp2 = obj.level;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp2, writer);
         }
         {
             int tmp3 = obj.pet_id;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp3, writer);
         }
         {
             int tmp4 = obj.pet_level;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp4, writer);
         }
         {
             int tmp5 = obj.pet_levelex;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp5, writer);
         }
         {
             int tmp6 = obj.action;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp6, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);

@@ -48,10 +48,10 @@ public sealed partial class mw_proto_serializer : TypeModel
                     switch (enumValue)
                     {
                         case 0:
-                            value = EGroupListType.E_LIST_ONLINE;
+                            value = EGroupListType.E_GROUP_LIST_TYPE_LIST;
                             break;
                         case 1:
-                            value = EGroupListType.E_LIST_TEST;
+                            value = EGroupListType.E_GROUP_LIST_TYPE_NUM;
                             break;
                         default:
                             source.ThrowEnumException(typeof(EGroupListType), enumValue);
@@ -141,7 +141,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int group_id = item.group_id;
         // group_id is written even when 0. The header byte is 8 ((1 << 3) | 0 for Varint), so
         // group_id 0 encodes as the two bytes 8, 0.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(group_id, dest);
         // Kept unknown fields go out after the known ones, so relaying a message keeps fields this
         // side does not understand.
@@ -193,7 +193,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupJoinAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupJoinAck), ((object)item).GetType());
         int error = item.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative error such as -1 is sign-extended and takes ten bytes after the header;
         // values from 0 to 127 take one.
         ProtoWriter.WriteInt32(error, dest);
@@ -202,7 +202,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // the same. error above is always sent.
         if (groupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupId, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
@@ -300,7 +300,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupLeaveAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupLeaveAck), ((object)item).GetType());
         int error = item.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
     }
@@ -352,7 +352,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int groupInsIdx = item.group_ins_idx;
         if (groupInsIdx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
@@ -403,18 +403,18 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupCreateAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupCreateAck), ((object)item).GetType());
         int error = item.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
         int groupId = item.group_id;
         if (groupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupId, dest);
         }
         int groupInsIdx = item.group_ins_idx;
         if (groupInsIdx != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
@@ -491,7 +491,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupKickReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupKickReq), ((object)item).GetType());
         int tarUid = item.tar_uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tarUid, dest);
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
     }
@@ -540,12 +540,12 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupKickAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupKickAck), ((object)item).GetType());
         int error = item.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
         int tarUid = item.tar_uid;
         if (tarUid != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tarUid, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
@@ -608,7 +608,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupInviteReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupInviteReq), ((object)item).GetType());
         int tarUid = item.tar_uid;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tarUid, dest);
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
     }
@@ -657,18 +657,18 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupInviteAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupInviteAck), ((object)item).GetType());
         int error = item.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
         int tarUid = item.tar_uid;
         if (tarUid != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tarUid, dest);
         }
         int tarGroup = item.tar_group;
         if (tarGroup != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tarGroup, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
@@ -815,10 +815,10 @@ public sealed partial class mw_proto_serializer : TypeModel
         // Both fields are written even when 0, so flag 0 goes out explicitly: bytes 8, 0 for flag
         // and 16, 0 for group_id 0.
         int flag = item.flag;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(flag, dest);
         int groupId = item.group_id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(groupId, dest);
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
     }
@@ -880,13 +880,13 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupChangeTarReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupChangeTarReq), ((object)item).GetType());
         int groupId = item.group_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(groupId, dest);
         int groupInsIdx = item.group_ins_idx;
         // group_ins_idx is skipped when 0, while group_id above is always sent.
         if (groupInsIdx != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);
@@ -950,18 +950,18 @@ public sealed partial class mw_proto_serializer : TypeModel
         if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupChangeTarAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupChangeTarAck), ((object)item).GetType());
         int error = item.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
         int groupId = item.group_id;
         if (groupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupId, dest);
         }
         int groupInsIdx = item.group_ins_idx;
         if (groupInsIdx != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible)item, dest);

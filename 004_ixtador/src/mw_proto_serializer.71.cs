@@ -83,7 +83,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(current, writer);
                 }
             }
@@ -140,7 +140,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             SubItemToken token1 = ProtoReader.StartSubItem(reader);
             // Reads varints until the packed block's length is used up; an empty block adds
             // nothing.
-            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+            while (ProtoReader.HasSubValue(WireType.Variant, reader))
               roleIds1.Add(reader.ReadInt32());
             ProtoReader.EndSubItem(token1, reader);
             continue;
@@ -264,10 +264,10 @@ public sealed partial class mw_proto_serializer : TypeModel
       int error = obj.error;
       // error and index are always written, even when zero, so the receiver always gets them
       // explicitly.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(error, writer);
       int index = obj.index;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(index, writer);
       int instanceId = obj.instance_id;
       // -1 is never put on the wire. A reader that gets no field 3 leaves instance_id at whatever
@@ -275,7 +275,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       // varint.
       if (instanceId != -1)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(instanceId, writer);
       }
       int curHurt = obj.cur_hurt;
@@ -283,19 +283,19 @@ public sealed partial class mw_proto_serializer : TypeModel
       // existing value for them.
       if (curHurt != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(curHurt, writer);
       }
       int maxHurt = obj.max_hurt;
       if (maxHurt != 0)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxHurt, writer);
       }
       int maxHp = obj.max_hp;
       if (maxHp != 0)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxHp, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -439,7 +439,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_EggOpenAck), ((object) obj).GetType());
       // error is always written; the two sub-messages are only written when set.
       int error = obj.error;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(error, writer);
       if (obj.item_info != null)
       {
@@ -559,13 +559,13 @@ public sealed partial class mw_proto_serializer : TypeModel
       if (((object) obj).GetType() != typeof (ixtador.S2C_YuanBaoOpenAck))
         TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_YuanBaoOpenAck), ((object) obj).GetType());
       int error = obj.error;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(error, writer);
       int currCount = obj.curr_count;
       // curr_count is only written when non-zero; error above is written unconditionally.
       if (currCount != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(currCount, writer);
       }
       if (obj.reward != null)
@@ -694,7 +694,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       if (((object) obj).GetType() != typeof (ixtador.S2C_ChangeNameAck))
         TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_ChangeNameAck), ((object) obj).GetType());
       int error = obj.error;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(error, writer);
       string name = obj.name;
       // Null and empty names are both omitted here, whereas C2S_ChangeNameReq writes any non-null
@@ -709,13 +709,13 @@ public sealed partial class mw_proto_serializer : TypeModel
       // is left off the wire.
       if (yuanbao != -1)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanbao, writer);
       }
       int yuanbaoUnbind = obj.yuanbao_unbind;
       if (yuanbaoUnbind != -1)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanbaoUnbind, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
@@ -790,10 +790,10 @@ public sealed partial class mw_proto_serializer : TypeModel
         TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_FightExHeroChangeReq), ((object) obj).GetType());
       int fightIdx = obj.fight_idx;
       // Both indexes are always written, zero included.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fightIdx, writer);
       int fightOutIdx = obj.fight_out_idx;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fightOutIdx, writer);
       ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }

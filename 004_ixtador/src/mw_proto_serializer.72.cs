@@ -75,7 +75,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     // single byte 8 (1 << 3 | 0), so three indexes below 128 take six bytes. A
                     // null or empty list writes nothing, and the reader then sees the field as
                     // absent.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);                    
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);                    
                     // WriteInt32 sign-extends negatives to 64 bits. An index of -1 therefore costs
                     // ten bytes on the wire, while 1 costs one and 300 costs two.
                     ProtoWriter.WriteInt32(current, dest);
@@ -89,7 +89,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 foreach (int current2 in fight_extern_idxs)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);                    
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);                    
                     ProtoWriter.WriteInt32(current2, dest);
                 }
             }
@@ -118,7 +118,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (source.WireType == WireType.String)
             {                
                 token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                while (ProtoReader.HasSubValue(WireType.Variant, source))
                 {
                     list.Add(source.ReadInt32());
                 }                
@@ -146,7 +146,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (source.WireType == WireType.String)
             {                
                 token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                while (ProtoReader.HasSubValue(WireType.Variant, source))
                 {
                     list.Add(source.ReadInt32());
                 }                
@@ -172,7 +172,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     { if (((object)obj).GetType() !=  typeof(ixtador.C2S_KingPersonSignReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonSignReq), ((object)obj).GetType()); }        
         int type = obj.type;        
         // type is written even when it is zero, so a reader always sees field 1 for this message.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
         ixtador.KingPersonMyTeamInfo team_info = obj.team_info;                
         if(team_info != null)
@@ -217,10 +217,10 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.S2C_KingPersonSignAck obj, ProtoWriter dest)
     { if (((object)obj).GetType() !=  typeof(ixtador.S2C_KingPersonSignAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonSignAck), ((object)obj).GetType()); }        
         int error = obj.error;        
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(error, dest);        
         int type = obj.type;        
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
         ixtador.KingPersonMyTeamInfo team_info = obj.team_info;                
         if(team_info != null)
@@ -270,7 +270,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     // Values are written unpacked with one header each. WriteInt64 uses up to ten
                     // bytes for large or negative values. team_suids and support_count are written
                     // as two separate runs, field 1 first, then field 2.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);                    
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);                    
                     ProtoWriter.WriteInt64(current, dest);
                 }
             }
@@ -282,7 +282,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 foreach (long current2 in support_count)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);                    
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);                    
                     ProtoWriter.WriteInt64(current2, dest);
                 }
             }
@@ -307,7 +307,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (source.WireType == WireType.String)
             {                
                 token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                while (ProtoReader.HasSubValue(WireType.Variant, source))
                 {
                     list.Add(source.ReadInt64());
                 }                
@@ -332,7 +332,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (source.WireType == WireType.String)
             {                
                 token = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                while (ProtoReader.HasSubValue(WireType.Variant, source))
                 {
                     list.Add(source.ReadInt64());
                 }                
@@ -357,7 +357,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.C2S_KingPersonAllReq obj, ProtoWriter dest)
     { if (((object)obj).GetType() !=  typeof(ixtador.C2S_KingPersonAllReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonAllReq), ((object)obj).GetType()); }        
         int type = obj.type;        
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -379,13 +379,13 @@ public sealed partial class mw_proto_serializer : TypeModel
         int error = obj.error;        
         // error, type and state are written even at zero, so these three fields are always present
         // in the reply.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(error, dest);        
         int type = obj.type;        
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
         int state = obj.state;        
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(state, dest);        
         if(obj.top_team_suids != null)
         {
@@ -425,14 +425,14 @@ public sealed partial class mw_proto_serializer : TypeModel
         bool b_is_sign_up = obj.b_is_sign_up;        
         // The sign-up flag is always written, even when false, as a one-byte varint 0 or 1 after
         // its header.
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);        
         ProtoWriter.WriteBoolean(b_is_sign_up, dest);        
         int cheerup_flag = obj.cheerup_flag;                
         // cheerup_flag is optional. Zero is left off the wire, and a reader that finds no field 7
         // keeps whatever value the object was constructed with.
         if(cheerup_flag != 0)
         {            
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);            
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);            
             ProtoWriter.WriteInt32(cheerup_flag, dest);
         }        
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -506,7 +506,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.C2S_KingPersonCommonReq obj, ProtoWriter dest)
     { if (((object)obj).GetType() !=  typeof(ixtador.C2S_KingPersonCommonReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonCommonReq), ((object)obj).GetType()); }        
         int type = obj.type;        
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -530,23 +530,23 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.S2C_KingPersonCommonAck obj, ProtoWriter dest)
     { if (((object)obj).GetType() !=  typeof(ixtador.S2C_KingPersonCommonAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonCommonAck), ((object)obj).GetType()); }        
         int error = obj.error;        
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(error, dest);        
         int type = obj.type;        
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);        
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
         int flag = obj.flag;                
         // flag and tick are skipped when zero, while error and type above are always written. A
         // reply with zero flag and tick is therefore four bytes smaller.
         if(flag != 0)
         {            
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);            
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);            
             ProtoWriter.WriteInt32(flag, dest);
         }        
         int tick = obj.tick;                
         if(tick != 0)
         {            
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);            
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);            
             ProtoWriter.WriteInt32(tick, dest);
         }        
         ixtador.KingPersonTeamDetailInfo tar_team_info = obj.tar_team_info;                

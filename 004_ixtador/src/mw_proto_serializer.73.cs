@@ -128,14 +128,14 @@ public sealed partial class mw_proto_serializer : TypeModel
         // type is always written, even when 0. The header for field 1 varint is the byte 0x08, and
         // a negative int32 takes 10 bytes as a varint.
         int num = value.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         // A null list writes nothing. Each element gets its own field 2 header (byte 0x10), so
         // this writes the unpacked form, which Read also accepts.
         if (value.suids != null)
             foreach (long _item in value.suids)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
                 ProtoWriter.WriteInt64(_item, protoWriter);
             }
 
@@ -192,7 +192,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             // The packed block is length-prefixed. HasSubValue turns false at its
                             // end, so an empty block adds nothing.
                             var _sub_ = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 obj.Add(source.ReadInt64());
 
                             ProtoReader.EndSubItem(_sub_, source);
@@ -233,10 +233,10 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonTeamDeatilAck), value.GetType());
 
         int num = value.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         num = value.type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         // A null list writes nothing. Entries must be non-null, because the nested Write calls
         // GetType on each one. The header for field 3 length-delimited is 0x1A.
@@ -352,33 +352,33 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonCheerUpReq), value.GetType());
 
         int num = value.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         var _tmp_ = value.phase;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         // Each enum member maps to an explicit wire number, so reordering or renumbering the C#
         // enum does not change the bytes. For example, UPPER_8ROUND is written as 2.
         switch (_tmp_)
         {
-            case ixtador.EKingBattleTopTeamPhase.ALLTOPTEAM:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32:
                 ProtoWriter.WriteInt32(0, protoWriter);
                 break;
-            case ixtador.EKingBattleTopTeamPhase.UPPER_16ROUND:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP16:
                 ProtoWriter.WriteInt32(1, protoWriter);
                 break;
-            case ixtador.EKingBattleTopTeamPhase.UPPER_8ROUND:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8:
                 ProtoWriter.WriteInt32(2, protoWriter);
                 break;
-            case ixtador.EKingBattleTopTeamPhase.UPPER_4ROUND:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP4:
                 ProtoWriter.WriteInt32(3, protoWriter);
                 break;
-            case ixtador.EKingBattleTopTeamPhase.UPPER_2ROUND:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_SEMIFINALS:
                 ProtoWriter.WriteInt32(4, protoWriter);
                 break;
-            case ixtador.EKingBattleTopTeamPhase.UPPER_WINNER:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_FINALS:
                 ProtoWriter.WriteInt32(5, protoWriter);
                 break;
-            case ixtador.EKingBattleTopTeamPhase.RANK_3_4:
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_MAX:
                 ProtoWriter.WriteInt32(6, protoWriter);
                 break;
             default:
@@ -389,7 +389,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
 
         num = value.index;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         ProtoWriter.AppendExtensionData(value, protoWriter);
     }
@@ -431,13 +431,13 @@ public sealed partial class mw_proto_serializer : TypeModel
                         var _x_ = source.ReadInt32();
                         switch (_x_)
                         {
-                            case 0: _tmp_ = ixtador.EKingBattleTopTeamPhase.ALLTOPTEAM; break;
-                            case 1: _tmp_ = ixtador.EKingBattleTopTeamPhase.UPPER_16ROUND; break;
-                            case 2: _tmp_ = ixtador.EKingBattleTopTeamPhase.UPPER_8ROUND; break;
-                            case 3: _tmp_ = ixtador.EKingBattleTopTeamPhase.UPPER_4ROUND; break;
-                            case 4: _tmp_ = ixtador.EKingBattleTopTeamPhase.UPPER_2ROUND; break;
-                            case 5: _tmp_ = ixtador.EKingBattleTopTeamPhase.UPPER_WINNER; break;
-                            case 6: _tmp_ = ixtador.EKingBattleTopTeamPhase.RANK_3_4; break;
+                            case 0: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32; break;
+                            case 1: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP16; break;
+                            case 2: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8; break;
+                            case 3: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP4; break;
+                            case 4: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_SEMIFINALS; break;
+                            case 5: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_FINALS; break;
+                            case 6: _tmp_ = ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_MAX; break;
                             default: source.ThrowEnumException(typeof(ixtador.EKingBattleTopTeamPhase), _x_); break;
                         }
 
@@ -489,24 +489,24 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonCheerUpAck), value.GetType());
 
         int num = value.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         num = value.type;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         // cheerup_flag and support_count are omitted when 0. A reader that sees no field 3 or 4
         // leaves the property at whatever the constructor gives it.
         if (value.cheerup_flag != 0)
         {
             num = value.cheerup_flag;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 
         if (value.support_count != 0)
         {
             num = value.support_count;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 
@@ -602,10 +602,10 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroSoulResolveReq), value.GetType());
 
         int num = value.hero_idx;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         num = value.count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         ProtoWriter.AppendExtensionData(value, protoWriter);
     }
@@ -675,7 +675,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroSoulResolveAck), value.GetType());
 
         int num = value.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
         ProtoWriter.WriteInt32(num, protoWriter);
         // A null hero_info writes no field 2 at all. On read, its absence leaves the property
         // untouched.
@@ -693,14 +693,14 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value.economic_type != 0)
         {
             num = value.economic_type;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 
         if (value.value_all != 0)
         {
             num = value.value_all;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 
@@ -840,7 +840,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value.uid != 0)
         {
             int num = value.uid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 
@@ -856,14 +856,14 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value.leader != 0)
         {
             int num = value.leader;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 
         if (value.val != 0)
         {
             int num = value.val;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
             ProtoWriter.WriteInt32(num, protoWriter);
         }
 

@@ -91,9 +91,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// Both fields are written unconditionally, even when zero, so the wire always carries
 		// group_id and end_time. For example, group_id 5 is written as header byte 0x08 followed
 		// by varint 0x05.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(obj.group_id, writer);
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(obj.end_time, writer);
 		// Extension data collected during a previous Read is appended after the known fields, so
 		// unknown fields round-trip.
@@ -153,11 +153,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		if (((object)obj).GetType() != typeof( ixtador.C2S_ClientOptReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_ClientOptReq), ((object)obj).GetType());
 		// The enum is written by explicit mapping, not by casting, so the wire numbers stay fixed
 		// even if the C# enum's underlying values are reordered.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj.eOpt) {
-			case EClientOpt.E_ClientOpt_OSNotifyStatus:
+			case EClientOpt.E_CLIENT_OPT_REVIEW:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EClientOpt.E_ClientOpt_InputMethod:
+			case EClientOpt.E_CLIENT_OPT_SHARE:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
 			// Any value outside the two known members, for example a cast integer, throws rather
 			// than writing an undefined number.
@@ -185,8 +185,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 					// switches must change together.
 					int optValue = reader.ReadInt32();
 					switch(optValue) {
-						case 0: opt = EClientOpt.E_ClientOpt_OSNotifyStatus;break;
-						case 1: opt = EClientOpt.E_ClientOpt_InputMethod;break;
+						case 0: opt = EClientOpt.E_CLIENT_OPT_REVIEW;break;
+						case 1: opt = EClientOpt.E_CLIENT_OPT_SHARE;break;
 						default:reader.ThrowEnumException(typeof(EClientOpt), optValue);break;
 					}
 					obj.eOpt = opt;
@@ -215,7 +215,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	ProtoBuf.ProtoWriter writer) {
 		// Exact-type check, as in the other writers.
 		if (((object)obj).GetType() != typeof( ixtador.S2C_ClientOptAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_ClientOptAck), ((object)obj).GetType());
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// error is always written, including 0, so a receiver cannot tell an explicit 0 from an
 		// absent field in this writer's output.
 		ProtoBuf.ProtoWriter.WriteInt32(obj.error, writer);
@@ -262,13 +262,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EClientOptFlag obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EClientOptFlag.E_ClientOptFlag_Null1:
+			case EClientOptFlag.OPT_FLAG_SUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
-			case EClientOptFlag.E_ClientOptFlag_Null2:
+			case EClientOptFlag.OPT_FLAG_FAILED:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);break;
-			case EClientOptFlag.E_ClientOptFlag_Null3:
+			case EClientOptFlag.OPT_FLAG_QUIT:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -282,9 +282,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// file, which accept 0.
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 1: value = EClientOptFlag.E_ClientOptFlag_Null1;break;
-			case 2: value = EClientOptFlag.E_ClientOptFlag_Null2;break;
-			case 3: value = EClientOptFlag.E_ClientOptFlag_Null3;break;
+			case 1: value = EClientOptFlag.OPT_FLAG_SUCCESS;break;
+			case 2: value = EClientOptFlag.OPT_FLAG_FAILED;break;
+			case 3: value = EClientOptFlag.OPT_FLAG_QUIT;break;
 			default:reader.ThrowEnumException(typeof(EClientOptFlag), wireValue);break;
 		}
 		return value;
@@ -296,59 +296,59 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EDailyResetType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EDailyResetType.E_DailyResetType_Null:
+			case EDailyResetType.E_DAILY_RESET_TYPE_ENERY_RECV_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EDailyResetType.E_DailyResetType_Friend:
+			case EDailyResetType.E_DAILY_RESET_TYPE_ENERY_BUY_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
-			case EDailyResetType.E_DailyResetType_FriendGiveCoin:
+			case EDailyResetType.E_DAILY_RESET_TYPE_MONEY_BUY_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);break;
-			case EDailyResetType.E_DailyResetType_FriendRecvCoin:
+			case EDailyResetType.E_DAILY_RESET_TYPE_CHALLENGE_RESET:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);break;
-			case EDailyResetType.E_DailyResetType_FriendGiveVitality:
+			case EDailyResetType.E_DAILY_RESET_TYPE_PVP_RESET_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);break;
-			case EDailyResetType.E_DailyResetType_FriendRecvVitality:
+			case EDailyResetType.E_DAILY_RESET_TYPE_YABIAO_REFRESH_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);break;
-			case EDailyResetType.E_DailyResetType_ZhenQiBuy:
+			case EDailyResetType.E_DAILY_RESET_TYPE_VSH_RESET_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);break;
-			case EDailyResetType.E_DailyResetType_AnswerTopic:
+			case EDailyResetType.E_DAILY_RESET_TYPE_PVP_FIGHT_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);break;
-			case EDailyResetType.E_DailyResetType_AnswerTopicTimes:
+			case EDailyResetType.E_DAILY_RESET_TYPE_MONOPOLY_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(8, writer);break;
-			case EDailyResetType.E_DailyResetType_FriendRecommend:
+			case EDailyResetType.E_DAILY_RESET_TYPE_ENERGY_SEND_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(9, writer);break;
-			case EDailyResetType.E_DailyResetType_PlayerFight:
+			case EDailyResetType.E_DAILY_RESET_TYPE_EQUIP_PRAYER_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(10, writer);break;
-			case EDailyResetType.E_DailyResetType_PlayerFightBuy:
+			case EDailyResetType.E_DAILY_RESET_TYPE_STAR_PRAYER_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(11, writer);break;
-			case EDailyResetType.E_DailyResetType_BiaoCheCountFree:
+			case EDailyResetType.E_DAILY_RESET_TYPE_VIP_PRAYER_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(12, writer);break;
-			case EDailyResetType.E_DailyResetType_BiaoCheCountTotal:
+			case EDailyResetType.E_DAILY_RESET_TYPE_HARDEX_CHALLENGE_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(13, writer);break;
-			case EDailyResetType.E_DailyResetType_BiaoCheCountBuy:
+			case EDailyResetType.E_DAILY_RESET_TYPE_PET_NOR_SUMMON_CNT:
 				ProtoBuf.ProtoWriter.WriteInt32(14, writer);break;
-			case EDailyResetType.E_DailyResetType_LevelRewardCompleteDay:
+			case EDailyResetType.E_DAILY_RESET_TYPE_PET_ADV_SUMMON_CNT:
 				ProtoBuf.ProtoWriter.WriteInt32(15, writer);break;
-			case EDailyResetType.E_DailyResetType_LevelRewardRefreshTime:
+			case EDailyResetType.E_DAILY_RESET_TYPE_GUILD_TASK_REFRESH_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(16, writer);break;
-			case EDailyResetType.E_DailyResetType_TowerCountBuy:
+			case EDailyResetType.E_DAILY_RESET_TYPE_GUILD_TASK_FINISH_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(17, writer);break;
-			case EDailyResetType.E_DailyResetType_AssistFight:
+			case EDailyResetType.E_DAILY_RESET_TYPE_TREASURY_ROB_CNT:
 				ProtoBuf.ProtoWriter.WriteInt32(18, writer);break;
-			case EDailyResetType.E_DailyResetType_AssistReward:
+			case EDailyResetType.E_DAILY_RESET_TYPE_TREASURY_CLEAN_CNT:
 				ProtoBuf.ProtoWriter.WriteInt32(19, writer);break;
-			case EDailyResetType.E_DailyResetType_CoinMul:
+			case EDailyResetType.E_DAILY_RESET_TYPE_GUILD_INS_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(20, writer);break;
-			case EDailyResetType.E_DailyResetType_VitalityMul:
+			case EDailyResetType.E_DAILY_RESET_TYPE_EGG_GET_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(21, writer);break;
-			case EDailyResetType.E_DailyResetType_Lottery:
+			case EDailyResetType.E_DAILY_RESET_TYPE_RED_PACKET_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(22, writer);break;
-			case EDailyResetType.E_DailyResetType_TreasuryCoin:
+			case EDailyResetType.E_DAILY_RESET_TYPE_WORSHIP_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(23, writer);break;
-			case EDailyResetType.E_DailyResetType_TreasuryVipCoin:
+			case EDailyResetType.E_DAILY_RESET_TYPE_ALL_PVP_RESET_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(24, writer);break;
-			case EDailyResetType.E_DailyResetType_Interaction:
+			case EDailyResetType.E_DAILY_RESET_TYPE_ALL_PVP_FIGHT_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(25, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -363,32 +363,32 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EDailyResetType value = default(ixtador.EDailyResetType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EDailyResetType.E_DailyResetType_Null;break;
-			case 1: value = EDailyResetType.E_DailyResetType_Friend;break;
-			case 2: value = EDailyResetType.E_DailyResetType_FriendGiveCoin;break;
-			case 3: value = EDailyResetType.E_DailyResetType_FriendRecvCoin;break;
-			case 4: value = EDailyResetType.E_DailyResetType_FriendGiveVitality;break;
-			case 5: value = EDailyResetType.E_DailyResetType_FriendRecvVitality;break;
-			case 6: value = EDailyResetType.E_DailyResetType_ZhenQiBuy;break;
-			case 7: value = EDailyResetType.E_DailyResetType_AnswerTopic;break;
-			case 8: value = EDailyResetType.E_DailyResetType_AnswerTopicTimes;break;
-			case 9: value = EDailyResetType.E_DailyResetType_FriendRecommend;break;
-			case 10: value = EDailyResetType.E_DailyResetType_PlayerFight;break;
-			case 11: value = EDailyResetType.E_DailyResetType_PlayerFightBuy;break;
-			case 12: value = EDailyResetType.E_DailyResetType_BiaoCheCountFree;break;
-			case 13: value = EDailyResetType.E_DailyResetType_BiaoCheCountTotal;break;
-			case 14: value = EDailyResetType.E_DailyResetType_BiaoCheCountBuy;break;
-			case 15: value = EDailyResetType.E_DailyResetType_LevelRewardCompleteDay;break;
-			case 16: value = EDailyResetType.E_DailyResetType_LevelRewardRefreshTime;break;
-			case 17: value = EDailyResetType.E_DailyResetType_TowerCountBuy;break;
-			case 18: value = EDailyResetType.E_DailyResetType_AssistFight;break;
-			case 19: value = EDailyResetType.E_DailyResetType_AssistReward;break;
-			case 20: value = EDailyResetType.E_DailyResetType_CoinMul;break;
-			case 21: value = EDailyResetType.E_DailyResetType_VitalityMul;break;
-			case 22: value = EDailyResetType.E_DailyResetType_Lottery;break;
-			case 23: value = EDailyResetType.E_DailyResetType_TreasuryCoin;break;
-			case 24: value = EDailyResetType.E_DailyResetType_TreasuryVipCoin;break;
-			case 25: value = EDailyResetType.E_DailyResetType_Interaction;break;
+			case 0: value = EDailyResetType.E_DAILY_RESET_TYPE_ENERY_RECV_COUNT;break;
+			case 1: value = EDailyResetType.E_DAILY_RESET_TYPE_ENERY_BUY_COUNT;break;
+			case 2: value = EDailyResetType.E_DAILY_RESET_TYPE_MONEY_BUY_COUNT;break;
+			case 3: value = EDailyResetType.E_DAILY_RESET_TYPE_CHALLENGE_RESET;break;
+			case 4: value = EDailyResetType.E_DAILY_RESET_TYPE_PVP_RESET_COUNT;break;
+			case 5: value = EDailyResetType.E_DAILY_RESET_TYPE_YABIAO_REFRESH_COUNT;break;
+			case 6: value = EDailyResetType.E_DAILY_RESET_TYPE_VSH_RESET_COUNT;break;
+			case 7: value = EDailyResetType.E_DAILY_RESET_TYPE_PVP_FIGHT_COUNT;break;
+			case 8: value = EDailyResetType.E_DAILY_RESET_TYPE_MONOPOLY_COUNT;break;
+			case 9: value = EDailyResetType.E_DAILY_RESET_TYPE_ENERGY_SEND_COUNT;break;
+			case 10: value = EDailyResetType.E_DAILY_RESET_TYPE_EQUIP_PRAYER_COUNT;break;
+			case 11: value = EDailyResetType.E_DAILY_RESET_TYPE_STAR_PRAYER_COUNT;break;
+			case 12: value = EDailyResetType.E_DAILY_RESET_TYPE_VIP_PRAYER_COUNT;break;
+			case 13: value = EDailyResetType.E_DAILY_RESET_TYPE_HARDEX_CHALLENGE_COUNT;break;
+			case 14: value = EDailyResetType.E_DAILY_RESET_TYPE_PET_NOR_SUMMON_CNT;break;
+			case 15: value = EDailyResetType.E_DAILY_RESET_TYPE_PET_ADV_SUMMON_CNT;break;
+			case 16: value = EDailyResetType.E_DAILY_RESET_TYPE_GUILD_TASK_REFRESH_COUNT;break;
+			case 17: value = EDailyResetType.E_DAILY_RESET_TYPE_GUILD_TASK_FINISH_COUNT;break;
+			case 18: value = EDailyResetType.E_DAILY_RESET_TYPE_TREASURY_ROB_CNT;break;
+			case 19: value = EDailyResetType.E_DAILY_RESET_TYPE_TREASURY_CLEAN_CNT;break;
+			case 20: value = EDailyResetType.E_DAILY_RESET_TYPE_GUILD_INS_COUNT;break;
+			case 21: value = EDailyResetType.E_DAILY_RESET_TYPE_EGG_GET_COUNT;break;
+			case 22: value = EDailyResetType.E_DAILY_RESET_TYPE_RED_PACKET_COUNT;break;
+			case 23: value = EDailyResetType.E_DAILY_RESET_TYPE_WORSHIP_COUNT;break;
+			case 24: value = EDailyResetType.E_DAILY_RESET_TYPE_ALL_PVP_RESET_COUNT;break;
+			case 25: value = EDailyResetType.E_DAILY_RESET_TYPE_ALL_PVP_FIGHT_COUNT;break;
 			default:reader.ThrowEnumException(typeof(EDailyResetType), wireValue);break;
 		}
 		return value;
@@ -399,11 +399,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EFriendFlag obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EFriendFlag.E_FriendFlag_Null:
+			case EFriendFlag.E_FRIEND_FLAG_ENERGY_SEND:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EFriendFlag.E_FriendFlag_Friend:
+			case EFriendFlag.E_FRIEND_FLAG_ENERGY_RECV:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -413,19 +413,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EFriendFlag value = default(ixtador.EFriendFlag);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EFriendFlag.E_FriendFlag_Null;break;
-			case 1: value = EFriendFlag.E_FriendFlag_Friend;break;
+			case 0: value = EFriendFlag.E_FRIEND_FLAG_ENERGY_SEND;break;
+			case 1: value = EFriendFlag.E_FRIEND_FLAG_ENERGY_RECV;break;
 			default:reader.ThrowEnumException(typeof(EFriendFlag), wireValue);break;
 		}
 		return value;
 	}
 	private static void Write(ixtador.ETreasuryFlag obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case ETreasuryFlag.E_TreasuryFlag_Null:
+			case ETreasuryFlag.E_TREASURY_FLAG_ROB:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case ETreasuryFlag.E_TreasuryFlag_Count:
+			case ETreasuryFlag.E_TREASURY_FLAG_CLEAN:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -435,8 +435,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.ETreasuryFlag value = default(ixtador.ETreasuryFlag);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = ETreasuryFlag.E_TreasuryFlag_Null;break;
-			case 1: value = ETreasuryFlag.E_TreasuryFlag_Count;break;
+			case 0: value = ETreasuryFlag.E_TREASURY_FLAG_ROB;break;
+			case 1: value = ETreasuryFlag.E_TREASURY_FLAG_CLEAN;break;
 			default:reader.ThrowEnumException(typeof(ETreasuryFlag), wireValue);break;
 		}
 		return value;
@@ -446,21 +446,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EInteractionType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EInteractionType.E_InteractionType_Null:
+			case EInteractionType.E_INTERACTION_TYPE_FRIEND:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EInteractionType.E_InteractionType_FriendGiveCoin:
+			case EInteractionType.E_INTERACTION_TYPE_HATRED:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
-			case EInteractionType.E_InteractionType_FriendRecvCoin:
+			case EInteractionType.E_INTERACTION_TYPE_TRESUARY_ROB:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);break;
-			case EInteractionType.E_InteractionType_FriendGiveVitality:
+			case EInteractionType.E_INTERACTION_TYPE_TRESUARY_HELP:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);break;
-			case EInteractionType.E_InteractionType_FriendRecvVitality:
+			case EInteractionType.E_INTERACTION_TYPE_PVP:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);break;
-			case EInteractionType.E_InteractionType_BiaoCheHelp:
+			case EInteractionType.E_INTERACTION_TYPE_JIEBIAO:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);break;
-			case EInteractionType.E_InteractionType_BiaoCheChaShou:
+			case EInteractionType.E_INTERACTION_TYPE_GROUP_INS:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -470,13 +470,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EInteractionType value = default(ixtador.EInteractionType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EInteractionType.E_InteractionType_Null;break;
-			case 1: value = EInteractionType.E_InteractionType_FriendGiveCoin;break;
-			case 2: value = EInteractionType.E_InteractionType_FriendRecvCoin;break;
-			case 3: value = EInteractionType.E_InteractionType_FriendGiveVitality;break;
-			case 4: value = EInteractionType.E_InteractionType_FriendRecvVitality;break;
-			case 5: value = EInteractionType.E_InteractionType_BiaoCheHelp;break;
-			case 6: value = EInteractionType.E_InteractionType_BiaoCheChaShou;break;
+			case 0: value = EInteractionType.E_INTERACTION_TYPE_FRIEND;break;
+			case 1: value = EInteractionType.E_INTERACTION_TYPE_HATRED;break;
+			case 2: value = EInteractionType.E_INTERACTION_TYPE_TRESUARY_ROB;break;
+			case 3: value = EInteractionType.E_INTERACTION_TYPE_TRESUARY_HELP;break;
+			case 4: value = EInteractionType.E_INTERACTION_TYPE_PVP;break;
+			case 5: value = EInteractionType.E_INTERACTION_TYPE_JIEBIAO;break;
+			case 6: value = EInteractionType.E_INTERACTION_TYPE_GROUP_INS;break;
 			default:reader.ThrowEnumException(typeof(EInteractionType), wireValue);break;
 		}
 		return value;
@@ -486,15 +486,15 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EBiaoCheFlag obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EBiaoCheFlag.E_BiaoCheFlag_Null:
+			case EBiaoCheFlag.E_BIAOCHE_FLAG_LV_1:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EBiaoCheFlag.E_BiaoCheFlag_CarRobbed:
+			case EBiaoCheFlag.E_BIAOCHE_FLAG_LV_2:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
-			case EBiaoCheFlag.E_BiaoCheFlag_CarHelped:
+			case EBiaoCheFlag.E_BIAOCHE_FLAG_LV_3:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);break;
-			case EBiaoCheFlag.E_BiaoCheFlag_CarSucceed:
+			case EBiaoCheFlag.E_BIAOCHE_FLAG_LV_4:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -504,10 +504,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EBiaoCheFlag value = default(ixtador.EBiaoCheFlag);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EBiaoCheFlag.E_BiaoCheFlag_Null;break;
-			case 1: value = EBiaoCheFlag.E_BiaoCheFlag_CarRobbed;break;
-			case 2: value = EBiaoCheFlag.E_BiaoCheFlag_CarHelped;break;
-			case 3: value = EBiaoCheFlag.E_BiaoCheFlag_CarSucceed;break;
+			case 0: value = EBiaoCheFlag.E_BIAOCHE_FLAG_LV_1;break;
+			case 1: value = EBiaoCheFlag.E_BIAOCHE_FLAG_LV_2;break;
+			case 2: value = EBiaoCheFlag.E_BIAOCHE_FLAG_LV_3;break;
+			case 3: value = EBiaoCheFlag.E_BIAOCHE_FLAG_LV_4;break;
 			default:reader.ThrowEnumException(typeof(EBiaoCheFlag), wireValue);break;
 		}
 		return value;
@@ -517,23 +517,23 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EFightOptType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EFightOptType.E_FightOptType_Null:
+			case EFightOptType.E_FIGHT_OPT_LEADER:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EFightOptType.E_FightOptType_VitalityChg:
+			case EFightOptType.E_FIGHT_OPT_HERO:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
-			case EFightOptType.E_FightOptType_CoinChg:
+			case EFightOptType.E_FIGHT_OPT_PET:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);break;
-			case EFightOptType.E_FightOptType_Bag:
+			case EFightOptType.E_FIGHT_OPT_PETEX:
 				ProtoBuf.ProtoWriter.WriteInt32(3, writer);break;
-			case EFightOptType.E_FightOptType_Gem:
+			case EFightOptType.E_FIGHT_OPT_RIDE:
 				ProtoBuf.ProtoWriter.WriteInt32(4, writer);break;
-			case EFightOptType.E_FightOptType_Ability:
+			case EFightOptType.E_FIGHT_OPT_TITLE:
 				ProtoBuf.ProtoWriter.WriteInt32(5, writer);break;
-			case EFightOptType.E_FightOptType_Power:
+			case EFightOptType.E_FIGHT_OPT_GROUP:
 				ProtoBuf.ProtoWriter.WriteInt32(6, writer);break;
-			case EFightOptType.E_FightOptType_Fragment:
+			case EFightOptType.E_FIGHT_OPT_RIDE_DEFAULT:
 				ProtoBuf.ProtoWriter.WriteInt32(7, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -543,27 +543,27 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EFightOptType value = default(ixtador.EFightOptType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EFightOptType.E_FightOptType_Null;break;
-			case 1: value = EFightOptType.E_FightOptType_VitalityChg;break;
-			case 2: value = EFightOptType.E_FightOptType_CoinChg;break;
-			case 3: value = EFightOptType.E_FightOptType_Bag;break;
-			case 4: value = EFightOptType.E_FightOptType_Gem;break;
-			case 5: value = EFightOptType.E_FightOptType_Ability;break;
-			case 6: value = EFightOptType.E_FightOptType_Power;break;
-			case 7: value = EFightOptType.E_FightOptType_Fragment;break;
+			case 0: value = EFightOptType.E_FIGHT_OPT_LEADER;break;
+			case 1: value = EFightOptType.E_FIGHT_OPT_HERO;break;
+			case 2: value = EFightOptType.E_FIGHT_OPT_PET;break;
+			case 3: value = EFightOptType.E_FIGHT_OPT_PETEX;break;
+			case 4: value = EFightOptType.E_FIGHT_OPT_RIDE;break;
+			case 5: value = EFightOptType.E_FIGHT_OPT_TITLE;break;
+			case 6: value = EFightOptType.E_FIGHT_OPT_GROUP;break;
+			case 7: value = EFightOptType.E_FIGHT_OPT_RIDE_DEFAULT;break;
 			default:reader.ThrowEnumException(typeof(EFightOptType), wireValue);break;
 		}
 		return value;
 	}
 	private static void Write(ixtador.ELevelUpType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
 			// The member named COUNT is an ordinary wire value 1 here, not a sentinel: it is
 			// written and read like any other member.
-			case ELevelUpType.ELevelUpType_ZERO:
+			case ELevelUpType.E_LV_UP_TYPE_NORMAL:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case ELevelUpType.ELevelUpType_COUNT:
+			case ELevelUpType.E_LV_UP_TYPE_YUANBAO:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -573,19 +573,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.ELevelUpType value = default(ixtador.ELevelUpType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = ELevelUpType.ELevelUpType_ZERO;break;
-			case 1: value = ELevelUpType.ELevelUpType_COUNT;break;
+			case 0: value = ELevelUpType.E_LV_UP_TYPE_NORMAL;break;
+			case 1: value = ELevelUpType.E_LV_UP_TYPE_YUANBAO;break;
 			default:reader.ThrowEnumException(typeof(ELevelUpType), wireValue);break;
 		}
 		return value;
 	}
 	private static void Write(ixtador.EPVPType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EPVPType.EPVPType_ZERO:
+			case EPVPType.E_PVP_TYPE_NORMAL:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EPVPType.EPVPType_COUNT:
+			case EPVPType.E_PVP_TYPE_ALL:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -595,8 +595,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EPVPType value = default(ixtador.EPVPType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EPVPType.EPVPType_ZERO;break;
-			case 1: value = EPVPType.EPVPType_COUNT;break;
+			case 0: value = EPVPType.E_PVP_TYPE_NORMAL;break;
+			case 1: value = EPVPType.E_PVP_TYPE_ALL;break;
 			default:reader.ThrowEnumException(typeof(EPVPType), wireValue);break;
 		}
 		return value;
@@ -607,11 +607,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.EPVPStartOptType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case EPVPStartOptType.EPVPStartOptType_MATCHING_START:
+			case EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case EPVPStartOptType.EPVPStartOptType_COUNT:
+			case EPVPStartOptType.E_PVP_START_OPT_TYPE_REFRESH_CD:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -621,8 +621,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.EPVPStartOptType value = default(ixtador.EPVPStartOptType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = EPVPStartOptType.EPVPStartOptType_MATCHING_START;break;
-			case 1: value = EPVPStartOptType.EPVPStartOptType_COUNT;break;
+			case 0: value = EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR;break;
+			case 1: value = EPVPStartOptType.E_PVP_START_OPT_TYPE_REFRESH_CD;break;
 			default:reader.ThrowEnumException(typeof(EPVPStartOptType), wireValue);break;
 		}
 		return value;
@@ -632,13 +632,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.ERandShopOptType obj,
 	ProtoBuf.ProtoWriter writer) {
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		switch(obj) {
-			case ERandShopOptType.ERandShopOptType_null:
+			case ERandShopOptType.E_RAND_SHOP_OPT_COMMON:
 				ProtoBuf.ProtoWriter.WriteInt32(0, writer);break;
-			case ERandShopOptType.ERandShopOptType_FREE_TIMES_ADD:
+			case ERandShopOptType.E_RAND_SHOP_OPT_RESET_RESOURCE:
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);break;
-			case ERandShopOptType.ERandShopOptType_BUY_INDEX:
+			case ERandShopOptType.E_RAND_SHOP_OPT_RESET_ITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(2, writer);break;
 			default:ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);break;
 		}
@@ -652,9 +652,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ixtador.ERandShopOptType value = default(ixtador.ERandShopOptType);
 		int wireValue = reader.ReadInt32();
 		switch(wireValue) {
-			case 0: value = ERandShopOptType.ERandShopOptType_null;break;
-			case 1: value = ERandShopOptType.ERandShopOptType_FREE_TIMES_ADD;break;
-			case 2: value = ERandShopOptType.ERandShopOptType_BUY_INDEX;break;
+			case 0: value = ERandShopOptType.E_RAND_SHOP_OPT_COMMON;break;
+			case 1: value = ERandShopOptType.E_RAND_SHOP_OPT_RESET_RESOURCE;break;
+			case 2: value = ERandShopOptType.E_RAND_SHOP_OPT_RESET_ITEM;break;
 			default:reader.ThrowEnumException(typeof(ERandShopOptType), wireValue);break;
 		}
 		return value;

@@ -19,8 +19,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // changes what the other side decodes, so client and server must share the same numbering.
         switch(a)
         {
-            case ixtador.EBiaoCheStateFlag.ETimeOut: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBiaoCheStateFlag.ETimeOut, b); break;
-            case ixtador.EBiaoCheStateFlag.EAgree: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBiaoCheStateFlag.EAgree, b); break;
+            case ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_COMMON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_COMMON, b); break;
+            case ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_ATTACK, b); break;
             // Any value not listed above ends here and throws instead of being written. When a
             // member is added to the enum, add a case here and in Read as well. Otherwise that
             // member fails on both paths.
@@ -42,8 +42,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // keeps the mapping one-to-one.
         switch(v)
         {
-            case ((int)ixtador.EBiaoCheStateFlag.ETimeOut): return ixtador.EBiaoCheStateFlag.ETimeOut;
-            case ((int)ixtador.EBiaoCheStateFlag.EAgree): return ixtador.EBiaoCheStateFlag.EAgree;
+            case ((int)ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_COMMON): return ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_COMMON;
+            case ((int)ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_ATTACK): return ixtador.EBiaoCheStateFlag.E_BIAOCHE_STATE_ATTACK;
             // ThrowEnumException throws, but the compiler cannot see that, so this return is
             // needed for the method to compile. Its default value never reaches a caller, so it
             // must not be treated as a fallback.
@@ -60,8 +60,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_Lost: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_Lost, b); break;
-            case ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_HandredDead: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_HandredDead, b); break;
+            case ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE, b); break;
+            case ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -75,8 +75,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_Lost): return ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_Lost;
-            case ((int)ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_HandredDead): return ixtador.EVsHundredCleanType.VsHandred_Clean_Type_Choose_HandredDead;
+            case ((int)ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE): return ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE;
+            case ((int)ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL): return ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL;
             default: b.ThrowEnumException(typeof (ixtador.EVsHundredCleanType), v); return default(ixtador.EVsHundredCleanType);
         }
     }
@@ -90,12 +90,12 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EBossStateType.EBossStateType_Default: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.EBossStateType_Default, b); break;
-            case ixtador.EBossStateType.EBossStateType_PreparationPeriod: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.EBossStateType_PreparationPeriod, b); break;
-            case ixtador.EBossStateType.EBossStateType_FightPeriod: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.EBossStateType_FightPeriod, b); break;
-            case ixtador.EBossStateType.EBossStateType_EndPeriod: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.EBossStateType_EndPeriod, b); break;
-            case ixtador.EBossStateType.EBossStateType_PlunderPeriod: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.EBossStateType_PlunderPeriod, b); break;
-            case ixtador.EBossStateType.EBossStateType_QuitPeriod: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.EBossStateType_QuitPeriod, b); break;
+            case ixtador.EBossStateType.E_BOSS_STATE_TYPE_COMM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_COMM, b); break;
+            case ixtador.EBossStateType.E_BOSS_STATE_TYPE_CLI_DEAD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_CLI_DEAD, b); break;
+            case ixtador.EBossStateType.E_BOSS_STATE_TYPE_QUIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_QUIT, b); break;
+            case ixtador.EBossStateType.E_BOSS_STATE_TYPE_BOSS_DEAD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_BOSS_DEAD, b); break;
+            case ixtador.EBossStateType.E_BOSS_STATE_TYPE_TIME_OUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_TIME_OUT, b); break;
+            case ixtador.EBossStateType.E_BOSS_STATE_TYPE_FAILE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_FAILE, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -105,12 +105,12 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EBossStateType.EBossStateType_Default): return ixtador.EBossStateType.EBossStateType_Default;
-            case ((int)ixtador.EBossStateType.EBossStateType_PreparationPeriod): return ixtador.EBossStateType.EBossStateType_PreparationPeriod;
-            case ((int)ixtador.EBossStateType.EBossStateType_FightPeriod): return ixtador.EBossStateType.EBossStateType_FightPeriod;
-            case ((int)ixtador.EBossStateType.EBossStateType_EndPeriod): return ixtador.EBossStateType.EBossStateType_EndPeriod;
-            case ((int)ixtador.EBossStateType.EBossStateType_PlunderPeriod): return ixtador.EBossStateType.EBossStateType_PlunderPeriod;
-            case ((int)ixtador.EBossStateType.EBossStateType_QuitPeriod): return ixtador.EBossStateType.EBossStateType_QuitPeriod;
+            case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_COMM): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_COMM;
+            case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_CLI_DEAD): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_CLI_DEAD;
+            case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_QUIT): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_QUIT;
+            case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_BOSS_DEAD): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_BOSS_DEAD;
+            case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_TIME_OUT): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_TIME_OUT;
+            case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_FAILE): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_FAILE;
             // The throw comes first, so the return below never yields whatever member
             // default(EBossStateType) equals. An unknown state never quietly becomes
             // EBossStateType_Default.
@@ -127,17 +127,17 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildMsgType.GMK_JoinGuild: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_JoinGuild, b); break;
-            case ixtador.EGuildMsgType.GMK_LeaveGuild: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_LeaveGuild, b); break;
-            case ixtador.EGuildMsgType.GMK_PutToPosition: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_PutToPosition, b); break;
-            case ixtador.EGuildMsgType.GMK_Attorn: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_Attorn, b); break;
-            case ixtador.EGuildMsgType.GMK_ByeByePosition: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_ByeByePosition, b); break;
-            case ixtador.EGuildMsgType.GMK_AbdicateTitle: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_AbdicateTitle, b); break;
-            case ixtador.EGuildMsgType.GMK_Log: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_Log, b); break;
-            case ixtador.EGuildMsgType.GMK_Damaged: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_Damaged, b); break;
-            case ixtador.EGuildMsgType.GMK_PlunderSucceed: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_PlunderSucceed, b); break;
-            case ixtador.EGuildMsgType.GMK_PlunderFailed: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_PlunderFailed, b); break;
-            case ixtador.EGuildMsgType.GMK_UpGrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.GMK_UpGrade, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ENTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ENTER, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_LEAVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_LEAVE, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_KICK: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_KICK, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_CHANGE_JOB: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_CHANGE_JOB, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_BUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_BUILD, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_DEVOTE, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_INSTANCE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_INSTANCE, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_WAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_WAR, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ALLOT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ALLOT, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_AUCTION_GET: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_AUCTION_GET, b); break;
+            case ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_PRAY_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_PRAY_END, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -151,17 +151,17 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildMsgType.GMK_JoinGuild): return ixtador.EGuildMsgType.GMK_JoinGuild;
-            case ((int)ixtador.EGuildMsgType.GMK_LeaveGuild): return ixtador.EGuildMsgType.GMK_LeaveGuild;
-            case ((int)ixtador.EGuildMsgType.GMK_PutToPosition): return ixtador.EGuildMsgType.GMK_PutToPosition;
-            case ((int)ixtador.EGuildMsgType.GMK_Attorn): return ixtador.EGuildMsgType.GMK_Attorn;
-            case ((int)ixtador.EGuildMsgType.GMK_ByeByePosition): return ixtador.EGuildMsgType.GMK_ByeByePosition;
-            case ((int)ixtador.EGuildMsgType.GMK_AbdicateTitle): return ixtador.EGuildMsgType.GMK_AbdicateTitle;
-            case ((int)ixtador.EGuildMsgType.GMK_Log): return ixtador.EGuildMsgType.GMK_Log;
-            case ((int)ixtador.EGuildMsgType.GMK_Damaged): return ixtador.EGuildMsgType.GMK_Damaged;
-            case ((int)ixtador.EGuildMsgType.GMK_PlunderSucceed): return ixtador.EGuildMsgType.GMK_PlunderSucceed;
-            case ((int)ixtador.EGuildMsgType.GMK_PlunderFailed): return ixtador.EGuildMsgType.GMK_PlunderFailed;
-            case ((int)ixtador.EGuildMsgType.GMK_UpGrade): return ixtador.EGuildMsgType.GMK_UpGrade;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ENTER): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ENTER;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_LEAVE): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_LEAVE;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_KICK): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_KICK;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_CHANGE_JOB): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_CHANGE_JOB;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_BUILD): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_BUILD;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_DEVOTE): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_DEVOTE;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_INSTANCE): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_INSTANCE;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_WAR): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_WAR;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ALLOT): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_ALLOT;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_AUCTION_GET): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_AUCTION_GET;
+            case ((int)ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_PRAY_END): return ixtador.EGuildMsgType.E_GUILD_MSG_TYPE_PRAY_END;
             default: b.ThrowEnumException(typeof (ixtador.EGuildMsgType), v); return default(ixtador.EGuildMsgType);
         }
     }
@@ -174,9 +174,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildJobType.GMJT_default: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildJobType.GMJT_default, b); break;
-            case ixtador.EGuildJobType.GMJT_Defender: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildJobType.GMJT_Defender, b); break;
-            case ixtador.EGuildJobType.GMJT_Attacker: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildJobType.GMJT_Attacker, b); break;
+            case ixtador.EGuildJobType.E_GUILD_JOB_COMMON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildJobType.E_GUILD_JOB_COMMON, b); break;
+            case ixtador.EGuildJobType.E_GUILD_JOB_MANAGER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildJobType.E_GUILD_JOB_MANAGER, b); break;
+            case ixtador.EGuildJobType.E_GUILD_JOB_LEADER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildJobType.E_GUILD_JOB_LEADER, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -186,9 +186,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildJobType.GMJT_default): return ixtador.EGuildJobType.GMJT_default;
-            case ((int)ixtador.EGuildJobType.GMJT_Defender): return ixtador.EGuildJobType.GMJT_Defender;
-            case ((int)ixtador.EGuildJobType.GMJT_Attacker): return ixtador.EGuildJobType.GMJT_Attacker;
+            case ((int)ixtador.EGuildJobType.E_GUILD_JOB_COMMON): return ixtador.EGuildJobType.E_GUILD_JOB_COMMON;
+            case ((int)ixtador.EGuildJobType.E_GUILD_JOB_MANAGER): return ixtador.EGuildJobType.E_GUILD_JOB_MANAGER;
+            case ((int)ixtador.EGuildJobType.E_GUILD_JOB_LEADER): return ixtador.EGuildJobType.E_GUILD_JOB_LEADER;
             default: b.ThrowEnumException(typeof (ixtador.EGuildJobType), v); return default(ixtador.EGuildJobType);
         }
     }
@@ -202,9 +202,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildLeaveType.GLT_Leave: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildLeaveType.GLT_Leave, b); break;
-            case ixtador.EGuildLeaveType.GLT_Hostile: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildLeaveType.GLT_Hostile, b); break;
-            case ixtador.EGuildLeaveType.GLT_Kick: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildLeaveType.GLT_Kick, b); break;
+            case ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_LEAVE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_LEAVE, b); break;
+            case ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_KICK: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_KICK, b); break;
+            case ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_DISBAND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_DISBAND, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -214,9 +214,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildLeaveType.GLT_Leave): return ixtador.EGuildLeaveType.GLT_Leave;
-            case ((int)ixtador.EGuildLeaveType.GLT_Hostile): return ixtador.EGuildLeaveType.GLT_Hostile;
-            case ((int)ixtador.EGuildLeaveType.GLT_Kick): return ixtador.EGuildLeaveType.GLT_Kick;
+            case ((int)ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_LEAVE): return ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_LEAVE;
+            case ((int)ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_KICK): return ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_KICK;
+            case ((int)ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_DISBAND): return ixtador.EGuildLeaveType.E_GUILD_LEAVE_TYPE_DISBAND;
             default: b.ThrowEnumException(typeof (ixtador.EGuildLeaveType), v); return default(ixtador.EGuildLeaveType);
         }
     }
@@ -230,13 +230,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildBuildType.EBuildType_Sale: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_Sale, b); break;
-            case ixtador.EGuildBuildType.EBuildType_Immigrant: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_Immigrant, b); break;
-            case ixtador.EGuildBuildType.EBuildType_RateReward: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_RateReward, b); break;
-            case ixtador.EGuildBuildType.EBuildType_InviteMasters: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_InviteMasters, b); break;
-            case ixtador.EGuildBuildType.EBuildType_MergeGuild: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_MergeGuild, b); break;
-            case ixtador.EGuildBuildType.EBuildType_ViceMasters: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_ViceMasters, b); break;
-            case ixtador.EGuildBuildType.EBuildType_GuildPray: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.EBuildType_GuildPray, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_GUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_GUILD, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_1, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_2, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_3: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_3, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_4: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_4, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_5: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_5, b); break;
+            case ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_MAX, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -246,13 +246,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildBuildType.EBuildType_Sale): return ixtador.EGuildBuildType.EBuildType_Sale;
-            case ((int)ixtador.EGuildBuildType.EBuildType_Immigrant): return ixtador.EGuildBuildType.EBuildType_Immigrant;
-            case ((int)ixtador.EGuildBuildType.EBuildType_RateReward): return ixtador.EGuildBuildType.EBuildType_RateReward;
-            case ((int)ixtador.EGuildBuildType.EBuildType_InviteMasters): return ixtador.EGuildBuildType.EBuildType_InviteMasters;
-            case ((int)ixtador.EGuildBuildType.EBuildType_MergeGuild): return ixtador.EGuildBuildType.EBuildType_MergeGuild;
-            case ((int)ixtador.EGuildBuildType.EBuildType_ViceMasters): return ixtador.EGuildBuildType.EBuildType_ViceMasters;
-            case ((int)ixtador.EGuildBuildType.EBuildType_GuildPray): return ixtador.EGuildBuildType.EBuildType_GuildPray;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_GUILD): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_GUILD;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_1): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_1;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_2): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_2;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_3): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_3;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_4): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_4;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_5): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_SKILL_5;
+            case ((int)ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_MAX): return ixtador.EGuildBuildType.E_GUILD_BUILD_TYPE_MAX;
             default: b.ThrowEnumException(typeof (ixtador.EGuildBuildType), v); return default(ixtador.EGuildBuildType);
         }
     }
@@ -266,11 +266,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Nothing: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Nothing, b); break;
-            case ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Upgrade: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Upgrade, b); break;
-            case ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Rate: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Rate, b); break;
-            case ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Immi: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Immi, b); break;
-            case ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Manage: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Manage, b); break;
+            case ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_GM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_GM, b); break;
+            case ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_BUILD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_BUILD, b); break;
+            case ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_DEVOTE, b); break;
+            case ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_WAR_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_WAR_DEVOTE, b); break;
+            case ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_PRAY_DEVOTE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_PRAY_DEVOTE, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -280,11 +280,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Nothing): return ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Nothing;
-            case ((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Upgrade): return ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Upgrade;
-            case ((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Rate): return ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Rate;
-            case ((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Immi): return ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Immi;
-            case ((int)ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Manage): return ixtador.EGuildEconomicUpdateType.EGuildMoneyType_Manage;
+            case ((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_GM): return ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_GM;
+            case ((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_BUILD): return ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_BUILD;
+            case ((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_DEVOTE): return ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_DEVOTE;
+            case ((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_WAR_DEVOTE): return ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_WAR_DEVOTE;
+            case ((int)ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_PRAY_DEVOTE): return ixtador.EGuildEconomicUpdateType.E_GUILD_ECONOMIC_TYPE_PRAY_DEVOTE;
             default: b.ThrowEnumException(typeof (ixtador.EGuildEconomicUpdateType), v); return default(ixtador.EGuildEconomicUpdateType);
         }
     }
@@ -298,10 +298,10 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildPrayOpt.EGuildPray_Task: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.EGuildPray_Task, b); break;
-            case ixtador.EGuildPrayOpt.EGuildPray_Ripple: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.EGuildPray_Ripple, b); break;
-            case ixtador.EGuildPrayOpt.EGuildPray_Gve: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.EGuildPray_Gve, b); break;
-            case ixtador.EGuildPrayOpt.EGuildPray_Limit: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.EGuildPray_Limit, b); break;
+            case ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_QUIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_QUIT, b); break;
+            case ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_START: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_START, b); break;
+            case ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_ITEM, b); break;
+            case ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_YUANBAO: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_YUANBAO, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -311,10 +311,10 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildPrayOpt.EGuildPray_Task): return ixtador.EGuildPrayOpt.EGuildPray_Task;
-            case ((int)ixtador.EGuildPrayOpt.EGuildPray_Ripple): return ixtador.EGuildPrayOpt.EGuildPray_Ripple;
-            case ((int)ixtador.EGuildPrayOpt.EGuildPray_Gve): return ixtador.EGuildPrayOpt.EGuildPray_Gve;
-            case ((int)ixtador.EGuildPrayOpt.EGuildPray_Limit): return ixtador.EGuildPrayOpt.EGuildPray_Limit;
+            case ((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_QUIT): return ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_QUIT;
+            case ((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_START): return ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_START;
+            case ((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_ITEM): return ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_ITEM;
+            case ((int)ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_YUANBAO): return ixtador.EGuildPrayOpt.E_GUILD_PRAY_OPT_USE_YUANBAO;
             default: b.ThrowEnumException(typeof (ixtador.EGuildPrayOpt), v); return default(ixtador.EGuildPrayOpt);
         }
     }
@@ -328,9 +328,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildPrayProgressType.EGuildPrayProgress_Invailed: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayProgressType.EGuildPrayProgress_Invailed, b); break;
-            case ixtador.EGuildPrayProgressType.EGuildPrayProgress_Vaild: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayProgressType.EGuildPrayProgress_Vaild, b); break;
-            case ixtador.EGuildPrayProgressType.EGuildPrayProgress_Start: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayProgressType.EGuildPrayProgress_Start, b); break;
+            case ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_PROCEEDING: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_PROCEEDING, b); break;
+            case ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_DONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_DONE, b); break;
+            case ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_ACTIVITY_END: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_ACTIVITY_END, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -344,9 +344,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildPrayProgressType.EGuildPrayProgress_Invailed): return ixtador.EGuildPrayProgressType.EGuildPrayProgress_Invailed;
-            case ((int)ixtador.EGuildPrayProgressType.EGuildPrayProgress_Vaild): return ixtador.EGuildPrayProgressType.EGuildPrayProgress_Vaild;
-            case ((int)ixtador.EGuildPrayProgressType.EGuildPrayProgress_Start): return ixtador.EGuildPrayProgressType.EGuildPrayProgress_Start;
+            case ((int)ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_PROCEEDING): return ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_PROCEEDING;
+            case ((int)ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_DONE): return ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_DONE;
+            case ((int)ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_ACTIVITY_END): return ixtador.EGuildPrayProgressType.E_GUILD_PRAY_PROGRESS_TYPE_ACTIVITY_END;
             default: b.ThrowEnumException(typeof (ixtador.EGuildPrayProgressType), v); return default(ixtador.EGuildPrayProgressType);
         }
     }
@@ -361,9 +361,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildActiveUpdateType.EGuildActiveType_Add: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildActiveUpdateType.EGuildActiveType_Add, b); break;
-            case ixtador.EGuildActiveUpdateType.EGuildActiveType_Add_Cost: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildActiveUpdateType.EGuildActiveType_Add_Cost, b); break;
-            case ixtador.EGuildActiveUpdateType.EGuildActiveType_Cost: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildActiveUpdateType.EGuildActiveType_Cost, b); break;
+            case ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_GM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_GM, b); break;
+            case ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_ATT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_ATT, b); break;
+            case ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_POS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_POS, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -373,9 +373,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildActiveUpdateType.EGuildActiveType_Add): return ixtador.EGuildActiveUpdateType.EGuildActiveType_Add;
-            case ((int)ixtador.EGuildActiveUpdateType.EGuildActiveType_Add_Cost): return ixtador.EGuildActiveUpdateType.EGuildActiveType_Add_Cost;
-            case ((int)ixtador.EGuildActiveUpdateType.EGuildActiveType_Cost): return ixtador.EGuildActiveUpdateType.EGuildActiveType_Cost;
+            case ((int)ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_GM): return ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_GM;
+            case ((int)ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_ATT): return ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_ATT;
+            case ((int)ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_POS): return ixtador.EGuildActiveUpdateType.E_GUILD_ACTIVE_TYPE_INSTANCE_POS;
             default: b.ThrowEnumException(typeof (ixtador.EGuildActiveUpdateType), v); return default(ixtador.EGuildActiveUpdateType);
         }
     }
@@ -388,8 +388,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildWarState.EGuildWarState_Killing: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildWarState.EGuildWarState_Killing, b); break;
-            case ixtador.EGuildWarState.EGuildWarState_End: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildWarState.EGuildWarState_End, b); break;
+            case ixtador.EGuildWarState.E_GUILD_WAR_STATE_COMMON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildWarState.E_GUILD_WAR_STATE_COMMON, b); break;
+            case ixtador.EGuildWarState.E_GUILD_WAR_STATE_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildWarState.E_GUILD_WAR_STATE_ATTACK, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -399,8 +399,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildWarState.EGuildWarState_Killing): return ixtador.EGuildWarState.EGuildWarState_Killing;
-            case ((int)ixtador.EGuildWarState.EGuildWarState_End): return ixtador.EGuildWarState.EGuildWarState_End;
+            case ((int)ixtador.EGuildWarState.E_GUILD_WAR_STATE_COMMON): return ixtador.EGuildWarState.E_GUILD_WAR_STATE_COMMON;
+            case ((int)ixtador.EGuildWarState.E_GUILD_WAR_STATE_ATTACK): return ixtador.EGuildWarState.E_GUILD_WAR_STATE_ATTACK;
             default: b.ThrowEnumException(typeof (ixtador.EGuildWarState), v); return default(ixtador.EGuildWarState);
         }
     }
@@ -413,9 +413,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.GuildTaskReqOptType.GuildTaskReqOptManual: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.GuildTaskReqOptType.GuildTaskReqOptManual, b); break;
-            case ixtador.GuildTaskReqOptType.GuildTaskReqOptRefresh: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.GuildTaskReqOptType.GuildTaskReqOptRefresh, b); break;
-            case ixtador.GuildTaskReqOptType.GuildTaskReqOptUpdateService: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.GuildTaskReqOptType.GuildTaskReqOptUpdateService, b); break;
+            case ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_ACCEPT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_ACCEPT, b); break;
+            case ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_SUBMIT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_SUBMIT, b); break;
+            case ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_BUY: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_BUY, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -425,9 +425,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.GuildTaskReqOptType.GuildTaskReqOptManual): return ixtador.GuildTaskReqOptType.GuildTaskReqOptManual;
-            case ((int)ixtador.GuildTaskReqOptType.GuildTaskReqOptRefresh): return ixtador.GuildTaskReqOptType.GuildTaskReqOptRefresh;
-            case ((int)ixtador.GuildTaskReqOptType.GuildTaskReqOptUpdateService): return ixtador.GuildTaskReqOptType.GuildTaskReqOptUpdateService;
+            case ((int)ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_ACCEPT): return ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_ACCEPT;
+            case ((int)ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_SUBMIT): return ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_SUBMIT;
+            case ((int)ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_BUY): return ixtador.GuildTaskReqOptType.E_GUILD_TASK_REQ_OPT_TYPE_BUY;
             default: b.ThrowEnumException(typeof (ixtador.GuildTaskReqOptType), v); return default(ixtador.GuildTaskReqOptType);
         }
     }
@@ -440,8 +440,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_NORMAL_REFRESH: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_NORMAL_REFRESH, b); break;
-            case ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_OPERATE_REFRESH: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_OPERATE_REFRESH, b); break;
+            case ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_NOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_NOR, b); break;
+            case ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_ADV: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_ADV, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -451,8 +451,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_NORMAL_REFRESH): return ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_NORMAL_REFRESH;
-            case ((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_OPERATE_REFRESH): return ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_OPERATE_REFRESH;
+            case ((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_NOR): return ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_NOR;
+            case ((int)ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_ADV): return ixtador.EGuildTaskRefreshOptType.E_GUILD_TASK_REFRESH_OPT_TYPE_ADV;
             default: b.ThrowEnumException(typeof (ixtador.EGuildTaskRefreshOptType), v); return default(ixtador.EGuildTaskRefreshOptType);
         }
     }
@@ -466,8 +466,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EGroupListType.EGroup_List_Type_Not_Empty: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGroupListType.EGroup_List_Type_Not_Empty, b); break;
-            case ixtador.EGroupListType.EGroup_List_Type_Empty: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGroupListType.EGroup_List_Type_Empty, b); break;
+            case ixtador.EGroupListType.E_GROUP_LIST_TYPE_LIST: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGroupListType.E_GROUP_LIST_TYPE_LIST, b); break;
+            case ixtador.EGroupListType.E_GROUP_LIST_TYPE_NUM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EGroupListType.E_GROUP_LIST_TYPE_NUM, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -477,8 +477,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EGroupListType.EGroup_List_Type_Not_Empty): return ixtador.EGroupListType.EGroup_List_Type_Not_Empty;
-            case ((int)ixtador.EGroupListType.EGroup_List_Type_Empty): return ixtador.EGroupListType.EGroup_List_Type_Empty;
+            case ((int)ixtador.EGroupListType.E_GROUP_LIST_TYPE_LIST): return ixtador.EGroupListType.E_GROUP_LIST_TYPE_LIST;
+            case ((int)ixtador.EGroupListType.E_GROUP_LIST_TYPE_NUM): return ixtador.EGroupListType.E_GROUP_LIST_TYPE_NUM;
             default: b.ThrowEnumException(typeof (ixtador.EGroupListType), v); return default(ixtador.EGroupListType);
         }
     }
@@ -491,8 +491,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EKingPersonType.LOOK_PERSON_FIRST: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingPersonType.LOOK_PERSON_FIRST, b); break;
-            case ixtador.EKingPersonType.E_KING_TOP_MASTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingPersonType.E_KING_TOP_MASTER, b); break;
+            case ixtador.EKingPersonType.E_KING_PERSON_TYPE_COMMON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingPersonType.E_KING_PERSON_TYPE_COMMON, b); break;
+            case ixtador.EKingPersonType.E_KING_PERSON_TYPE_SERVERS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingPersonType.E_KING_PERSON_TYPE_SERVERS, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -502,8 +502,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EKingPersonType.LOOK_PERSON_FIRST): return ixtador.EKingPersonType.LOOK_PERSON_FIRST;
-            case ((int)ixtador.EKingPersonType.E_KING_TOP_MASTER): return ixtador.EKingPersonType.E_KING_TOP_MASTER;
+            case ((int)ixtador.EKingPersonType.E_KING_PERSON_TYPE_COMMON): return ixtador.EKingPersonType.E_KING_PERSON_TYPE_COMMON;
+            case ((int)ixtador.EKingPersonType.E_KING_PERSON_TYPE_SERVERS): return ixtador.EKingPersonType.E_KING_PERSON_TYPE_SERVERS;
             default: b.ThrowEnumException(typeof (ixtador.EKingPersonType), v); return default(ixtador.EKingPersonType);
         }
     }
@@ -517,13 +517,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_86: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_86, b); break;
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_43: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_43, b); break;
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_22: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_22, b); break;
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_11: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_11, b); break;
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_CHAMPION: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_CHAMPION, b); break;
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_FIRST_RUNNERSUP: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_FIRST_RUNNERSUP, b); break;
-            case ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_SEMIFINAL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_SEMIFINAL, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP16: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP16, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP4: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP4, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_SEMIFINALS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_SEMIFINALS, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_FINALS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_FINALS, b); break;
+            case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_MAX, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -537,13 +537,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_86): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_86;
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_43): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_43;
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_22): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_22;
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_11): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_11;
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_CHAMPION): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_CHAMPION;
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_FIRST_RUNNERSUP): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_FIRST_RUNNERSUP;
-            case ((int)ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_SEMIFINAL): return ixtador.EKingBattleTopTeamPhase.E_KINGBATTLE_SEMIFINAL;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP16): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP16;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP4): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP4;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_SEMIFINALS): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_SEMIFINALS;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_FINALS): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_FINALS;
+            case ((int)ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_MAX): return ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_MAX;
             default: b.ThrowEnumException(typeof (ixtador.EKingBattleTopTeamPhase), v); return default(ixtador.EKingBattleTopTeamPhase);
         }
     }
@@ -557,8 +557,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch(a)
         {
-            case ixtador.EClientOpt.EClientOpt_Add: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EClientOpt.EClientOpt_Add, b); break;
-            case ixtador.EClientOpt.EClientOpt_Reduce: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EClientOpt.EClientOpt_Reduce, b); break;
+            case ixtador.EClientOpt.E_CLIENT_OPT_REVIEW: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EClientOpt.E_CLIENT_OPT_REVIEW, b); break;
+            case ixtador.EClientOpt.E_CLIENT_OPT_SHARE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.EClientOpt.E_CLIENT_OPT_SHARE, b); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a); break;
         }
     }
@@ -572,8 +572,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         int v = b.ReadInt32();
         switch(v)
         {
-            case ((int)ixtador.EClientOpt.EClientOpt_Add): return ixtador.EClientOpt.EClientOpt_Add;
-            case ((int)ixtador.EClientOpt.EClientOpt_Reduce): return ixtador.EClientOpt.EClientOpt_Reduce;
+            case ((int)ixtador.EClientOpt.E_CLIENT_OPT_REVIEW): return ixtador.EClientOpt.E_CLIENT_OPT_REVIEW;
+            case ((int)ixtador.EClientOpt.E_CLIENT_OPT_SHARE): return ixtador.EClientOpt.E_CLIENT_OPT_SHARE;
             default: b.ThrowEnumException(typeof (ixtador.EClientOpt), v); return default(ixtador.EClientOpt);
         }
     }

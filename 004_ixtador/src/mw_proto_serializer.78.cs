@@ -5,157 +5,151 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // The enum is wrapped as field 1 with varint wire type, so the header byte is (1 << 3) | 0
         // = 0x08. The Read methods do not read this header, so their caller must have consumed it
         // already.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         // The wire number comes from the literal in each case, not from the member's underlying C#
         // value. Renumbering the enum in C# leaves the wire format unchanged, but changing a
         // literal breaks compatibility with existing peers.
         switch (a)
         {
-            case global::ixtador.AUTHPKGID.ECMD_AUTH_REQUEST:
+            case global::ixtador.AUTHPKGID.AUTH_LOGIN_REQ:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_AUTH_REQUEST_RES:
+            case global::ixtador.AUTHPKGID.AUTH_LOGIN_ACK:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_NC_AUTH_REQUEST:
+            case global::ixtador.AUTHPKGID.AUTH_GM_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_NC_AUTH_REQUEST_RES:
+            case global::ixtador.AUTHPKGID.AUTH_GS_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_PLAYER_LOGIN_REQUEST:
+            case global::ixtador.AUTHPKGID.AUTH_RECEIPT_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_PLAYER_LOGIN_REQUEST_RES:
+            case global::ixtador.AUTHPKGID.AUTH_RECEIPT_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_NC_PLAYER_LOGIN_REQUEST:
+            case global::ixtador.AUTHPKGID.AUTH_GIFT_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_NC_PLAYER_LOGIN_REQUEST_RES:
+            case global::ixtador.AUTHPKGID.AUTH_GMT_SETTINT_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_SC_PLAYER_GENERATE_REQUEST:
+            case global::ixtador.AUTHPKGID.AUTH_ORDER_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_SC_PLAYER_GENERATE_REQUEST_RES:
+            case global::ixtador.AUTHPKGID.AUTH_ORDER_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
     break;
-            // Wire numbers jump from 10 to 101. Values 11 to 100 have no member, and Read rejects
-            // them.
-            case global::ixtador.AUTHPKGID.ECMD_PLAYER_RETURN_LIBI:
+            case global::ixtador.AUTHPKGID.LOG_LOGIN_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(101, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GW_RETURN_LIBI:
+            case global::ixtador.AUTHPKGID.LOG_ROLE_BUILD_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(102, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_PULL:
+            case global::ixtador.AUTHPKGID.LOG_NEWSTAGES_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(103, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_QUEUE_INFO:
+            case global::ixtador.AUTHPKGID.LOG_LOGOUT_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(104, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_QUENUE_SHOW:
+            case global::ixtador.AUTHPKGID.LOG_LEVEL_UP_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(105, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_NOT_QUEUE:
+            case global::ixtador.AUTHPKGID.LOG_SERVER_EVENT_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(106, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_IN_QUEUE:
+            case global::ixtador.AUTHPKGID.LOG_MONEY_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(107, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_ITEM_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(108, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_FINISH_TASK_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(109, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PUSH_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_ACHIEVEMENT_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(110, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PULL_WORLDING_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_ACTIVITY_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(111, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GW_RETURN_WORLDING_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_HEART_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(112, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PUSH_WORLDING_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_KPXL_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(113, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PULL_LAND_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_KPJM_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(114, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GW_RETURN_LAND_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_ZBDZ_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(115, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PUSH_LAND_SERVICE_PROGRESS:
+            case global::ixtador.AUTHPKGID.LOG_TFSJ_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(116, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_BEGIN_ENTER_WORLDING:
+            case global::ixtador.AUTHPKGID.LOG_HZJH_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(117, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_BEGIN_ENTER_WORLDING:
+            case global::ixtador.AUTHPKGID.LOG_INSTANCE_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(118, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PUSH_NOTIFY_ENTER_BEGIN:
+            case global::ixtador.AUTHPKGID.LOG_ZBXL_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(119, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_CANCEL_ENTER_WORLDING:
+            case global::ixtador.AUTHPKGID.LOG_PET_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(120, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_CANCEL_ENTER_WORLDING:
+            case global::ixtador.AUTHPKGID.LOG_HERO_TRAIN_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(121, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_WORLDING_QUIt:
+            case global::ixtador.AUTHPKGID.LOG_JJC_RANK_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(122, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_WORLDING_QUIt:
+            case global::ixtador.AUTHPKGID.LOG_RECEIPT_SVR_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(123, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_WORLDING_MAP_LOAD:
+            case global::ixtador.AUTHPKGID.LOG_RECEIPT_CLI_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(124, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_WORLDING_MAP_LOAD:
+            case global::ixtador.AUTHPKGID.LOG_SHOP_TRADE_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(125, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_BEGIN_ENTER_LAND:
+            case global::ixtador.AUTHPKGID.LOG_GUILD_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(126, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_BEGIN_ENTER_LAND:
+            case global::ixtador.AUTHPKGID.LOG_WING_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(127, b);
     break;
-            // Varints store 7 bits per byte, so 1 to 127 take one byte and 128 and above take two.
-            // For example, 128 is sent as 0x80 0x01, so the whole field is 0x08 0x80 0x01.
-            case global::ixtador.AUTHPKGID.ECMD_WG_PUSH_NOTIFY_LAND_ENTER_BEGIN:
+            case global::ixtador.AUTHPKGID.LOG_JJC_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(128, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_PULL_CANCEL_ENTER_LAND:
+            case global::ixtador.AUTHPKGID.LOG_STONE_LV_UP_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(129, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_CANCEL_ENTER_LAND:
+            case global::ixtador.AUTHPKGID.LOG_SOUL_STONE_LV_UP_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(130, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PULL_NOTIFY_ENTER_FAIL:
+            case global::ixtador.AUTHPKGID.LOG_HERO_INFO_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(131, b);
     break;
-            // Wire numbers jump from 131 to 150. Values 132 to 149 have no member, and Read
-            // rejects them.
-            case global::ixtador.AUTHPKGID.ECMD_WG_CANCELLAND_NOTE:
+            case global::ixtador.AUTHPKGID.CT_RANK_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(150, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GW_RETURN_CANCELLAND_RES:
+            case global::ixtador.AUTHPKGID.CT_RANK_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(151, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_CANCELWORLD_NOTE:
+            case global::ixtador.AUTHPKGID.CT_KING_SIGN_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(152, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GW_RETURN_CANCELWORLD_RES:
+            case global::ixtador.AUTHPKGID.CT_KING_SIGN_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(153, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_WG_PULL_LAND_STATUS:
+            case global::ixtador.AUTHPKGID.CT_SVR_RANK_UPDATE_RPT:
     global::ProtoBuf.ProtoWriter.WriteInt32(154, b);
     break;
-            case global::ixtador.AUTHPKGID.ECMD_GW_RETURN_LAND_STATUS:
+            case global::ixtador.AUTHPKGID.CT_SVR_RANK_UPDATE_NTF:
     global::ProtoBuf.ProtoWriter.WriteInt32(155, b);
     break;
             // Any value outside the listed members, such as an integer cast to the enum, raises an
@@ -180,145 +174,145 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         switch (d)
         {
             case 1:
-    c = global::ixtador.AUTHPKGID.ECMD_AUTH_REQUEST;
+    c = global::ixtador.AUTHPKGID.AUTH_LOGIN_REQ;
     break;
             case 2:
-    c = global::ixtador.AUTHPKGID.ECMD_AUTH_REQUEST_RES;
+    c = global::ixtador.AUTHPKGID.AUTH_LOGIN_ACK;
     break;
             case 3:
-    c = global::ixtador.AUTHPKGID.ECMD_NC_AUTH_REQUEST;
+    c = global::ixtador.AUTHPKGID.AUTH_GM_NTF;
     break;
             case 4:
-    c = global::ixtador.AUTHPKGID.ECMD_NC_AUTH_REQUEST_RES;
+    c = global::ixtador.AUTHPKGID.AUTH_GS_RPT;
     break;
             case 5:
-    c = global::ixtador.AUTHPKGID.ECMD_PLAYER_LOGIN_REQUEST;
+    c = global::ixtador.AUTHPKGID.AUTH_RECEIPT_NTF;
     break;
             case 6:
-    c = global::ixtador.AUTHPKGID.ECMD_PLAYER_LOGIN_REQUEST_RES;
+    c = global::ixtador.AUTHPKGID.AUTH_RECEIPT_RPT;
     break;
             case 7:
-    c = global::ixtador.AUTHPKGID.ECMD_NC_PLAYER_LOGIN_REQUEST;
+    c = global::ixtador.AUTHPKGID.AUTH_GIFT_NTF;
     break;
             case 8:
-    c = global::ixtador.AUTHPKGID.ECMD_NC_PLAYER_LOGIN_REQUEST_RES;
+    c = global::ixtador.AUTHPKGID.AUTH_GMT_SETTINT_NTF;
     break;
             case 9:
-    c = global::ixtador.AUTHPKGID.ECMD_SC_PLAYER_GENERATE_REQUEST;
+    c = global::ixtador.AUTHPKGID.AUTH_ORDER_NTF;
     break;
             case 10:
-    c = global::ixtador.AUTHPKGID.ECMD_SC_PLAYER_GENERATE_REQUEST_RES;
+    c = global::ixtador.AUTHPKGID.AUTH_ORDER_RPT;
     break;
             case 101:
-    c = global::ixtador.AUTHPKGID.ECMD_PLAYER_RETURN_LIBI;
+    c = global::ixtador.AUTHPKGID.LOG_LOGIN_RPT;
     break;
             case 102:
-    c = global::ixtador.AUTHPKGID.ECMD_GW_RETURN_LIBI;
+    c = global::ixtador.AUTHPKGID.LOG_ROLE_BUILD_RPT;
     break;
             case 103:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_PULL;
+    c = global::ixtador.AUTHPKGID.LOG_NEWSTAGES_RPT;
     break;
             case 104:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_QUEUE_INFO;
+    c = global::ixtador.AUTHPKGID.LOG_LOGOUT_RPT;
     break;
             case 105:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_QUENUE_SHOW;
+    c = global::ixtador.AUTHPKGID.LOG_LEVEL_UP_RPT;
     break;
             case 106:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_NOT_QUEUE;
+    c = global::ixtador.AUTHPKGID.LOG_SERVER_EVENT_RPT;
     break;
             case 107:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_NOTIFY_PLAYER_IN_QUEUE;
+    c = global::ixtador.AUTHPKGID.LOG_MONEY_RPT;
     break;
             case 108:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_ITEM_RPT;
     break;
             case 109:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_FINISH_TASK_RPT;
     break;
             case 110:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PUSH_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_ACHIEVEMENT_RPT;
     break;
             case 111:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PULL_WORLDING_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_ACTIVITY_RPT;
     break;
             case 112:
-    c = global::ixtador.AUTHPKGID.ECMD_GW_RETURN_WORLDING_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_HEART_RPT;
     break;
             case 113:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PUSH_WORLDING_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_KPXL_RPT;
     break;
             case 114:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PULL_LAND_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_KPJM_RPT;
     break;
             case 115:
-    c = global::ixtador.AUTHPKGID.ECMD_GW_RETURN_LAND_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_ZBDZ_RPT;
     break;
             case 116:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PUSH_LAND_SERVICE_PROGRESS;
+    c = global::ixtador.AUTHPKGID.LOG_TFSJ_RPT;
     break;
             case 117:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_BEGIN_ENTER_WORLDING;
+    c = global::ixtador.AUTHPKGID.LOG_HZJH_RPT;
     break;
             case 118:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_BEGIN_ENTER_WORLDING;
+    c = global::ixtador.AUTHPKGID.LOG_INSTANCE_RPT;
     break;
             case 119:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PUSH_NOTIFY_ENTER_BEGIN;
+    c = global::ixtador.AUTHPKGID.LOG_ZBXL_RPT;
     break;
             case 120:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_CANCEL_ENTER_WORLDING;
+    c = global::ixtador.AUTHPKGID.LOG_PET_RPT;
     break;
             case 121:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_CANCEL_ENTER_WORLDING;
+    c = global::ixtador.AUTHPKGID.LOG_HERO_TRAIN_RPT;
     break;
             case 122:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_WORLDING_QUIt;
+    c = global::ixtador.AUTHPKGID.LOG_JJC_RANK_RPT;
     break;
             case 123:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_WORLDING_QUIt;
+    c = global::ixtador.AUTHPKGID.LOG_RECEIPT_SVR_RPT;
     break;
             case 124:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_WORLDING_MAP_LOAD;
+    c = global::ixtador.AUTHPKGID.LOG_RECEIPT_CLI_RPT;
     break;
             case 125:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_WORLDING_MAP_LOAD;
+    c = global::ixtador.AUTHPKGID.LOG_SHOP_TRADE_RPT;
     break;
             case 126:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_BEGIN_ENTER_LAND;
+    c = global::ixtador.AUTHPKGID.LOG_GUILD_RPT;
     break;
             case 127:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_BEGIN_ENTER_LAND;
+    c = global::ixtador.AUTHPKGID.LOG_WING_RPT;
     break;
             case 128:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PUSH_NOTIFY_LAND_ENTER_BEGIN;
+    c = global::ixtador.AUTHPKGID.LOG_JJC_RPT;
     break;
             case 129:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_PULL_CANCEL_ENTER_LAND;
+    c = global::ixtador.AUTHPKGID.LOG_STONE_LV_UP_RPT;
     break;
             case 130:
-    c = global::ixtador.AUTHPKGID.ECMD_GZ_RETURN_CANCEL_ENTER_LAND;
+    c = global::ixtador.AUTHPKGID.LOG_SOUL_STONE_LV_UP_RPT;
     break;
             case 131:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PULL_NOTIFY_ENTER_FAIL;
+    c = global::ixtador.AUTHPKGID.LOG_HERO_INFO_RPT;
     break;
             case 150:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_CANCELLAND_NOTE;
+    c = global::ixtador.AUTHPKGID.CT_RANK_RPT;
     break;
             case 151:
-    c = global::ixtador.AUTHPKGID.ECMD_GW_RETURN_CANCELLAND_RES;
+    c = global::ixtador.AUTHPKGID.CT_RANK_NTF;
     break;
             case 152:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_CANCELWORLD_NOTE;
+    c = global::ixtador.AUTHPKGID.CT_KING_SIGN_RPT;
     break;
             case 153:
-    c = global::ixtador.AUTHPKGID.ECMD_GW_RETURN_CANCELWORLD_RES;
+    c = global::ixtador.AUTHPKGID.CT_KING_SIGN_NTF;
     break;
             case 154:
-    c = global::ixtador.AUTHPKGID.ECMD_WG_PULL_LAND_STATUS;
+    c = global::ixtador.AUTHPKGID.CT_SVR_RANK_UPDATE_RPT;
     break;
             case 155:
-    c = global::ixtador.AUTHPKGID.ECMD_GW_RETURN_LAND_STATUS;
+    c = global::ixtador.AUTHPKGID.CT_SVR_RANK_UPDATE_NTF;
     break;
             // Unknown numbers, including the gaps 11 to 100 and 132 to 149, are rejected instead
             // of being turned into an undefined enum value.
@@ -334,27 +328,27 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::ixtador.ESvrErrorNo a, global::ProtoBuf.ProtoWriter b)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch (a)
         {
             // ERR_NONE is written as an explicit 0 varint, so a success code still produces the
             // two bytes 0x08 0x00.
-            case global::ixtador.ESvrErrorNo.ERR_NONE:
+            case global::ixtador.ESvrErrorNo.SVRERR_SUCESS:
     global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
     break;
-            case global::ixtador.ESvrErrorNo.ERR_REFUSED:
+            case global::ixtador.ESvrErrorNo.BILLERR_USE_OFFLINE:
     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
     break;
-            case global::ixtador.ESvrErrorNo.ERR_OFF_LINE:
+            case global::ixtador.ESvrErrorNo.BILLERR_ITEM_UNKNOWN:
     global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
     break;
-            case global::ixtador.ESvrErrorNo.ERR_BUSING:
+            case global::ixtador.ESvrErrorNo.BILLERR_LIMITED:
     global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
     break;
-            case global::ixtador.ESvrErrorNo.ERR_PROCESSING:
+            case global::ixtador.ESvrErrorNo.BILLERR_REWARD:
     global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
     break;
-            case global::ixtador.ESvrErrorNo.ERR_NO_PERMISSION:
+            case global::ixtador.ESvrErrorNo.BILLERR_REWARDEX:
     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
     break;
             // As with the message kinds, any other value raises an enum exception instead of being
@@ -376,22 +370,22 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         switch (d)
         {
             case 0:
-    c = global::ixtador.ESvrErrorNo.ERR_NONE;
+    c = global::ixtador.ESvrErrorNo.SVRERR_SUCESS;
     break;
             case 1:
-    c = global::ixtador.ESvrErrorNo.ERR_REFUSED;
+    c = global::ixtador.ESvrErrorNo.BILLERR_USE_OFFLINE;
     break;
             case 2:
-    c = global::ixtador.ESvrErrorNo.ERR_OFF_LINE;
+    c = global::ixtador.ESvrErrorNo.BILLERR_ITEM_UNKNOWN;
     break;
             case 3:
-    c = global::ixtador.ESvrErrorNo.ERR_BUSING;
+    c = global::ixtador.ESvrErrorNo.BILLERR_LIMITED;
     break;
             case 4:
-    c = global::ixtador.ESvrErrorNo.ERR_PROCESSING;
+    c = global::ixtador.ESvrErrorNo.BILLERR_REWARD;
     break;
             case 5:
-    c = global::ixtador.ESvrErrorNo.ERR_NO_PERMISSION;
+    c = global::ixtador.ESvrErrorNo.BILLERR_REWARDEX;
     break;
             // Numbers above 5 or below 0 are rejected.
             default:

@@ -8,7 +8,7 @@ sealed public partial class mw_proto_serializer : TypeModel {
 /// exactly. Exactly one Write runs per call, and this method never flushes or disposes writer; the
 /// caller owns it.
 /// </summary>
-protected internal override void Serialize(int __TypeId, object __value, ProtoWriter writer) {
+protected override void Serialize(int __TypeId, object __value, ProtoWriter writer) {
 // Valid keys run from 0 to 689 with no gaps, and each key maps to exactly one type. A new type
 // belongs after 689, not in the middle: inserting one shifts every later key, so each later value
 // would be cast to its neighbour's type.

@@ -12,22 +12,22 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// nothing about, so it throws instead of silently dropping them.
 		if(obj.GetType() != typeof(ixtador.LOG_HeroTrainRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_HeroTrainRpt), obj.GetType());
 		int tmp1 = obj.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		int tmp2 = obj.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 		int tmp3 = obj.hero_idx;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		int tmp4 = obj.hero_level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
 		int tmp5 = obj.hero_levelex;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
 		int tmp6 = obj.action;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
 		// Re-emits any fields that Read stored as extension data, so a record passed through this
 		// code keeps fields it does not understand.
@@ -92,13 +92,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	{
 		if(obj.GetType() != typeof(ixtador.PVPRankInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.PVPRankInfo), obj.GetType());
 		int tmp1 = obj.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		int tmp2 = obj.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 		int tmp3 = obj.pos;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}
@@ -131,7 +131,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	{
 		if(obj.GetType() != typeof(ixtador.LOG_JJCRankRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_JJCRankRpt), obj.GetType());
 		int tmp1 = obj.rank_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		// A null list writes nothing, and an empty list also writes nothing, so both read back the
 		// same way. The cast means rankInfos must actually be a List of PVPRankInfo at runtime.
@@ -191,28 +191,28 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	{
 		if(obj.GetType() != typeof(ixtador.LOG_JJCRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_JJCRpt), obj.GetType());
 		int tmp1 = obj.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		int tmp2 = obj.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 		int tmp3 = obj.battle_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		int tmp4 = obj.result;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
 		int tmp5 = obj.reward;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
 		int tmp6 = obj.rankbf;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
 		int tmp7 = obj.rankaf;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
 		int tmp8 = obj.zdl;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}
@@ -269,22 +269,22 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	{
 		if(obj.GetType() != typeof(ixtador.LOG_ReceiptSvrRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_ReceiptSvrRpt), obj.GetType());
 		int tmp1 = obj.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		int tmp2 = obj.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 		int tmp3 = obj.rmb_cost;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		int tmp4 = obj.yuanbao_get;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
 		int tmp5 = obj.yuanbao_all;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
 		int tmp6 = obj.vip_level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
 		// A null string writes no field at all, so a null and a missing field look the same to the
 		// reader. An empty string is still written, as a zero-length field.
@@ -303,7 +303,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// ip is written as a signed 32-bit varint, the same as the other int fields, so a negative
 		// value takes the full ten-byte varint form on the wire.
 		int tmp9 = obj.ip;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}
@@ -368,7 +368,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	{
 		if(obj.GetType() != typeof(ixtador.LOG_ReceiptCliRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_ReceiptCliRpt), obj.GetType());
 		int tmp1 = obj.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		if(obj.orderID != null)
 		{
@@ -379,7 +379,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// Unlike the server receipt, this is an int varint, so a field-3 value from this record
 		// cannot be read back as LOG_ReceiptSvrRpt field 7.
 		int tmp3 = obj.goodsRegisterID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		// userid is the only string identifier in this record. Leaving it null drops field 4
 		// entirely, rather than writing an empty value.
@@ -430,31 +430,31 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	{
 		if(obj.GetType() != typeof(ixtador.LOG_ShopTradeRpt)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LOG_ShopTradeRpt), obj.GetType());
 		int tmp1 = obj.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		int tmp2 = obj.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
 		int tmp3 = obj.itemTypeID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
 		int tmp4 = obj.itemID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
 		int tmp5 = obj.itemCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 5, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
 		int tmp6 = obj.moneyType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 6, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
 		int tmp7 = obj.moneyCount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp7, writer);
 		int tmp8 = obj.shopid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
 		int tmp9 = obj.vip;
-		ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
 	}

@@ -6,7 +6,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 	/// be null. The source reader must sit at the start of that type's data. The result is the
 	/// object that was read, or null when the key is not mapped here.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 		// Each key maps to exactly one type, and keys run densely from 0 to 689. The key a type is
 		// written under must match the key it is read under. Renumbering, inserting or removing a

@@ -513,15 +513,15 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             // Each member is written as its own integer value with WireType.Variant, so
             // renumbering a member in the enum changes what a reader on the other side decodes.
             switch (val) {
-            case ixtador.ELoginType.facebook: ProtoWriter.WriteInt32((int)ixtador.ELoginType.facebook, writer); break;
-            case ixtador.ELoginType.token: ProtoWriter.WriteInt32((int)ixtador.ELoginType.token, writer); break;
-            case ixtador.ELoginType.google: ProtoWriter.WriteInt32((int)ixtador.ELoginType.google, writer); break;
-            case ixtador.ELoginType.email: ProtoWriter.WriteInt32((int)ixtador.ELoginType.email, writer); break;
-            case ixtador.ELoginType.phone: ProtoWriter.WriteInt32((int)ixtador.ELoginType.phone, writer); break;
-            case ixtador.ELoginType.huawei: ProtoWriter.WriteInt32((int)ixtador.ELoginType.huawei, writer); break;
-            case ixtador.ELoginType.vk: ProtoWriter.WriteInt32((int)ixtador.ELoginType.vk, writer); break;
-            case ixtador.ELoginType.guest: ProtoWriter.WriteInt32((int)ixtador.ELoginType.guest, writer); break;
-            case ixtador.ELoginType.apple: ProtoWriter.WriteInt32((int)ixtador.ELoginType.apple, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_SDK: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_SDK, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_KEY: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_KEY, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_QQ: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_QQ, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_WEIXIN: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_WEIXIN, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_GAMECENTER: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_GAMECENTER, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_GOOGLE: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_GOOGLE, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_FACEBOOK: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_FACEBOOK, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_OPENID: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_OPENID, writer); break;
+            case ixtador.ELoginType.LOGIN_TYPE_DEVICE: ProtoWriter.WriteInt32((int)ixtador.ELoginType.LOGIN_TYPE_DEVICE, writer); break;
             // Only the nine listed ELoginType members are written; any other value, such as an
             // undefined cast integer, makes ThrowEnumException abort the write instead of sending
             // an unknown number.

@@ -19,10 +19,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // instance and flag are always written, even when zero, so the receiver always gets them.
         // They are not left to its defaults.
         int num1 = obj.instance;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = obj.flag;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         // A null list writes nothing. An empty list also writes nothing, so a reader cannot tell
         // the two apart. Each element goes out as its own field-3 record and is not packed.
@@ -234,7 +234,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(ixtador.S2C_VsHundredEnd_Ack))
             TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredEnd_Ack), ((object)obj).GetType());
         int num = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         IEnumerator<ixtador.RewardInfo> enumerator = (IEnumerator<ixtador.RewardInfo>) obj.reward?.GetEnumerator();
         if (enumerator != null)
@@ -389,7 +389,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (((object)obj).GetType() != typeof(ixtador.S2C_VsHundredReset_Ack))
             TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredReset_Ack), ((object)obj).GetType());
         int num1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         // version, field 2, is optional. When it is null nothing is written.
         ixtador.RoleDateVer version = obj.version;
@@ -405,7 +405,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int num2 = obj.reset_count;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ixtador.VsHundredInfo vsHundredInfo = obj.vsHundredInfo;
@@ -513,12 +513,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredCleanReq), ((object)obj).GetType());
         ixtador.EVsHundredCleanType type1 = obj.type;
         // The field header is written before the enum value is checked.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ixtador.EVsHundredCleanType type2 = type1;
         // Any enum value other than these two throws instead of being sent as a raw number.
-        if (type2 != ixtador.EVsHundredCleanType.VsHundredCleanType_Sweep)
+        if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE)
         {
-            if (type2 != ixtador.EVsHundredCleanType.VsHundredCleanType_XiuZheng)
+            if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL)
                 ProtoWriter.ThrowEnumException(writer, (object) type2);
             else
                 ProtoWriter.WriteInt32(1, dest);
@@ -562,10 +562,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 switch (num)
                 {
                     case 0:
-                        vsHundredCleanType = ixtador.EVsHundredCleanType.VsHundredCleanType_Sweep;
+                        vsHundredCleanType = ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE;
                         break;
                     case 1:
-                        vsHundredCleanType = ixtador.EVsHundredCleanType.VsHundredCleanType_XiuZheng;
+                        vsHundredCleanType = ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL;
                         break;
                     default:
                         source.ThrowEnumException(typeof (ixtador.EVsHundredCleanType), num);
@@ -590,16 +590,16 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredCleanAck), ((object)obj).GetType());
         // error is always written, including 0.
         int num = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         ixtador.EVsHundredCleanType type1 = obj.type;
         // Uses the same 0 and 1 mapping for the clean type as C2S_VsHundredCleanReq, so the
         // request and the reply agree.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ixtador.EVsHundredCleanType type2 = type1;
-        if (type2 != ixtador.EVsHundredCleanType.VsHundredCleanType_Sweep)
+        if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE)
         {
-            if (type2 != ixtador.EVsHundredCleanType.VsHundredCleanType_XiuZheng)
+            if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL)
                 ProtoWriter.ThrowEnumException(writer, (object) type2);
             else
                 ProtoWriter.WriteInt32(1, dest);
@@ -658,10 +658,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     switch (num)
                     {
                         case 0:
-                            vsHundredCleanType = ixtador.EVsHundredCleanType.VsHundredCleanType_Sweep;
+                            vsHundredCleanType = ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE;
                             break;
                         case 1:
-                            vsHundredCleanType = ixtador.EVsHundredCleanType.VsHundredCleanType_XiuZheng;
+                            vsHundredCleanType = ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL;
                             break;
                         default:
                             source.ThrowEnumException(typeof (ixtador.EVsHundredCleanType), num);
@@ -737,10 +737,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // sign-extended and takes 10 bytes; for example, -1 encodes as ten bytes, while 100 takes
         // one.
         int num1 = obj.all_hurt;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
         int num2 = obj.max_hp;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
     }
@@ -806,19 +806,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // whatever default the type has for it. Other values, including 0, are sent.
         if (num1 != -1)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = obj.curr_hurt;
         // A curr_hurt of 0 is not sent, so "no damage" costs no bytes.
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         // flag is always written, unlike the two fields above.
         int num3 = obj.flag;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num3, writer);
         // Each check is its own length-prefixed field-4 record. A null or empty list writes
         // nothing.

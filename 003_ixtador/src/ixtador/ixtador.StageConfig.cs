@@ -3,9 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ixtador;
-using mw.Enums;
-namespace ixtador
-{
     public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -45,11 +42,11 @@ namespace ixtador
                 switch ((int)(obj.type))
                 {
 #pragma warning disable 1720, 0219
-                    case (int)mw.Enums.InsType.PvE: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.PvE, writer); break;
-                    case (int)mw.Enums.InsType.Vip: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.Vip, writer); break;
-                    case (int)mw.Enums.InsType.Event: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.Event, writer); break;
-                    case (int)mw.Enums.InsType.Exp: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.Exp, writer); break;
-                    case (int)mw.Enums.InsType.Gold: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.Gold, writer); break;
+                    case (int)mw.Enums.InsType.INS_TYPE_COMM: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_COMM, writer); break;
+                    case (int)mw.Enums.InsType.INS_TYPE_HARD: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_HARD, writer); break;
+                    case (int)mw.Enums.InsType.INS_TYPE_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_EQUIP, writer); break;
+                    case (int)mw.Enums.InsType.INS_TYPE_YIGU: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_YIGU, writer); break;
+                    case (int)mw.Enums.InsType.INS_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_GUILD, writer); break;
 #pragma warning restore 1720, 0219
                     // Any InsType value not listed above ends here and raises an error, including
                     // a number cast straight to the enum. A new enum member needs a matching case
@@ -247,11 +244,11 @@ namespace ixtador
                             switch (__raw)
                             {
 #pragma warning disable 1720, 0219
-                                case (int)mw.Enums.InsType.PvE: __value = mw.Enums.InsType.PvE; break;
-                                case (int)mw.Enums.InsType.Vip: __value = mw.Enums.InsType.Vip; break;
-                                case (int)mw.Enums.InsType.Event: __value = mw.Enums.InsType.Event; break;
-                                case (int)mw.Enums.InsType.Exp: __value = mw.Enums.InsType.Exp; break;
-                                case (int)mw.Enums.InsType.Gold: __value = mw.Enums.InsType.Gold; break;
+                                case (int)mw.Enums.InsType.INS_TYPE_COMM: __value = mw.Enums.InsType.INS_TYPE_COMM; break;
+                                case (int)mw.Enums.InsType.INS_TYPE_HARD: __value = mw.Enums.InsType.INS_TYPE_HARD; break;
+                                case (int)mw.Enums.InsType.INS_TYPE_EQUIP: __value = mw.Enums.InsType.INS_TYPE_EQUIP; break;
+                                case (int)mw.Enums.InsType.INS_TYPE_YIGU: __value = mw.Enums.InsType.INS_TYPE_YIGU; break;
+                                case (int)mw.Enums.InsType.INS_TYPE_GUILD: __value = mw.Enums.InsType.INS_TYPE_GUILD; break;
 #pragma warning restore 1720, 0219
                                 default:
                                     // A number outside InsType raises an error rather than being
@@ -260,7 +257,7 @@ namespace ixtador
                                     // This assignment only matters if the call above returns. It
                                     // gives __value a definite value so the assignment below
                                     // compiles.
-                                    __value = mw.Enums.InsType.PvE;
+                                    __value = mw.Enums.InsType.INS_TYPE_COMM;
                                     break;
                             }
                             obj.type = __value;
@@ -511,4 +508,3 @@ namespace ixtador
             return obj;
         }
     }
-}

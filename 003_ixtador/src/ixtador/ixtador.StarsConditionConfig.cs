@@ -2,8 +2,6 @@ using mw = global::ixtador;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ixtador;
-namespace ixtador
-{
     public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -79,4 +77,3 @@ namespace ixtador
             return obj;
         }
     }
-}

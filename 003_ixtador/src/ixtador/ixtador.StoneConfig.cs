@@ -3,9 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ixtador;
-using mw.Enums;
-namespace ixtador
-{
     public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -270,4 +267,3 @@ namespace ixtador
             return obj;
         }
     }
-}

@@ -3,9 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using ixtador;
-using mw.Enums;
-namespace ixtador
-{
     public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -36,8 +33,8 @@ namespace ixtador
                 switch ((int)(obj.type))
                 {
 #pragma warning disable 1720, 0219
-                    case (int)mw.Enums.SysNtfType.Self: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.SysNtfType.Self, writer); break;
-                    case (int)mw.Enums.SysNtfType.Other: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.SysNtfType.Other, writer); break;
+                    case (int)mw.Enums.SysNtfType.SYS_NTF_TYPE_COMMON: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.SysNtfType.SYS_NTF_TYPE_COMMON, writer); break;
+                    case (int)mw.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN, writer); break;
 #pragma warning restore 1720, 0219
                     // A new SysNtfType member needs its own case here, or writing it raises an
                     // error.
@@ -90,4 +87,3 @@ namespace ixtador
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

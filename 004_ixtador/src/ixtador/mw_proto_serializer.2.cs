@@ -1,5 +1,4 @@
 #pragma warning disable 1591, 0612, 3021
-namespace ixtador {
     public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeModel {
         /// <summary>
         /// Every Read here uses the same pattern. The caller may pass null, or an existing object
@@ -59,7 +58,7 @@ namespace ixtador {
             // error is written even when 0, so the receiver always sees an explicit result code on
             // the wire.
             global::System.Int32 __value0 = (global::System.Int32)instance.error;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             global::System.Int32 __value1 = (global::System.Int32)instance.biaoche_id;
             // -1 marks "no value" and is left off the wire. When the field is absent, Read leaves
@@ -67,13 +66,13 @@ namespace ixtador {
             // out at -1. A negative Int32 is sign-extended to a 10-byte varint, while an id like 5
             // takes 1 byte.
             if (__value1 != -1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value1, dest);
             }
             // Same -1 convention as biaoche_id.
             global::System.Int32 __value2 = (global::System.Int32)instance.curr_yabiao;
             if (__value2 != -1) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value2, dest);
             }
             // A null sub-message writes nothing. On the reading side recordInfo then keeps
@@ -216,7 +215,7 @@ namespace ixtador {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.BiaoCheState), instance.GetType());
             }
             global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             if (instance.roleInfo != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -227,13 +226,13 @@ namespace ixtador {
                 }
             }
             global::System.Int32 __value3 = (global::System.Int32)instance.curr_state;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value3, dest);
             global::System.Int32 __value4 = (global::System.Int32)instance.jiebiao_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value4, dest);
             global::System.Int32 __value5 = (global::System.Int32)instance.lost_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value5, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -328,7 +327,7 @@ namespace ixtador {
             // 0 is left off the wire. A request for id 0 arrives with field 1 absent, and the
             // reader keeps the constructed value.
             if (__value0 != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -371,7 +370,7 @@ namespace ixtador {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_BiaoCheState_Ack), instance.GetType());
             }
             global::System.Int32 __value0 = (global::System.Int32)instance.error;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // biaoche_info is optional. If it is null, the ack carries only error and any
             // extension data.
@@ -475,7 +474,7 @@ namespace ixtador {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_JieBiaoList_Ack), instance.GetType());
             }
             global::System.Int32 __value0 = (global::System.Int32)instance.error;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // The list is repeated, not packed: each element gets its own field-2 header and
             // length prefix. A null list and an empty list both write nothing, so the receiver
@@ -568,7 +567,7 @@ namespace ixtador {
             global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
             // As in the state request, id 0 is omitted on write.
             if (__value0 != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -611,7 +610,7 @@ namespace ixtador {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_JieBiaoStart_Ack), instance.GetType());
             }
             global::System.Int32 __value0 = (global::System.Int32)instance.error;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // version is optional. When it is null no field 2 is written, and the reader leaves
             // the property as constructed.
@@ -627,7 +626,7 @@ namespace ixtador {
             // always write it. An absent field here reads back as whatever the constructor set.
             global::System.Int32 __value3 = (global::System.Int32)instance.biaoche_id;
             if (__value3 != 0) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value3, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -702,7 +701,7 @@ namespace ixtador {
             }
             // Always written, even when 0, so the receiver always gets an explicit id.
             global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -745,7 +744,7 @@ namespace ixtador {
             }
             // biaoche_id is written unconditionally, like the other PVP messages.
             global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // fight_check uses the same repeated, unpacked encoding as biaoche_infos: one field-2
             // header per element, and nothing at all for a null or empty list.
@@ -830,10 +829,9 @@ namespace ixtador {
             }
             // The start notice carries only biaoche_id, always written, plus any extension data.
             global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
 #pragma warning restore 1591, 0612, 3021

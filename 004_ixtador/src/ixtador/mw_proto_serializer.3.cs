@@ -6,7 +6,6 @@ using pb = global::ProtoBuf;
 using pbc = global::ProtoBuf.Meta;
 using pbm = global::ProtoBuf.Meta;
 using scg = global::System.Collections.Generic;
-namespace ixtador {
   public sealed partial class mw_proto_serializer : pb::Meta.TypeModel {
     /// <summary>
     /// Serializes one RedPacketInfo. Only field 1 (id) is written unconditionally; fields 2 to 9
@@ -21,23 +20,23 @@ namespace ixtador {
       var id = value.id;
       // The field header packs (field number << 3) | wire type into one varint, so field 1 as
       // Varint is the single byte 0x08.
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       // Int32 varints take 1 to 5 bytes for non-negative values (300 takes 2), but a negative
       // value such as -1 is sign-extended and always costs 10 bytes.
       pb::ProtoWriter.WriteInt32(id,writer);
       var type = value.type;
       if (type != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(type,writer);
       }
       var uid = value.uid;
       if (uid != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(uid,writer);
       }
       var leader = value.leader;
       if (leader != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(leader,writer);
       }
       var name = value.name;
@@ -49,22 +48,22 @@ namespace ixtador {
       }
       var count = value.count;
       if (count != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(count,writer);
       }
       var val = value.val;
       if (val != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(val,writer);
       }
       var tick = value.tick;
       if (tick != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(tick,writer);
       }
       var guildId = value.guild_id;
       if (guildId != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(guildId,writer);
       }
       // Re-emits unknown fields captured during an earlier Read, after the known ones, so a
@@ -150,16 +149,16 @@ namespace ixtador {
       var actualType = value.GetType();
       if (actualType != typeof(global::ixtador.RedPacketDetailInfo)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RedPacketDetailInfo), actualType);
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(id,writer);
       var type = value.type;
       if (type != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(type,writer);
       }
       var uid = value.uid;
       if (uid != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(uid,writer);
       }
       var name = value.name;
@@ -169,7 +168,7 @@ namespace ixtador {
       }
       var leader = value.leader;
       if (leader != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(leader,writer);
       }
       // A null list and an empty list both write nothing, and both read back the same way.
@@ -248,7 +247,7 @@ namespace ixtador {
       var actualType = value.GetType();
       if (actualType != typeof(global::ixtador.C2S_RedPacketSendReq)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RedPacketSendReq), actualType);
       var type = value.type;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(type,writer);
       pb::ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -275,15 +274,15 @@ namespace ixtador {
       var error = value.error;
       // error and count are written even when 0, while type is omitted when 0. A 0 error is
       // therefore always present on the wire.
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(error,writer);
       var type = value.type;
       if (type != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(type,writer);
       }
       var count = value.count;
-      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(count,writer);
       pb::ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -357,7 +356,7 @@ namespace ixtador {
       if (actualType != typeof(global::ixtador.C2S_RedPacketOpenReq)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RedPacketOpenReq), actualType);
       // The id is always sent, including 0, so the server always receives an explicit id.
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(id,writer);
       pb::ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -383,11 +382,11 @@ namespace ixtador {
       if (actualType != typeof(global::ixtador.S2C_RedPacketOpenAck)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_RedPacketOpenAck), actualType);
       // error is always present; count appears only when non-zero.
       var error = value.error;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(error,writer);
       var count = value.count;
       if (count != default(int)) {
-      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(count,writer);
       }
       var redPacket = value.red_packet;
@@ -459,7 +458,7 @@ namespace ixtador {
       var actualType = value.GetType();
       if (actualType != typeof(global::ixtador.S2C_RedPacketListAck)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_RedPacketListAck), actualType);
       var error = value.error;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(error,writer);
       var redPackets = value.red_packets;
       // Entries are written in enumeration order, one length-delimited field 2 per entry. The
@@ -511,7 +510,7 @@ namespace ixtador {
       if (actualType != typeof(global::ixtador.C2S_RedPacketDetailReq)) pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RedPacketDetailReq), actualType);
       // The requested id is always written, including 0.
       var id = value.id;
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(id,writer);
       pb::ProtoWriter.AppendExtensionData(value,writer);
     }
@@ -538,7 +537,7 @@ namespace ixtador {
       var error = value.error;
       // error is written even when 0. The detail sub-message is written only when non-null, so an
       // error reply can carry just field 1.
-      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint,writer);
+      pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant,writer);
       pb::ProtoWriter.WriteInt32(error,writer);
       var redPacket = value.red_packet;
       if (redPacket != null) {
@@ -552,7 +551,6 @@ namespace ixtador {
       pb::ProtoWriter.AppendExtensionData(value,writer);
     }
   }
-}
 
 #pragma warning restore 1591, 0612, 3021
 #endregion

@@ -5,8 +5,6 @@ using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ixtador
-{
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0079:Remove unnecessary suppression", Justification = "obsolete warning")]
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage("RedundantNameQualifier", "IDE0040:Add accessibility modifiers", Justification = "lots of calls to ReadUInt32 etc")]
     public sealed partial class mw_proto_serializer : TypeModel
@@ -104,19 +102,19 @@ namespace ixtador
             global::System.Int32 val1 = obj.index;
             // Every scalar in this message is written unconditionally, so a value of 0 still costs
             // two bytes (header plus a one-byte varint).
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
             global::System.Int32 val2 = obj.common_val;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
             global::System.Int32 val3 = obj.dialy_val;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val3, writer);
             global::System.Int32 val4 = obj.sign_val;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val4, writer);
             global::System.Int32 val5 = obj.week_val;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val5, writer);
             // A null list and an empty list both produce no field 6, so the receiver cannot tell
             // them apart.
@@ -126,7 +124,7 @@ namespace ixtador
                 global::System.Collections.Generic.List<global::System.Int32> list = obj.week_flag;
                 foreach (global::System.Int32 val in list)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val, writer);
                 }
             
@@ -199,7 +197,7 @@ namespace ixtador
                         if (reader.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 tmplist.Add(reader.ReadInt32());
                             }
@@ -245,7 +243,7 @@ namespace ixtador
             }
 
             global::System.Int32 val = obj.taskID;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val, writer);
             
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -295,10 +293,10 @@ namespace ixtador
             }
 
             global::System.Int32 val1 = obj.error;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
             global::System.Int32 val2 = obj.taskID;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
             
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -361,7 +359,7 @@ namespace ixtador
             // varint would cost ten bytes, while 0 costs one.
             if(val1 != -1)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val1, writer);
             }
             global::ixtador.Role3rdData val2 = obj.roleInfo;
@@ -380,13 +378,13 @@ namespace ixtador
             // therefore never reaches the wire.
             if(val3 != default(global::System.Int32))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val3, writer);
             }
             global::System.Int32 val4 = obj.pt;
             if(val4 != default(global::System.Int32))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val4, writer);
             }
             
@@ -467,16 +465,16 @@ namespace ixtador
             }
 
             global::ixtador.EPVPType val1 = obj.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The enum is mapped to wire numbers explicitly, PVPT_7Day to 0 and PVPT_Arena to 1.
             // Renumbering the C# members does not change the wire, but any value outside these two
             // throws instead of being sent.
             switch(val1)
             {
-                case global::ixtador.EPVPType.PVPT_7Day:
+                case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ixtador.EPVPType.PVPT_Arena:
+                case global::ixtador.EPVPType.E_PVP_TYPE_ALL:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -512,10 +510,10 @@ namespace ixtador
                             switch(tmpval)
                             {
                                 case 0:
-                                    tmpenum = global::ixtador.EPVPType.PVPT_7Day;
+                                    tmpenum = global::ixtador.EPVPType.E_PVP_TYPE_NORMAL;
                                     break;
                                 case 1:
-                                    tmpenum = global::ixtador.EPVPType.PVPT_Arena;
+                                    tmpenum = global::ixtador.EPVPType.E_PVP_TYPE_ALL;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::ixtador.EPVPType), tmpval);
@@ -554,16 +552,16 @@ namespace ixtador
             }
 
             global::System.Int32 val1 = obj.error;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
             global::ixtador.EPVPType val2 = obj.type;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch(val2)
             {
-                case global::ixtador.EPVPType.PVPT_7Day:
+                case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ixtador.EPVPType.PVPT_Arena:
+                case global::ixtador.EPVPType.E_PVP_TYPE_ALL:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -576,7 +574,7 @@ namespace ixtador
             // entirely.
             if(val3 != -1)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val3, writer);
             }
             global::System.Int32 val4 = obj.honor;
@@ -584,7 +582,7 @@ namespace ixtador
             // constructed value.
             if(val4 != -1)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val4, writer);
             }
             // A null or empty target list writes nothing for field 5.
@@ -636,10 +634,10 @@ namespace ixtador
                             switch(tmpval)
                             {
                                 case 0:
-                                    tmpenum = global::ixtador.EPVPType.PVPT_7Day;
+                                    tmpenum = global::ixtador.EPVPType.E_PVP_TYPE_NORMAL;
                                     break;
                                 case 1:
-                                    tmpenum = global::ixtador.EPVPType.PVPT_Arena;
+                                    tmpenum = global::ixtador.EPVPType.E_PVP_TYPE_ALL;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::ixtador.EPVPType), tmpval);
@@ -757,13 +755,13 @@ namespace ixtador
             }
 
             global::ixtador.EPVPType val1 = obj.type;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch(val1)
             {
-                case global::ixtador.EPVPType.PVPT_7Day:
+                case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ixtador.EPVPType.PVPT_Arena:
+                case global::ixtador.EPVPType.E_PVP_TYPE_ALL:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -773,18 +771,18 @@ namespace ixtador
 
             global::System.Int32 val2 = obj.idx;
             // idx is always written here, including 0 and -1, unlike idx in PVPTarget.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
             global::ixtador.EPVPStartOptType val3 = obj.opt;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // EPVPStartOptType uses its own explicit mapping, PVPST_Technique to 0 and
             // PVPST_Temp_Formation to 1. Unmapped values throw before anything further is written.
             switch(val3)
             {
-                case global::ixtador.EPVPStartOptType.PVPST_Technique:
+                case global::ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::ixtador.EPVPStartOptType.PVPST_Temp_Formation:
+                case global::ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_REFRESH_CD:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
@@ -830,10 +828,10 @@ namespace ixtador
                             switch(tmpval)
                             {
                                 case 0:
-                                    tmpenum = global::ixtador.EPVPType.PVPT_7Day;
+                                    tmpenum = global::ixtador.EPVPType.E_PVP_TYPE_NORMAL;
                                     break;
                                 case 1:
-                                    tmpenum = global::ixtador.EPVPType.PVPT_Arena;
+                                    tmpenum = global::ixtador.EPVPType.E_PVP_TYPE_ALL;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::ixtador.EPVPType), tmpval);
@@ -863,10 +861,10 @@ namespace ixtador
                             switch(tmpval)
                             {
                                 case 0:
-                                    tmpenum = global::ixtador.EPVPStartOptType.PVPST_Technique;
+                                    tmpenum = global::ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR;
                                     break;
                                 case 1:
-                                    tmpenum = global::ixtador.EPVPStartOptType.PVPST_Temp_Formation;
+                                    tmpenum = global::ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_REFRESH_CD;
                                     break;
                                 default:
                                     reader.ThrowEnumException(typeof(global::ixtador.EPVPStartOptType), tmpval);
@@ -913,5 +911,4 @@ namespace ixtador
             return obj;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

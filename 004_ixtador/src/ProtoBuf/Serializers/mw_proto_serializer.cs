@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021
-namespace ProtoBuf.Serializers
-{
     using global::System;
     using global::System.Collections.Generic;
     using global::ProtoBuf;
@@ -25,7 +23,7 @@ namespace ProtoBuf.Serializers
             // (1 << 3) | 0 = 8, then 300 split into 7-bit groups, low group first.
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Negative values are sign-extended to 64 bits before varint encoding, so -1 takes
                 // ten bytes after the header.
                 ProtoWriter.WriteInt32(val, dest);
@@ -35,12 +33,12 @@ namespace ProtoBuf.Serializers
             val = obj.gift;
             // gift is written even when zero, unlike the other fields here. A zero gift therefore
             // appears explicitly on the wire, though reading gives the same value either way.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             val = obj.sor_uid;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -48,7 +46,7 @@ namespace ProtoBuf.Serializers
             val = obj.tar_uid;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -56,7 +54,7 @@ namespace ProtoBuf.Serializers
             val = obj.allot_tick;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -133,7 +131,7 @@ namespace ProtoBuf.Serializers
             val = obj.war_type;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -305,7 +303,7 @@ namespace ProtoBuf.Serializers
             val = obj.level;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -346,7 +344,7 @@ namespace ProtoBuf.Serializers
             string s = default(global::System.String);
             val = obj.pic;
             // pic is always written, zero included, as are role_version and msg_version below.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             s = obj.notice;
             if (s != null)
@@ -371,15 +369,15 @@ namespace ProtoBuf.Serializers
                     int elem = default(global::System.Int32);
                     elem = en.Current;
                     int v = elem;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(v, dest);                    
                 }
             }
             val = obj.role_version;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             val = obj.msg_version;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             List<global::ixtador.GuildMsg> msgInfos = obj.msgInfos;
             if (msgInfos != null)
@@ -433,7 +431,7 @@ namespace ProtoBuf.Serializers
             // Only true is written; false is left as the absent default.
             if (default(global::System.Boolean) != val0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val0, dest);
             }
             else {
@@ -441,7 +439,7 @@ namespace ProtoBuf.Serializers
             val = obj.team_level_req;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -449,7 +447,7 @@ namespace ProtoBuf.Serializers
             val = obj.qq_number;
             if (default(global::System.Int32) != val)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             else {
@@ -521,7 +519,7 @@ namespace ProtoBuf.Serializers
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // HasSubValue turns false at the end of the packed block, so this loop
                             // consumes exactly the block's length and no more.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 manager.Add(source.ReadInt32());
                             }
@@ -659,7 +657,7 @@ namespace ProtoBuf.Serializers
             val = obj.id;
             // id, leader and create_time are always written, even as zero. name and the nested
             // messages are written only when not null.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             s = obj.name;
             if (s != null)
@@ -672,7 +670,7 @@ namespace ProtoBuf.Serializers
             else {
             }
             val = obj.leader;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             global::ixtador.Role3rdData leaderInfo = obj.leaderInfo;
             if (leaderInfo != null)
@@ -685,7 +683,7 @@ namespace ProtoBuf.Serializers
             else {
             }
             val = obj.create_time;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val, dest);
             global::ixtador.GuildEconomic economic_info = obj.economic_info;
             if (economic_info != null)
@@ -805,6 +803,5 @@ namespace ProtoBuf.Serializers
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021
