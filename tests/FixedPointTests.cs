@@ -1,13 +1,12 @@
 using System.IO;
 using ixtador;
-using ProtoBuf.Meta;
 using Xunit;
 
 public class FixedPointTests
 {
     static T RoundTrip<T>(T value)
     {
-        var model = TypeModel.Create();
+        var model = new mw_serializer0();
         using (var stream = new MemoryStream())
         {
             model.Serialize(stream, value);

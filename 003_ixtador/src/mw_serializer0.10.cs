@@ -45,7 +45,7 @@ static void Write(ixtador.GiftConfig obj, ProtoBuf.ProtoWriter writer)
     // 9 + 3n and count at 10 + 3n. Slot 2 is therefore 14, 15 and 16, and slot 4 is 20, 21 and 22.
     ixtador.Enums.RewardType rewardIdx0 = obj.reward_idx_0; //global::mw.GiftConfig
     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-    // The wire numbers are the position of each member in this list, from NotSet = 0 to Tool = 10,
+    // The wire numbers are the position of each member in this list, from RWD_TYPE_ECONOMIC = 0 to RWD_TYPE_MOUNT_CL = 10,
     // not the enum's own numeric values. The five reader switches map them back in the same order.
     // Reordering, inserting or removing a case here without the same change in the reader alters
     // the meaning of stored records. A member added on both sides as 11 leaves existing data

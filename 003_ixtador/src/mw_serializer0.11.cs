@@ -32,8 +32,8 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         {
             global::ixtador.Enums.GroupInsType tmp = typed_val.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            // Each enum member is mapped to a fixed wire number instead of being cast, so GIT_TIME
-            // is always 0 and GIT_NUM always 1 on the wire, whatever their numeric values in the
+            // Each enum member is mapped to a fixed wire number instead of being cast, so GROUP_INS_TYPE_WUXING
+            // is always 0 and GROUP_INS_TYPE_SOULEX always 1 on the wire, whatever their numeric values in the
             // enum. A new member needs a case here and in Read, or writing it throws.
             switch (tmp)
             {

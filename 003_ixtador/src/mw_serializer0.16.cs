@@ -24,7 +24,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
         ixtador.Enums.ItemType type2 = obj.type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        // The range check treats every value from Total through BgPic as valid. It relies on those
+        // The range check treats every value from ITEM_TYPE_COMMON through ITEM_TYPE_MOUNT_EXP as valid. It relies on those
         // two being the lowest and highest members. Read accepts only wire values 0 through 15 for
         // this field, so a new ItemType member must be added both here and to Read's switch.
         // Otherwise a value that writes successfully will fail to read back.
@@ -155,7 +155,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         }
         ixtador.Enums.CommonShopType skipShop = obj.skip_shop;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
-        // Same rule as for type: any value from Total through admin_gift is accepted. Read only
+        // Same rule as for type: any value from COMMON_SHOP_TYPE_YUANBAO through COMMON_SHOP_TYPE_LEVEL_SHOP is accepted. Read only
         // maps wire values 0 through 18, so a new CommonShopType member has to be added to both
         // places.
         if (skipShop >= ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO && skipShop <= ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP)
@@ -619,7 +619,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     ixtador.ItemConfig itemConfig5 = obj;
                     int num3 = source.ReadInt32();
                     ixtador.Enums.CommonShopType commonShopType;
-                    // Wire values 0 through 18 are mapped, matching the Total through admin_gift
+                    // Wire values 0 through 18 are mapped, matching the COMMON_SHOP_TYPE_YUANBAO through COMMON_SHOP_TYPE_LEVEL_SHOP
                     // range that Write accepts. Any other value throws below.
                     switch (num3)
                     {

@@ -75,84 +75,84 @@ public sealed partial class mw_serializer0 : TypeModel
 	{
 		if(obj.GetType() != typeof(global::ixtador.MathConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.MathConfig), obj.GetType());
 		var tmp2 = obj.id;
-		// Int32 goes out as a plain varint, not zigzag. 300 takes 2 bytes, but any negative value,
-		// such as -1, takes 10 bytes.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		// Int32 goes out zigzag-encoded, as the contract's DataFormat.ZigZag says. 300 takes 2
+		// bytes, and a small negative value, such as -1, takes 1 byte.
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp2, writer);
 		var tmp3 = obj.Fightscores;
-		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp3, writer);
 		var tmp4 = obj.hp_val;
-		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp4, writer);
 		var tmp5 = obj.phyatt_val;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp5, writer);
 		var tmp6 = obj.magatt_val;
-		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp6, writer);
 		var tmp7 = obj.phydef_val;
-		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp7, writer);
 		var tmp8 = obj.magdef_val;
-		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp8, writer);
 		var tmp9 = obj.hp_per;
-		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp9, writer);
 		var tmp10 = obj.phyatt_per;
-		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp10, writer);
 		var tmp11 = obj.magatt_per;
-		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp11, writer);
 		var tmp12 = obj.phydef_per;
-		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp12, writer);
 		var tmp13 = obj.magdef_per;
-		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp13, writer);
 		var tmp14 = obj.crit;
-		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp14, writer);
 		var tmp15 = obj.un_crit;
-		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp15, writer);
 		var tmp16 = obj.crithurt;
-		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp16, writer);
 		var tmp17 = obj.block;
-		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp17, writer);
 		var tmp18 = obj.un_block;
-		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp18, writer);
 		var tmp19 = obj.blockhurt;
-		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(18, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp19, writer);
 		var tmp20 = obj.doge;
-		ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(19, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp20, writer);
 		var tmp21 = obj.hit;
-		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp21, writer);
 		var tmp22 = obj.att_speed;
-		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp22, writer);
 		var tmp23 = obj.move_speed;
-		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(22, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp23, writer);
 		var tmp24 = obj.wu;
-		ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(23, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp24, writer);
 		var tmp25 = obj.tian;
-		ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(24, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp25, writer);
 		var tmp26 = obj.di;
-		ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(25, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp26, writer);
 		var tmp27 = obj.ren;
-		ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(26, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp27, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -171,106 +171,132 @@ public sealed partial class mw_serializer0 : TypeModel
 				{
 					case 1:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.id = reader.ReadInt32();
 						break;
 					case 2:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.Fightscores = reader.ReadInt32();
 						break;
 					case 3:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.hp_val = reader.ReadInt32();
 						break;
 					case 4:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.phyatt_val = reader.ReadInt32();
 						break;
 					case 5:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.magatt_val = reader.ReadInt32();
 						break;
 					case 6:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.phydef_val = reader.ReadInt32();
 						break;
 					case 7:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.magdef_val = reader.ReadInt32();
 						break;
 					case 8:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.hp_per = reader.ReadInt32();
 						break;
 					case 9:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.phyatt_per = reader.ReadInt32();
 						break;
 					case 10:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.magatt_per = reader.ReadInt32();
 						break;
 					case 11:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.phydef_per = reader.ReadInt32();
 						break;
 					case 12:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.magdef_per = reader.ReadInt32();
 						break;
 					case 13:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.crit = reader.ReadInt32();
 						break;
 					case 14:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.un_crit = reader.ReadInt32();
 						break;
 					case 15:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.crithurt = reader.ReadInt32();
 						break;
 					case 16:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.block = reader.ReadInt32();
 						break;
 					case 17:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.un_block = reader.ReadInt32();
 						break;
 					case 18:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.blockhurt = reader.ReadInt32();
 						break;
 					case 19:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.doge = reader.ReadInt32();
 						break;
 					case 20:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.hit = reader.ReadInt32();
 						break;
 					case 21:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.att_speed = reader.ReadInt32();
 						break;
 					case 22:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.move_speed = reader.ReadInt32();
 						break;
 					case 23:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.wu = reader.ReadInt32();
 						break;
 					case 24:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.tian = reader.ReadInt32();
 						break;
 					case 25:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.di = reader.ReadInt32();
 						break;
 					case 26:
 						if(obj == null) { obj = new global::ixtador.MathConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.ren = reader.ReadInt32();
 						break;
 					default:
@@ -295,7 +321,7 @@ public sealed partial class mw_serializer0 : TypeModel
 	{
 		if(obj.GetType() != typeof(global::ixtador.ModelConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.ModelConfig), obj.GetType());
 		var tmp28 = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp28, writer);
 		var tmp29 = obj.prefabPath;
 		// Null strings are omitted entirely. An empty string is still written, as a zero-length
@@ -312,10 +338,10 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(tmp30, writer);
 		}
 		var tmp31 = obj.icon;
-		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp31, writer);
 		var tmp32 = obj.minDistToTarget;
-		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp32, writer);
 		var tmp33 = obj.scale;
 		// A null scale writes nothing, so a reader keeps its own scale value for that record.
@@ -348,46 +374,46 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(tmp36, writer);
 		}
 		var tmp37 = obj.effect1;
-		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp37, writer);
 		var tmp38 = obj.effect2;
-		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp38, writer);
 		var tmp39 = obj.effect3;
-		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp39, writer);
 		var tmp40 = obj.effect4;
-		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp40, writer);
 		var tmp41 = obj.effect5;
-		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp41, writer);
 		var tmp42 = obj.effect6;
-		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp42, writer);
 		var tmp43 = obj.effect7;
-		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp43, writer);
 		var tmp44 = obj.effect8;
-		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(17, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp44, writer);
 		var tmp45 = obj.effect9;
-		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(18, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp45, writer);
 		var tmp46 = obj.effect10;
-		ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(19, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp46, writer);
 		var tmp47 = obj.effect11;
-		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp47, writer);
 		var tmp48 = obj.effect12;
-		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp48, writer);
 		var tmp49 = obj.effect13;
-		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(22, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp49, writer);
 		var tmp50 = obj.effect14;
-		ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(23, WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(tmp50, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -406,6 +432,7 @@ public sealed partial class mw_serializer0 : TypeModel
 				{
 					case 1:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.id = reader.ReadInt32();
 						break;
 					case 2:
@@ -422,10 +449,12 @@ public sealed partial class mw_serializer0 : TypeModel
 						break;
 					case 4:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.icon = reader.ReadInt32();
 						break;
 					case 5:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.minDistToTarget = reader.ReadInt32();
 						break;
 					case 6:
@@ -464,58 +493,72 @@ public sealed partial class mw_serializer0 : TypeModel
 						break;
 					case 10:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect1 = reader.ReadInt32();
 						break;
 					case 11:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect2 = reader.ReadInt32();
 						break;
 					case 12:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect3 = reader.ReadInt32();
 						break;
 					case 13:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect4 = reader.ReadInt32();
 						break;
 					case 14:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect5 = reader.ReadInt32();
 						break;
 					case 15:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect6 = reader.ReadInt32();
 						break;
 					case 16:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect7 = reader.ReadInt32();
 						break;
 					case 17:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect8 = reader.ReadInt32();
 						break;
 					case 18:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect9 = reader.ReadInt32();
 						break;
 					case 19:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect10 = reader.ReadInt32();
 						break;
 					case 20:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect11 = reader.ReadInt32();
 						break;
 					case 21:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect12 = reader.ReadInt32();
 						break;
 					case 22:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect13 = reader.ReadInt32();
 						break;
 					case 23:
 						if(obj == null) { obj = new global::ixtador.ModelConfig(); ProtoReader.NoteObject(obj, reader); }
+						reader.Hint(WireType.SignedVariant);
 						obj.effect14 = reader.ReadInt32();
 						break;
 					default:

@@ -19,13 +19,13 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(MonoPolyConfig), obj.GetType());
 		}
 		// Integer fields are always written, even when zero, so every record carries fields 1 to
-		// 3. The varint header for field 1 is the single byte 8 (1 << 3 | 0), and a negative int32
-		// value takes ten bytes.
+		// 3. The varint header for field 1 is the single byte 8 (1 << 3 | 0), and the ints are
+		// zigzag-encoded, so a small negative value takes one byte.
 		int value = obj.id;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		int value2 = obj.level;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		global::ixtador.Enums.MonopolyType monopolytype = obj.monopolytype;
 		// The header for field 3 goes out before the value is checked, so an unlisted enum value
@@ -110,6 +110,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonoPolyConfig monoPolyConfig2 = obj = new MonoPolyConfig();
 					ProtoReader.NoteObject(monoPolyConfig2, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.id = reader.ReadInt32();
 				break;
 			}
@@ -120,6 +121,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonoPolyConfig monoPolyConfig3 = obj = new MonoPolyConfig();
 					ProtoReader.NoteObject(monoPolyConfig3, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.level = reader.ReadInt32();
 				break;
 			}
@@ -209,28 +211,28 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(MonsterConfig), obj.GetType());
 		}
 		int value = obj.id;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		int value2 = obj.name;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		int value3 = obj.deadFX;
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value3, writer);
 		int value4 = obj.level;
-		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value4, writer);
 		int value5 = obj.modelID;
-		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value5, writer);
 		int value6 = obj.type;
-		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value6, writer);
 		int value7 = obj.quality;
-		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value7, writer);
 		int value8 = obj.HeroColor;
-		ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value8, writer);
 		string aiConfig = obj.aiConfig;
 		// A null aiConfig omits field 9, and Read then keeps whatever aiConfig the target already
@@ -241,61 +243,61 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(aiConfig, writer);
 		}
 		int value9 = obj.specialAttackProb;
-		ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value9, writer);
 		int value10 = obj.free_Time;
-		ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value10, writer);
 		int value11 = obj.sight_Dis;
-		ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value11, writer);
 		int value12 = obj.element;
-		ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value12, writer);
 		int value13 = obj.move_speed;
-		ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value13, writer);
 		int value14 = obj.Bossbarcount;
-		ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value14, writer);
 		int value15 = obj.fightInfo;
-		ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value15, writer);
 		int value16 = obj.skill_energy_max;
-		ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value16, writer);
 		int value17 = obj.skill_energy_base;
-		ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value17, writer);
 		int value18 = obj.hatred;
-		ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value18, writer);
 		int value19 = obj.batiValue;
-		ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value19, writer);
 		int value20 = obj.batiReduce;
-		ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value20, writer);
 		int value21 = obj.batiRecoverValue;
-		ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value21, writer);
 		int value22 = obj.batiRecoverTime;
-		ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value22, writer);
 		int value23 = obj.batiResetTime;
-		ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value23, writer);
 		int value24 = obj.batiBuffID;
-		ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value24, writer);
 		int value25 = obj.reward;
-		ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value25, writer);
 		int value26 = obj.money_dmg;
-		ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value26, writer);
 		int value27 = obj.money_death;
-		ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value27, writer);
 		// Retained unknown fields go last, after field 28.
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -328,6 +330,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig2 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig2, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.id = reader.ReadInt32();
 				break;
 			}
@@ -338,6 +341,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig3 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig3, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.name = reader.ReadInt32();
 				break;
 			}
@@ -348,6 +352,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig4 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig4, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.deadFX = reader.ReadInt32();
 				break;
 			}
@@ -358,6 +363,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig5 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig5, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.level = reader.ReadInt32();
 				break;
 			}
@@ -368,6 +374,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig6 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig6, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.modelID = reader.ReadInt32();
 				break;
 			}
@@ -378,6 +385,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig7 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig7, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.type = reader.ReadInt32();
 				break;
 			}
@@ -388,6 +396,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig8 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig8, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.quality = reader.ReadInt32();
 				break;
 			}
@@ -398,6 +407,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig9 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig9, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.HeroColor = reader.ReadInt32();
 				break;
 			}
@@ -424,6 +434,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig12 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig12, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.specialAttackProb = reader.ReadInt32();
 				break;
 			}
@@ -434,6 +445,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig13 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig13, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.free_Time = reader.ReadInt32();
 				break;
 			}
@@ -444,6 +456,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig14 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig14, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.sight_Dis = reader.ReadInt32();
 				break;
 			}
@@ -454,6 +467,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig15 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig15, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.element = reader.ReadInt32();
 				break;
 			}
@@ -464,6 +478,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig16 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig16, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.move_speed = reader.ReadInt32();
 				break;
 			}
@@ -474,6 +489,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig17 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig17, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.Bossbarcount = reader.ReadInt32();
 				break;
 			}
@@ -484,6 +500,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig18 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig18, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.fightInfo = reader.ReadInt32();
 				break;
 			}
@@ -494,6 +511,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig19 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig19, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.skill_energy_max = reader.ReadInt32();
 				break;
 			}
@@ -504,6 +522,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig20 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig20, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.skill_energy_base = reader.ReadInt32();
 				break;
 			}
@@ -514,6 +533,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig21 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig21, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.hatred = reader.ReadInt32();
 				break;
 			}
@@ -524,6 +544,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig22 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig22, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.batiValue = reader.ReadInt32();
 				break;
 			}
@@ -534,6 +555,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig23 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig23, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.batiReduce = reader.ReadInt32();
 				break;
 			}
@@ -544,6 +566,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig24 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig24, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.batiRecoverValue = reader.ReadInt32();
 				break;
 			}
@@ -554,6 +577,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig25 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig25, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.batiRecoverTime = reader.ReadInt32();
 				break;
 			}
@@ -564,6 +588,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig26 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig26, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.batiResetTime = reader.ReadInt32();
 				break;
 			}
@@ -574,6 +599,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig27 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig27, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.batiBuffID = reader.ReadInt32();
 				break;
 			}
@@ -584,6 +610,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig28 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig28, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.reward = reader.ReadInt32();
 				break;
 			}
@@ -594,6 +621,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig29 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig29, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.money_dmg = reader.ReadInt32();
 				break;
 			}
@@ -604,6 +632,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonsterConfig monsterConfig30 = obj = new MonsterConfig();
 					ProtoReader.NoteObject(monsterConfig30, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.money_death = reader.ReadInt32();
 				break;
 			}
@@ -630,31 +659,31 @@ public sealed partial class mw_serializer0 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(MountConfig), obj.GetType());
 		}
 		int value = obj.id;
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		int value2 = obj.star;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		int value3 = obj.star_limit;
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value3, writer);
 		int value4 = obj.name;
-		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value4, writer);
 		int value5 = obj.math;
-		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value5, writer);
 		int value6 = obj.math1;
-		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value6, writer);
 		int value7 = obj.math2;
-		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value7, writer);
 		int value8 = obj.chip_count;
-		ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value8, writer);
 		int value9 = obj.modelID;
-		ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value9, writer);
 		string icon = obj.Icon;
 		if (icon != null)
@@ -663,19 +692,19 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(icon, writer);
 		}
 		int value10 = obj.PosYShop;
-		ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value10, writer);
 		int value11 = obj.ScaleShop;
-		ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value11, writer);
 		int value12 = obj.PosYShow;
-		ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value12, writer);
 		int value13 = obj.ScaleShow;
-		ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value13, writer);
 		int value14 = obj.Quality;
-		ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value14, writer);
 		string rate = obj.Rate;
 		// The header for field 16 is 130 (16 << 3 | 2), which needs two varint bytes.
@@ -685,10 +714,10 @@ public sealed partial class mw_serializer0 : TypeModel
 			ProtoWriter.WriteString(rate, writer);
 		}
 		int value15 = obj.desc;
-		ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value15, writer);
 		int value16 = obj.FX;
-		ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+		ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value16, writer);
 		// Retained unknown fields go last, after field 18.
 		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -721,6 +750,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig2 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig2, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.id = reader.ReadInt32();
 				break;
 			}
@@ -731,6 +761,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig3 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig3, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.star = reader.ReadInt32();
 				break;
 			}
@@ -741,6 +772,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig4 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig4, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.star_limit = reader.ReadInt32();
 				break;
 			}
@@ -751,6 +783,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig5 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig5, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.name = reader.ReadInt32();
 				break;
 			}
@@ -761,6 +794,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig6 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig6, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.math = reader.ReadInt32();
 				break;
 			}
@@ -771,6 +805,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig7 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig7, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.math1 = reader.ReadInt32();
 				break;
 			}
@@ -781,6 +816,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig8 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig8, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.math2 = reader.ReadInt32();
 				break;
 			}
@@ -791,6 +827,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig9 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig9, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.chip_count = reader.ReadInt32();
 				break;
 			}
@@ -801,6 +838,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig10 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig10, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.modelID = reader.ReadInt32();
 				break;
 			}
@@ -827,6 +865,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig13 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig13, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.PosYShop = reader.ReadInt32();
 				break;
 			}
@@ -837,6 +876,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig14 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig14, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.ScaleShop = reader.ReadInt32();
 				break;
 			}
@@ -847,6 +887,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig15 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig15, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.PosYShow = reader.ReadInt32();
 				break;
 			}
@@ -857,6 +898,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig16 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig16, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.ScaleShow = reader.ReadInt32();
 				break;
 			}
@@ -867,6 +909,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig17 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig17, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.Quality = reader.ReadInt32();
 				break;
 			}
@@ -893,6 +936,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig20 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig20, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.desc = reader.ReadInt32();
 				break;
 			}
@@ -903,6 +947,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MountConfig mountConfig21 = obj = new MountConfig();
 					ProtoReader.NoteObject(mountConfig21, reader);
 				}
+				reader.Hint(WireType.SignedVariant);
 				obj.FX = reader.ReadInt32();
 				break;
 			}

@@ -17,8 +17,8 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The wire number comes from this table, not from the enum's own numeric value.
             // Reordering enum members leaves the output unchanged, but reordering or inserting
-            // cases here shifts the numbers a reader sees. ST_7 is written as 5 because there is
-            // no ST_6 case, and a reader must use the same table to get ST_7 back.
+            // cases here shifts the numbers a reader sees. RAND_SHOP_TYPE_DISCOUNT is written as 5, its
+            // declared number, and a reader must use the same table to get it back.
             switch(tmp) {
                 case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
                 case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
@@ -47,7 +47,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
         {
-            // RT_none through RT_show_item become 0 through 10. This table is repeated for each of
+            // RWD_TYPE_ECONOMIC through RWD_TYPE_MOUNT_CL become 0 through 10. This table is repeated for each of
             // the six slots. A change to RewardType must be made in all six switches, or the slots
             // will encode the same reward differently.
             global::ixtador.Enums.RewardType tmp = obj.reward_1_idx;

@@ -70,8 +70,8 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         }
     }
     /// <summary>
-    /// PetType is read under the same rule as the other overloads: the int must equal EGG, PET or
-    /// HORSE, or the read throws. A peer must therefore number these three members exactly as this
+    /// PetType is read under the same rule as the other overloads: the int must equal Pet_TYPE_PUTONG, Pet_TYPE_YOUXIU or
+    /// Pet_TYPE_SHENSHOU, or the read throws. A peer must therefore number these three members exactly as this
     /// side does.
     /// </summary>
     private static ixtador.Enums.PetType Read(ixtador.Enums.PetType x, ProtoBuf.ProtoReader source)
@@ -136,7 +136,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         return result;
     }
     /// <summary>
-    /// With only two members, any SysNtfType value other than ANNOUNCEMENT or OVERLAP throws on
+    /// With only two members, any SysNtfType value other than SYS_NTF_TYPE_COMMON or SYS_NTF_TYPE_LOGIN throws on
     /// write, including the enum's zero value if it is not one of them.
     /// </summary>
     private static void Write(ixtador.Enums.SysNtfType value, ProtoBuf.ProtoWriter dest)
@@ -206,7 +206,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         return result;
     }
     /// <summary>
-    /// TaskConditionType accepts exactly CATCH_PET, BUY_PROP and USE_PROP, and every other value
+    /// TaskConditionType accepts exactly TASK_CONDITION_STAGE, TASK_CONDITION_MONSTER and TASK_CONDITION_ITEM, and every other value
     /// throws.
     /// </summary>
     private static void Write(ixtador.Enums.TaskConditionType value, ProtoBuf.ProtoWriter dest)
@@ -272,7 +272,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         return result;
     }
     /// <summary>
-    /// All nineteen CommonShopType members, including SYS_NTF_LINK_1 through SYS_NTF_LINK_5, are
+    /// All nineteen CommonShopType members, including COMMON_SHOP_TYPE_CHALLENGE through COMMON_SHOP_TYPE_LEVEL_SHOP, are
     /// distinct cases. Those five must carry different numbers, or the switch would not compile.
     /// </summary>
     private static void Write(ixtador.Enums.CommonShopType value, ProtoBuf.ProtoWriter dest)
@@ -366,8 +366,8 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         return result;
     }
     /// <summary>
-    /// The MonopolyType members use mixed-case names, but they are handled exactly like the
-    /// upper-case enums: each is written as its own number.
+    /// The MonopolyType numbers skip 6 to 10, but the members are handled exactly like the
+    /// other enums: each is written as its own number.
     /// </summary>
     private static void Write(ixtador.Enums.MonopolyType value, ProtoBuf.ProtoWriter dest)
     {
@@ -386,7 +386,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         }
     }
     /// <summary>
-    /// Taken and Robbed are accepted alongside the six event members. All eight need distinct
+    /// MONOPOLYTYPE_RETURN (11) and MONOPOLYTYPE_STEP (12) are accepted alongside members 0 to 5. All eight need distinct
     /// numbers for these case labels to compile.
     /// </summary>
     private static ixtador.Enums.MonopolyType Read(ixtador.Enums.MonopolyType x, ProtoBuf.ProtoReader source)
@@ -416,7 +416,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(value)
         {
-            // The NS_, NT_ and NST_ groups share no special encoding; each member is a separate
+            // The EffectType_ members share no special encoding; each member is a separate
             // case with its own number.
             case ixtador.Enums.EffectType.EffectType_Invalid: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_Invalid, dest); break;
             case ixtador.Enums.EffectType.EffectType_Wait: ProtoBuf.ProtoWriter.WriteInt32((int)ixtador.Enums.EffectType.EffectType_Wait, dest); break;

@@ -53,8 +53,8 @@ default: source.ThrowEnumException(typeof(global::ixtador.Enums.EffectType), tmp
 return value;
 }
 /// <summary>
-/// Writes the enum's own numeric value, but the PkgFlag reader accepts only 0 and 1. So AndroidFlag
-/// must stay 0 and IpaFlag must stay 1, or a written flag will not read back. Any value besides
+/// Writes the enum's own numeric value, but the PkgFlag reader accepts only 0 and 1. So PKG_COMPRESS
+/// must stay 0 and PKG_CRYPTO must stay 1, or a written flag will not read back. Any value besides
 /// these two members throws.
 /// </summary>
 private static void Write(global::ixtador.PkgFlag value, ProtoWriter dest)
@@ -241,7 +241,7 @@ if((message.GetType()) != (typeof(global::ixtador.SignConfig)))
 TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.SignConfig), message.GetType());
 }
 // The writer sends the enum's numeric value, while the reader maps wire numbers 1 to 5 back to
-// members. STDaily through STChoice must therefore keep the numbers 1 to 5 in this order. Wire
+// members. SIGN_TYPE_COMMON through SIGN_TYPE_REWARD must therefore keep the numbers 1 to 5 in this order. Wire
 // value 0 is rejected on read.
 global::ixtador.Enums.SignType tmp58 = message.type;
 // write tag

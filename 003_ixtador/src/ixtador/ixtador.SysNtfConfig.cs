@@ -27,8 +27,8 @@ using ixtador;
             {
                 // obj.type
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                // The field 2 header is already written at this point. A type other than Self or
-                // Other raises the error with that header left in the output and no value after
+                // The field 2 header is already written at this point. A type other than SYS_NTF_TYPE_COMMON or
+                // SYS_NTF_TYPE_LOGIN raises the error with that header left in the output and no value after
                 // it.
                 switch ((int)(obj.type))
                 {

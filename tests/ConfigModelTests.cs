@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ixtador;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Xunit;
+
+/// <summary>
+/// mw_serializer0 (J3) against protobuf-net's runtime model built from the contract attributes.
+/// </summary>
+public class ConfigModelTests
+{
+    static readonly mw_serializer0 Model = new mw_serializer0();
+    static readonly TypeModel Runtime = TypeModel.Create();
+
+    static Type[] KnownTypes() => (Type[])typeof(mw_serializer0)
+        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Model);
+
+    static IEnumerable<Type> Rows() => KnownTypes().Where(ContractFiller.IsContract);
+
+    /// <summary>Runs check on each item and reports every failure at once.</summary>
+    static void ForEach<T>(IEnumerable<T> items, Action<T> check)
+    {
+        var failures = new List<string>();
+        foreach (T item in items)
+        {
+            try { check(item); }
+            catch (Exception e) { failures.Add($"{item}: {e.GetType().Name}: {e.Message}"); }
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+
+    /// <summary>A varint field, as a writer would put it on the wire.</summary>
+    static byte[] Field(int field, long value)
+    {
+        var bytes = new List<byte>();
+        foreach (ulong v in new[] { (ulong)(field << 3), (ulong)value })
+        {
+            ulong rest = v;
+            for (; rest >= 0x80; rest >>= 7) bytes.Add((byte)(rest | 0x80));
+            bytes.Add((byte)rest);
+        }
+        return bytes.ToArray();
+    }
+
+    [Fact]
+    public void EveryRowTypeRoundTripsWithTheRuntimeModel()
+    {
+        Assert.Equal(99, KnownTypes().Length);
+        Assert.Equal(KnownTypes().Length, KnownTypes().Distinct().Count());
+        ForEach(Rows(), type =>
+        {
+            foreach (object row in new[] { ContractFiller.Fill(type), Negated(ContractFiller.Fill(type)) })
+            {
+                byte[] precompiled = ContractFiller.Write(Model, row);
+                byte[] runtime = ContractFiller.Write(Runtime, row);
+                ContractFiller.AssertEqualValues(row, ContractFiller.Read(Runtime, precompiled, type));
+                ContractFiller.AssertEqualValues(row, ContractFiller.Read(Model, runtime, type));
+                Assert.Equal(runtime, precompiled);
+            }
+        });
+    }
+
+    /// <summary>The same row with every int member negative, as the wire formats differ there.</summary>
+    static object Negated(object row)
+    {
+        foreach (PropertyInfo member in ContractFiller.Members(row.GetType()))
+        {
+            object value = member.GetValue(row);
+            if (value is int number) member.SetValue(row, -number);
+            else if (value != null && ContractFiller.IsContract(member.PropertyType)) Negated(value);
+        }
+        return row;
+    }
+
+    static IEnumerable<(Type row, PropertyInfo member)> EnumMembers() =>
+        Rows().SelectMany(t => ContractFiller.Members(t).Where(m => m.PropertyType.IsEnum).Select(m => (t, m)));
+
+    static IEnumerable<int> Undeclared(Type enumType)
+    {
+        int[] declared = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).ToArray();
+        return Enumerable.Range(-1, declared.Max() + 3).Where(n => !declared.Contains(n));
+    }
+
+    [Fact]
+    public void EnumFieldsCarryExactlyTheDeclaredMembers()
+    {
+        Assert.NotEmpty(EnumMembers());
+        ForEach(EnumMembers(), field =>
+        {
+            Type enumType = field.member.PropertyType;
+            int tag = field.member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
+            foreach (object declared in Enum.GetValues(enumType))
+            {
+                object row = ContractFiller.Fill(field.row);
+                field.member.SetValue(row, declared);
+                ContractFiller.AssertEqualValues(row, ContractFiller.Read(Runtime, ContractFiller.Write(Model, row), field.row));
+                ContractFiller.AssertEqualValues(row, ContractFiller.Read(Model, ContractFiller.Write(Runtime, row), field.row));
+            }
+            foreach (int number in Undeclared(enumType))
+            {
+                object row = ContractFiller.Fill(field.row);
+                field.member.SetValue(row, Enum.ToObject(enumType, number));
+                Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, row));
+                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(tag, number), field.row));
+            }
+        });
+    }
+
+    [Fact]
+    public void RegisteredEnumsCarryExactlyTheDeclaredMembers()
+    {
+        Type[] enums = KnownTypes().Where(t => t.IsEnum).ToArray();
+        Assert.Equal(18, enums.Length);
+        ForEach(enums, type =>
+        {
+            foreach (object declared in Enum.GetValues(type))
+            {
+                byte[] bytes = ContractFiller.Write(Model, declared);
+                Assert.Equal(ContractFiller.Write(Runtime, declared), bytes);
+                Assert.Equal(declared, ContractFiller.Read(Model, bytes, type));
+            }
+            foreach (int number in Undeclared(type))
+            {
+                Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, Enum.ToObject(type, number)));
+                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(1, number), type));
+            }
+        });
+    }
+
+    [Fact]
+    public void TaskTypeIsRefusedAboveSeven()
+    {
+        var row = new AchieveConfig { type = Enums.TaskType.TASK_TYPE_MYSTIC };
+        Assert.Equal(row.type, ((AchieveConfig)ContractFiller.Read(Model, ContractFiller.Write(Model, row), typeof(AchieveConfig))).type);
+        row.type = (Enums.TaskType)8;
+        Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, row));
+        Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(4, 8), typeof(AchieveConfig)));
+        Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, (Enums.TaskType)8));
+        Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(1, 8), typeof(Enums.TaskType)));
+    }
+
+    /// <summary>The first field of the runtime model's bytes for row.</summary>
+    static byte[] FirstField(object row)
+    {
+        byte[] bytes = ContractFiller.Write(Runtime, row);
+        using (var reader = ProtoReader.Create(new MemoryStream(bytes), Runtime, null))
+        {
+            reader.ReadFieldHeader();
+            reader.SkipField();
+            return bytes.Take(reader.Position).ToArray();
+        }
+    }
+
+    [Fact]
+    public void ReadingIntoAnExistingRowMerges()
+    {
+        ForEach(Rows().Where(t => ContractFiller.Members(t).Any()), type =>
+        {
+            PropertyInfo first = ContractFiller.Members(type)
+                .OrderBy(m => m.GetCustomAttribute<ProtoMemberAttribute>().Tag).First();
+            object existing = ContractFiller.Fill(type);
+            object expected = ContractFiller.Fill(type);
+            Type kind = first.PropertyType;
+            first.SetValue(expected, kind == typeof(string) ? "merged"
+                : kind.IsEnum ? Enum.GetValues(kind).Cast<object>().Last() : 7);
+            Assert.Same(existing, ContractFiller.Read(Model, FirstField(expected), type, existing));
+            ContractFiller.AssertEqualValues(expected, existing);
+        });
+    }
+}
