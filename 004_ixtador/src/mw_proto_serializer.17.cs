@@ -447,11 +447,11 @@ private static ixtador.EErrorNo Read(ixtador.EErrorNo pbc_var_obj, global::Proto
 	return default(ixtador.EErrorNo);
 }
 
-private static void Write(ixtador.t_float pbc_var_obj, global::ProtoBuf.ProtoWriter pbc_var_writer){
+private static void Write(ixtador.TFloat pbc_var_obj, global::ProtoBuf.ProtoWriter pbc_var_writer){
 			// Only the exact type is accepted. A derived object would carry data this method does
 			// not know how to write, so it is rejected instead of being silently truncated.
-			if ( pbc_var_obj.GetType() != typeof(ixtador.t_float) )
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.t_float), pbc_var_obj.GetType());
+			if ( pbc_var_obj.GetType() != typeof(ixtador.TFloat) )
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TFloat), pbc_var_obj.GetType());
 			// Field 1 is written unconditionally, so a zero value still appears on the wire. This
 			// differs from SkillInfo, which omits zero.
 			int num = pbc_var_obj.v;
@@ -466,7 +466,7 @@ private static void Write(ixtador.t_float pbc_var_obj, global::ProtoBuf.ProtoWri
 /// Merges fields into the given object, or creates one on first need. Repeated field 1 overwrites,
 /// so the last occurrence wins.
 /// </summary>
-private static ixtador.t_float Read(ixtador.t_float pbc_var_obj, global::ProtoBuf.ProtoReader pbc_var_reader){
+private static ixtador.TFloat Read(ixtador.TFloat pbc_var_obj, global::ProtoBuf.ProtoReader pbc_var_reader){
 	int pbc_var_fieldnum;
 	// ReadFieldHeader returns 0 at the end of the current message, which ends the loop.
 	while ((pbc_var_fieldnum = pbc_var_reader.ReadFieldHeader()) > 0)
@@ -475,20 +475,20 @@ private static ixtador.t_float Read(ixtador.t_float pbc_var_obj, global::ProtoBu
 				// The object is created lazily and registered with NoteObject so the reader can
 				// track it for reference handling. Each branch repeats this because any field may
 				// come first.
-				if ( pbc_var_obj == null ) { pbc_var_obj = new ixtador.t_float(); global::ProtoBuf.ProtoReader.NoteObject(pbc_var_obj, pbc_var_reader); }
+				if ( pbc_var_obj == null ) { pbc_var_obj = new ixtador.TFloat(); global::ProtoBuf.ProtoReader.NoteObject(pbc_var_obj, pbc_var_reader); }
 				 pbc_var_obj.v = pbc_var_reader.ReadInt32();
 				break;
 			default:
 				// Unknown field numbers are stored on the object instead of skipped, so
 				// AppendExtensionData in Write can emit them again.
-				if ( pbc_var_obj == null ) { pbc_var_obj = new ixtador.t_float(); global::ProtoBuf.ProtoReader.NoteObject(pbc_var_obj, pbc_var_reader); }
+				if ( pbc_var_obj == null ) { pbc_var_obj = new ixtador.TFloat(); global::ProtoBuf.ProtoReader.NoteObject(pbc_var_obj, pbc_var_reader); }
 				pbc_var_reader.AppendExtensionData(pbc_var_obj);
 				break;
 		}
 	
 	// An empty message still yields a non-null object holding only its initial values.
 	if ( pbc_var_obj == null )
-		{ pbc_var_obj = new ixtador.t_float(); global::ProtoBuf.ProtoReader.NoteObject(pbc_var_obj, pbc_var_reader); }
+		{ pbc_var_obj = new ixtador.TFloat(); global::ProtoBuf.ProtoReader.NoteObject(pbc_var_obj, pbc_var_reader); }
 	return pbc_var_obj;
 }
 

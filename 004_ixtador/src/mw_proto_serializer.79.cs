@@ -148,7 +148,7 @@ case 105: Write((S2CPKGID)__value, writer); break;
 case 106: Write((EErrorNo)__value, writer); break;
 // t_float is used exactly as registered, lower-case name and all. Keys 107 to 181 are shared data
 // types that other messages contain.
-case 107: Write((t_float)__value, writer); break;
+case 107: Write((TFloat)__value, writer); break;
 case 108: Write((SkillInfo)__value, writer); break;
 case 109: Write((LevelExInfo)__value, writer); break;
 case 110: Write((ItemInfo)__value, writer); break;

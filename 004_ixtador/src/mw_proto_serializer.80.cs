@@ -132,7 +132,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			case 104: return Read((ixtador.OtherRankUpdateNtf)value, source);
 			case 105: return Read((ixtador.C2T_RankReq)value, source);
 			case 106: return Read((ixtador.T2C_RankAck)value, source);
-			case 107: return Read((ixtador.t_float)value, source);
+			case 107: return Read((ixtador.TFloat)value, source);
 			case 108: return Read((ixtador.SkillInfo)value, source);
 			case 109: return Read((ixtador.LevelExInfo)value, source);
 			case 110: return Read((ixtador.ItemInfo)value, source);

@@ -130,7 +130,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ,typeof(ixtador.C2SPKGID)
             ,typeof(ixtador.S2CPKGID)
             ,typeof(ixtador.EErrorNo)
-            ,typeof(ixtador.t_float)
+            ,typeof(ixtador.TFloat)
             ,typeof(ixtador.SkillInfo)
             ,typeof(ixtador.LevelExInfo)
             ,typeof(ixtador.ItemInfo)
