@@ -14,7 +14,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         while ((fieldNumber = proto.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
             // Field 1 is the login type: an enum sent as a varint, where 0..8 map to
-            // EFreedom..EAmazon. Any other value throws, so a request carrying a login type this
+            // LOGIN_TYPE_SDK..LOGIN_TYPE_DEVICE. Any other value throws, so a request carrying a login type this
             // build does not know fails to decode instead of being kept as an unknown field.
             case 1:
                 // The object is created lazily and registered with NoteObject before any field is
@@ -72,16 +72,16 @@ public sealed partial class mw_proto_serializer : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cErrCode, proto);
         ixtador.ELoginType cLoginType = c.loginType;
-        // EFreedom is the zero value and is treated as the default, so it is left off the wire. A
+        // LOGIN_TYPE_SDK is the zero value and is treated as the default, so it is left off the wire. A
         // reader that sees no field 2 leaves loginType at its default. That is expected to be
-        // EFreedom for the round trip to hold.
+        // LOGIN_TYPE_SDK for the round trip to hold.
         if(cLoginType != ixtador.ELoginType.LOGIN_TYPE_SDK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
             switch(cLoginType)
             {
                 // This case can never be reached, because the guard above already excludes
-                // EFreedom.
+                // LOGIN_TYPE_SDK.
                 case ixtador.ELoginType.LOGIN_TYPE_SDK: ProtoWriter.WriteInt32(0, proto); break;
                 case ixtador.ELoginType.LOGIN_TYPE_KEY: ProtoWriter.WriteInt32(1, proto); break;
                 case ixtador.ELoginType.LOGIN_TYPE_QQ: ProtoWriter.WriteInt32(2, proto); break;
@@ -319,7 +319,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteString(cApp_id, proto);
         }
         ixtador.ELoginType cLoginType = c.loginType;
-        // Field 13 follows the same rule as AccountBindAck field 2. EFreedom (0) is omitted, and
+        // Field 13 follows the same rule as AccountBindAck field 2. LOGIN_TYPE_SDK (0) is omitted, and
         // other values map 1..8. Values outside the enum throw after the header has already been
         // written.
         if(cLoginType != ixtador.ELoginType.LOGIN_TYPE_SDK)

@@ -182,7 +182,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 
 	/// <summary>
 	/// Writes a common error. obj must be non-null, and only the exact S2C_CommonError type is
-	/// accepted. The code is always sent, including ENone.
+	/// accepted. The code is always sent, including ERR_SUCESS.
 	/// </summary>
 	static void Write(global::ixtador.S2C_CommonError obj, ProtoBuf.ProtoWriter writer) {
 		if((object)obj.GetType()!=typeof(global::ixtador.S2C_CommonError)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_CommonError), obj.GetType());

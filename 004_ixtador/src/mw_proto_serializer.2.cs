@@ -46,7 +46,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read with null so it gets its own new instance. Passing an
 					// existing item would merge two wire entries into one object.
-					ixtador.SvrKingPersonInfo item = Read(null, reader);
+					ixtador.SvrKingPersonInfo item = Read((ixtador.SvrKingPersonInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list2.Add(item);
 				}
@@ -70,7 +70,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				{
 					List<ixtador.SvrKingCheepupInfo> list4 = list3;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
-					ixtador.SvrKingCheepupInfo item2 = Read(null, reader);
+					ixtador.SvrKingCheepupInfo item2 = Read((ixtador.SvrKingCheepupInfo)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
 					list4.Add(item2);
 				}
@@ -115,7 +115,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				{
 					List<ixtador.KingPersonTeamDetailInfo> list6 = list5;
 					SubItemToken token4 = ProtoReader.StartSubItem(reader);
-					ixtador.KingPersonTeamDetailInfo item3 = Read(null, reader);
+					ixtador.KingPersonTeamDetailInfo item3 = Read((ixtador.KingPersonTeamDetailInfo)null, reader);
 					ProtoReader.EndSubItem(token4, reader);
 					list6.Add(item3);
 				}

@@ -32,10 +32,6 @@ global::ixtador.C2S_PVPRecordReq typedObj = obj;
 
 int enumValue = source.ReadInt32();
 switch(enumValue){case (int)0: {
-type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
-break;
-}
-case (int)0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
@@ -84,11 +80,7 @@ enumVal = obj.type;
 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 // An enum value outside the two known members throws here. Nothing is written for it after the
 // field header.
-switch(enumVal){case global::ixtador.EPVPType.TYPE_BATTLE_TODAY: {
-ProtoWriter.WriteInt32((int)0, dest);
-break;
-}
-case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
+switch(enumVal){case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
 ProtoWriter.WriteInt32((int)0, dest);
 break;
 }
@@ -156,10 +148,6 @@ global::ixtador.S2C_PVPRecordAck typedObj = obj;
 
 int enumValue = source.ReadInt32();
 switch(enumValue){case (int)0: {
-type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
-break;
-}
-case (int)0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
@@ -213,11 +201,7 @@ if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_PVPInfoRe
 global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-switch(enumVal){case global::ixtador.EPVPType.TYPE_BATTLE_TODAY: {
-ProtoWriter.WriteInt32((int)0, dest);
-break;
-}
-case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
+switch(enumVal){case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
 ProtoWriter.WriteInt32((int)0, dest);
 break;
 }
@@ -255,10 +239,6 @@ global::ixtador.C2S_PVPInfoReq typedObj = obj;
 
 int enumValue = source.ReadInt32();
 switch(enumValue){case (int)0: {
-type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
-break;
-}
-case (int)0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
@@ -289,11 +269,7 @@ ProtoWriter.WriteInt32(num, dest);
 global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-switch(enumVal){case global::ixtador.EPVPType.TYPE_BATTLE_TODAY: {
-ProtoWriter.WriteInt32((int)0, dest);
-break;
-}
-case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
+switch(enumVal){case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
 ProtoWriter.WriteInt32((int)0, dest);
 break;
 }
@@ -354,10 +330,6 @@ global::ixtador.S2C_PVPInfoAck typedObj = obj;
 
 int enumValue = source.ReadInt32();
 switch(enumValue){case (int)0: {
-type = ixtador.EPVPType.TYPE_BATTLE_TODAY;
-break;
-}
-case (int)0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }

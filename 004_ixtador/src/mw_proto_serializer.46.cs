@@ -174,7 +174,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 					break;
 				case 2:
 					if (instance == null) { instance = new ixtador.C2S_WorldInviteRpt(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-					// ADD_OUT is the only accepted value, so any nonzero number throws.
+					// E_INVITE_SYS_TYPE_GROUP is the only accepted value, so any nonzero number throws.
 					int sysType = source.ReadInt32();
 					switch (sysType)
 					{

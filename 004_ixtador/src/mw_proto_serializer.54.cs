@@ -148,7 +148,7 @@ using ixtador;
                             ProtoBuf.SubItemToken __subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each entry is read starting from null, so every FightCheckInfo is a
                             // new object rather than merged into one already present.
-                            ixtador.FightCheckInfo __val = Read(null, reader);
+                            ixtador.FightCheckInfo __val = Read((ixtador.FightCheckInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__subToken, reader);
                             __fight_check.Add(__val);
                         } while (reader.TryReadFieldHeader(__fieldNumber));
@@ -364,7 +364,7 @@ using ixtador;
                         int __fieldNumber = reader.FieldNumber;
                         do {
                             ProtoBuf.SubItemToken __subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            ixtador.FightCheckInfo __val = Read(null, reader);
+                            ixtador.FightCheckInfo __val = Read((ixtador.FightCheckInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__subToken, reader);
                             __fight_check.Add(__val);
                         } while (reader.TryReadFieldHeader(__fieldNumber));
@@ -548,7 +548,7 @@ using ixtador;
                         int __fieldNumber = reader.FieldNumber;
                         do {
                             ProtoBuf.SubItemToken __subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            ixtador.FightCheckInfo __val = Read(null, reader);
+                            ixtador.FightCheckInfo __val = Read((ixtador.FightCheckInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__subToken, reader);
                             __fight_check.Add(__val);
                         } while (reader.TryReadFieldHeader(__fieldNumber));
@@ -759,7 +759,7 @@ using ixtador;
                         int __fieldNumber = reader.FieldNumber;
                         do {
                             ProtoBuf.SubItemToken __subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            ixtador.FightCheckInfo __val = Read(null, reader);
+                            ixtador.FightCheckInfo __val = Read((ixtador.FightCheckInfo)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(__subToken, reader);
                             __fight_check.Add(__val);
                         } while (reader.TryReadFieldHeader(__fieldNumber));

@@ -445,7 +445,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each element is read into a new object, passing null, so list
                             // entries never share or merge state.
-                            ixtador.StrongholdInfo item = Read(null, reader);
+                            ixtador.StrongholdInfo item = Read((ixtador.StrongholdInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             obj.Add(item);
                         }
@@ -611,7 +611,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         {
                             List<ixtador.HeroFightInfo> obj = list;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            ixtador.HeroFightInfo item2 = Read(null, reader);
+                            ixtador.HeroFightInfo item2 = Read((ixtador.HeroFightInfo)null, reader);
                             ProtoReader.EndSubItem(token, reader);
                             obj.Add(item2);
                         }
@@ -663,7 +663,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         {
                             List<ixtador.VHHeroInfo> obj2 = list3;
                             SubItemToken token2 = ProtoReader.StartSubItem(reader);
-                            ixtador.VHHeroInfo item3 = Read(null, reader);
+                            ixtador.VHHeroInfo item3 = Read((ixtador.VHHeroInfo)null, reader);
                             ProtoReader.EndSubItem(token2, reader);
                             obj2.Add(item3);
                         }

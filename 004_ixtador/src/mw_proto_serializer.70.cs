@@ -42,8 +42,8 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                     S2C_GroupListAck item1 = item;
                     int enumValue = source.ReadInt32();
-                    // Wire numbers map to members explicitly: 0 is E_LIST_ONLINE, 1 is
-                    // E_LIST_TEST. A new member needs a case here, or messages carrying it fail to
+                    // Wire numbers map to members explicitly: 0 is E_GROUP_LIST_TYPE_LIST, 1 is
+                    // E_GROUP_LIST_TYPE_NUM. A new member needs a case here, or messages carrying it fail to
                     // read.
                     switch (enumValue)
                     {

@@ -357,7 +357,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         var _tmp_ = value.phase;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
         // Each enum member maps to an explicit wire number, so reordering or renumbering the C#
-        // enum does not change the bytes. For example, UPPER_8ROUND is written as 2.
+        // enum does not change the bytes. For example, E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP8 is written as 2.
         switch (_tmp_)
         {
             case ixtador.EKingBattleTopTeamPhase.E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32:

@@ -180,8 +180,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 					// opt starts at the enum default, but an unknown wire value does not fall back
 					// to it: ThrowEnumException aborts the read.
 					EClientOpt opt = default(EClientOpt);
-					// Wire 0 maps to E_ClientOpt_OSNotifyStatus and wire 1 maps to
-					// E_ClientOpt_InputMethod, mirroring the writer's switch exactly. Both
+					// Wire 0 maps to E_CLIENT_OPT_REVIEW and wire 1 maps to
+					// E_CLIENT_OPT_SHARE, mirroring the writer's switch exactly. Both
 					// switches must change together.
 					int optValue = reader.ReadInt32();
 					switch(optValue) {
@@ -355,7 +355,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	}
 	/// <summary>
 	/// This must stay the exact inverse of the writer above. For example, wire 12 reads back as
-	/// E_DailyResetType_BiaoCheCountFree and wire 25 as E_DailyResetType_Interaction; 26 or any
+	/// E_DAILY_RESET_TYPE_VIP_PRAYER_COUNT and wire 25 as E_DAILY_RESET_TYPE_ALL_PVP_FIGHT_COUNT; 26 or any
 	/// negative value throws.
 	/// </summary>
 	private static ixtador.EDailyResetType Read(ixtador.EDailyResetType obj,
@@ -602,7 +602,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	/// <summary>
-	/// Wire 0 maps to EPVPStartOptType_MATCHING_START, so a field holding the default, 0, decodes
+	/// Wire 0 maps to E_PVP_START_OPT_TYPE_NOR, so a field holding the default, 0, decodes
 	/// to that member.
 	/// </summary>
 	private static void Write(ixtador.EPVPStartOptType obj,
@@ -644,7 +644,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		}
 	}
 	/// <summary>
-	/// Inverse of the writer above. For example, wire 2 reads back as ERandShopOptType_BUY_INDEX; 3
+	/// Inverse of the writer above. For example, wire 2 reads back as E_RAND_SHOP_OPT_RESET_ITEM; 3
 	/// or above throws.
 	/// </summary>
 	private static ixtador.ERandShopOptType Read(ixtador.ERandShopOptType obj,

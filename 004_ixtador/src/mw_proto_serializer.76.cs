@@ -14,145 +14,145 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // only adds the payload. Field 1 with wire type Variant gives the key (1 << 3) | 0 = 8,
         // one byte.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ERankType.CEFR_LEVEL)
+        if (value == ERankType.E_RANK_TYPE_NULL)
         {
-            // CEFR_LEVEL is the only negative wire value in this file. protobuf encodes a negative
+            // E_RANK_TYPE_NULL is the only negative wire value in this file. protobuf encodes a negative
             // int32 varint as its 64-bit sign extension, so -1 costs ten bytes on the wire, where
             // every other rank value here fits in one byte.
             ProtoBuf.ProtoWriter.WriteInt32(-1, writer);
             return;
         }
-        if (value == ERankType.RKT_LEVEL)
+        if (value == ERankType.E_RANK_TYPE_ZDL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == ERankType.RKT_POWER)
+        if (value == ERankType.E_RANK_TYPE_PVP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ERankType.RKT_COUPLES)
+        if (value == ERankType.E_RANK_TYPE_LEVEL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == ERankType.RKT_WEALTH)
+        if (value == ERankType.E_RANK_TYPE_PET)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == ERankType.RKT_MERIT)
+        if (value == ERankType.E_RANK_TYPE_HERO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (value == ERankType.RKT_SIGNIN)
+        if (value == ERankType.E_RANK_TYPE_WBOSS_1)
         {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (value == ERankType.RKT_BAKUSIGN)
+        if (value == ERankType.E_RANK_TYPE_WBOSS_2)
         {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             return;
         }
-        if (value == ERankType.RKT_LONGSIGN)
+        if (value == ERankType.E_RANK_TYPE_WBOSS_3)
         {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             return;
         }
-        if (value == ERankType.RKT_BAKURI)
+        if (value == ERankType.E_RANK_TYPE_WBOSS_4)
         {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             return;
         }
-        if (value == ERankType.RKT_MINERUN)
+        if (value == ERankType.E_RANK_TYPE_WBOSS_5)
         {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             return;
         }
-        if (value == ERankType.RKT_MINEREFINE)
+        if (value == ERankType.E_RANK_TYPE_GUILD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             return;
         }
-        if (value == ERankType.RKT_EQUIP)
+        if (value == ERankType.E_RANK_TYPE_ZDL_OPEN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             return;
         }
-        if (value == ERankType.RKT_SOUL)
+        if (value == ERankType.E_RANK_TYPE_ZDL_ALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             return;
         }
-        if (value == ERankType.RKT_OPENJY)
+        if (value == ERankType.E_RANK_TYPE_GUILD_ALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             return;
         }
-        if (value == ERankType.RKT_IRONMAN)
+        if (value == ERankType.E_RANK_TYPE_PVP_PT_ALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             return;
         }
-        if (value == ERankType.RKT_RUNE)
+        if (value == ERankType.E_RANK_TYPE_ROLL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             return;
         }
-        if (value == ERankType.RKT_DEVAEYE)
+        if (value == ERankType.E_RANK_TYPE_CHALLENGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             return;
         }
-        if (value == ERankType.RKT_OLD)
+        if (value == ERankType.E_RANK_TYPE_INSTANCE_COMM)
         {
             ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             return;
         }
-        if (value == ERankType.RKT_FRIEND)
+        if (value == ERankType.E_RANK_TYPE_INSTANCE_HARD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             return;
         }
-        if (value == ERankType.RKT_SHARE)
+        if (value == ERankType.E_RANK_TYPE_INSTANCE_EQUIP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             return;
         }
-        if (value == ERankType.RKT_OLDUSER)
+        if (value == ERankType.E_RANK_TYPE_INSTANCE_YIGU)
         {
             ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             return;
         }
-        if (value == ERankType.RKT_ARTIFACT)
+        if (value == ERankType.E_RANK_TYPE_ESCORT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             return;
         }
-        if (value == ERankType.RKT_TREASURE)
+        if (value == ERankType.E_RANK_TYPE_ESCORT_DAILY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             return;
         }
-        if (value == ERankType.RKT_DIMENSION)
+        if (value == ERankType.E_RANK_TYPE_RMB)
         {
             ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             return;
         }
-        if (value == ERankType.RKT_SHENGMO)
+        if (value == ERankType.E_RANK_TYPE_EXCHANGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             return;
         }
-        if (value == ERankType.RKT_EQUIPEVOLVE)
+        if (value == ERankType.E_RANK_TYPE_EXCHANGE_DAILY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             return;
         }
-        if (value == ERankType.RKT_DEMONWAR)
+        if (value == ERankType.E_RANK_TYPE_EXCHANGE_HOURLY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             return;
@@ -178,142 +178,142 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // -1 still yields -1 from ReadInt32.
         if (dynVal == -1)
         {
-            result = ERankType.CEFR_LEVEL;
+            result = ERankType.E_RANK_TYPE_NULL;
             return result;
         }
         if (dynVal == 0)
         {
-            result = ERankType.RKT_LEVEL;
+            result = ERankType.E_RANK_TYPE_ZDL;
             return result;
         }
         if (dynVal == 1)
         {
-            result = ERankType.RKT_POWER;
+            result = ERankType.E_RANK_TYPE_PVP;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ERankType.RKT_COUPLES;
+            result = ERankType.E_RANK_TYPE_LEVEL;
             return result;
         }
         if (dynVal == 3)
         {
-            result = ERankType.RKT_WEALTH;
+            result = ERankType.E_RANK_TYPE_PET;
             return result;
         }
         if (dynVal == 4)
         {
-            result = ERankType.RKT_MERIT;
+            result = ERankType.E_RANK_TYPE_HERO;
             return result;
         }
         if (dynVal == 5)
         {
-            result = ERankType.RKT_SIGNIN;
+            result = ERankType.E_RANK_TYPE_WBOSS_1;
             return result;
         }
         if (dynVal == 6)
         {
-            result = ERankType.RKT_BAKUSIGN;
+            result = ERankType.E_RANK_TYPE_WBOSS_2;
             return result;
         }
         if (dynVal == 7)
         {
-            result = ERankType.RKT_LONGSIGN;
+            result = ERankType.E_RANK_TYPE_WBOSS_3;
             return result;
         }
         if (dynVal == 8)
         {
-            result = ERankType.RKT_BAKURI;
+            result = ERankType.E_RANK_TYPE_WBOSS_4;
             return result;
         }
         if (dynVal == 9)
         {
-            result = ERankType.RKT_MINERUN;
+            result = ERankType.E_RANK_TYPE_WBOSS_5;
             return result;
         }
         if (dynVal == 10)
         {
-            result = ERankType.RKT_MINEREFINE;
+            result = ERankType.E_RANK_TYPE_GUILD;
             return result;
         }
         if (dynVal == 11)
         {
-            result = ERankType.RKT_EQUIP;
+            result = ERankType.E_RANK_TYPE_ZDL_OPEN;
             return result;
         }
         if (dynVal == 12)
         {
-            result = ERankType.RKT_SOUL;
+            result = ERankType.E_RANK_TYPE_ZDL_ALL;
             return result;
         }
         if (dynVal == 13)
         {
-            result = ERankType.RKT_OPENJY;
+            result = ERankType.E_RANK_TYPE_GUILD_ALL;
             return result;
         }
         if (dynVal == 14)
         {
-            result = ERankType.RKT_IRONMAN;
+            result = ERankType.E_RANK_TYPE_PVP_PT_ALL;
             return result;
         }
         if (dynVal == 15)
         {
-            result = ERankType.RKT_RUNE;
+            result = ERankType.E_RANK_TYPE_ROLL;
             return result;
         }
         if (dynVal == 16)
         {
-            result = ERankType.RKT_DEVAEYE;
+            result = ERankType.E_RANK_TYPE_CHALLENGE;
             return result;
         }
         if (dynVal == 17)
         {
-            result = ERankType.RKT_OLD;
+            result = ERankType.E_RANK_TYPE_INSTANCE_COMM;
             return result;
         }
         if (dynVal == 18)
         {
-            result = ERankType.RKT_FRIEND;
+            result = ERankType.E_RANK_TYPE_INSTANCE_HARD;
             return result;
         }
         if (dynVal == 19)
         {
-            result = ERankType.RKT_SHARE;
+            result = ERankType.E_RANK_TYPE_INSTANCE_EQUIP;
             return result;
         }
         if (dynVal == 20)
         {
-            result = ERankType.RKT_OLDUSER;
+            result = ERankType.E_RANK_TYPE_INSTANCE_YIGU;
             return result;
         }
         if (dynVal == 21)
         {
-            result = ERankType.RKT_ARTIFACT;
+            result = ERankType.E_RANK_TYPE_ESCORT;
             return result;
         }
         if (dynVal == 22)
         {
-            result = ERankType.RKT_TREASURE;
+            result = ERankType.E_RANK_TYPE_ESCORT_DAILY;
             return result;
         }
         if (dynVal == 23)
         {
-            result = ERankType.RKT_DIMENSION;
+            result = ERankType.E_RANK_TYPE_RMB;
             return result;
         }
         if (dynVal == 24)
         {
-            result = ERankType.RKT_SHENGMO;
+            result = ERankType.E_RANK_TYPE_EXCHANGE;
             return result;
         }
         if (dynVal == 25)
         {
-            result = ERankType.RKT_EQUIPEVOLVE;
+            result = ERankType.E_RANK_TYPE_EXCHANGE_DAILY;
             return result;
         }
         if (dynVal == 26)
         {
-            result = ERankType.RKT_DEMONWAR;
+            result = ERankType.E_RANK_TYPE_EXCHANGE_HOURLY;
             return result;
         }
         // An unlisted wire value is rejected rather than cast into the enum. Adding a rank on the
@@ -331,27 +331,27 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ETalkType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ETalkType.TALKT_WORLD)
+        if (value == ETalkType.E_TALK_TYPE_PERSON)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == ETalkType.TALKT_CAMP)
+        if (value == ETalkType.E_TALK_TYPE_GUILD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ETalkType.TALKT_TEAM)
+        if (value == ETalkType.E_TALK_TYPE_WORLD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == ETalkType.TALKT_SOURCE)
+        if (value == ETalkType.E_TALK_TYPE_GROUP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == ETalkType.TALKT_VIP)
+        if (value == ETalkType.E_TALK_TYPE_SPECIAL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             return;
@@ -368,27 +368,27 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = ETalkType.TALKT_WORLD;
+            result = ETalkType.E_TALK_TYPE_PERSON;
             return result;
         }
         if (dynVal == 1)
         {
-            result = ETalkType.TALKT_CAMP;
+            result = ETalkType.E_TALK_TYPE_GUILD;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ETalkType.TALKT_TEAM;
+            result = ETalkType.E_TALK_TYPE_WORLD;
             return result;
         }
         if (dynVal == 3)
         {
-            result = ETalkType.TALKT_SOURCE;
+            result = ETalkType.E_TALK_TYPE_GROUP;
             return result;
         }
         if (dynVal == 4)
         {
-            result = ETalkType.TALKT_VIP;
+            result = ETalkType.E_TALK_TYPE_SPECIAL;
             return result;
         }
         reader.ThrowEnumException(typeof(ETalkType), dynVal);
@@ -402,12 +402,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ESYSNtfType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ESYSNtfType.NTF_REPAIR)
+        if (value == ESYSNtfType.E_SYS_NTF_TYPE_ALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == ESYSNtfType.NTF_KXMS)
+        if (value == ESYSNtfType.E_SYS_NTF_TYPE_GUILD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
@@ -421,12 +421,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = ESYSNtfType.NTF_REPAIR;
+            result = ESYSNtfType.E_SYS_NTF_TYPE_ALL;
             return result;
         }
         if (dynVal == 1)
         {
-            result = ESYSNtfType.NTF_KXMS;
+            result = ESYSNtfType.E_SYS_NTF_TYPE_GUILD;
             return result;
         }
         reader.ThrowEnumException(typeof(ESYSNtfType), dynVal);
@@ -434,12 +434,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// A single valid member, IST_NorFB at 0, so every other value throws.
+    /// A single valid member, E_INVITE_SYS_TYPE_GROUP at 0, so every other value throws.
     /// </summary>
     private static void Write(EInviteSysType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == EInviteSysType.IST_NorFB)
+        if (value == EInviteSysType.E_INVITE_SYS_TYPE_GROUP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
@@ -449,7 +449,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// Only 0 is accepted. Because 0 is also the varint default, the value read here is always
-    /// IST_NorFB unless the input is invalid.
+    /// E_INVITE_SYS_TYPE_GROUP unless the input is invalid.
     /// </summary>
     private static EInviteSysType Read(EInviteSysType value, ProtoBuf.ProtoReader reader)
     {
@@ -457,7 +457,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = EInviteSysType.IST_NorFB;
+            result = EInviteSysType.E_INVITE_SYS_TYPE_GROUP;
             return result;
         }
         reader.ThrowEnumException(typeof(EInviteSysType), dynVal);
@@ -472,122 +472,122 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ESYSTalkEventType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ESYSTalkEventType.TALKE_CampWarKillingStreak)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SYS)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_CampWarRevenge)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YABIAO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_CampWarRaidStart)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WBOSS_END)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_CampWarRaidFinished)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WANBAO_ROLL_HERO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_CampWarFirstBlood)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_GUILD_WAR_END)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_CampWarOccupy)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_STAR_UP_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_CampWarWin)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_EXLV_UP_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_BeAddFriend)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_VIP_LV_UP_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_BlacklistAdd)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIRST_CHARGE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_FriendRemove)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_SOULLV_UP_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessHelp)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_BUY_INVESTMENT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessPowerGet)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EGG_OPEN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessGodItemGet)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YUANBAO_OPEN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessGodItemHelp)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LV_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessHpHelp)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LVEX_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessHurtHigh)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LV_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessHurtHelp)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LVEX_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessNewTitle)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STAR_RLV_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_WBossOpen)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_LVEX_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_WBossHurt)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SOULEX_LVEX_UP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_WBossKill)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_COLOR_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_WBossBuff)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_4_FIGHT_STONE_COLOR_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_GiveHeart)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_COLOR_TO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             return;
         }
-        if (value == ESYSTalkEventType.TALKE_YgChessExit)
+        if (value == ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_KINGMGR_END)
         {
             ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             return;
@@ -596,8 +596,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Mirror of the chat event Write, covering 0 to 23. TALKE_YgChessExit is 23, out of order with
-    /// the other YgChess events, so the numbers cannot be inferred from grouping.
+    /// Mirror of the chat event Write, covering 0 to 23. E_SYS_TALK_EVENT_TYPE_KINGMGR_END is 23, the
+    /// last declared event; each number is the one the contract enum declares.
     /// </summary>
     private static ESYSTalkEventType Read(ESYSTalkEventType value, ProtoBuf.ProtoReader reader)
     {
@@ -605,122 +605,122 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = ESYSTalkEventType.TALKE_CampWarKillingStreak;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SYS;
             return result;
         }
         if (dynVal == 1)
         {
-            result = ESYSTalkEventType.TALKE_CampWarRevenge;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YABIAO;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ESYSTalkEventType.TALKE_CampWarRaidStart;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WBOSS_END;
             return result;
         }
         if (dynVal == 3)
         {
-            result = ESYSTalkEventType.TALKE_CampWarRaidFinished;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_WANBAO_ROLL_HERO;
             return result;
         }
         if (dynVal == 4)
         {
-            result = ESYSTalkEventType.TALKE_CampWarFirstBlood;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_GUILD_WAR_END;
             return result;
         }
         if (dynVal == 5)
         {
-            result = ESYSTalkEventType.TALKE_CampWarOccupy;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_STAR_UP_TO;
             return result;
         }
         if (dynVal == 6)
         {
-            result = ESYSTalkEventType.TALKE_CampWarWin;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_EXLV_UP_TO;
             return result;
         }
         if (dynVal == 7)
         {
-            result = ESYSTalkEventType.TALKE_BeAddFriend;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_VIP_LV_UP_TO;
             return result;
         }
         if (dynVal == 8)
         {
-            result = ESYSTalkEventType.TALKE_BlacklistAdd;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIRST_CHARGE;
             return result;
         }
         if (dynVal == 9)
         {
-            result = ESYSTalkEventType.TALKE_FriendRemove;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_SOULLV_UP_TO;
             return result;
         }
         if (dynVal == 10)
         {
-            result = ESYSTalkEventType.TALKE_YgChessHelp;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_BUY_INVESTMENT;
             return result;
         }
         if (dynVal == 11)
         {
-            result = ESYSTalkEventType.TALKE_YgChessPowerGet;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EGG_OPEN;
             return result;
         }
         if (dynVal == 12)
         {
-            result = ESYSTalkEventType.TALKE_YgChessGodItemGet;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_YUANBAO_OPEN;
             return result;
         }
         if (dynVal == 13)
         {
-            result = ESYSTalkEventType.TALKE_YgChessGodItemHelp;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LV_UP;
             return result;
         }
         if (dynVal == 14)
         {
-            result = ESYSTalkEventType.TALKE_YgChessHpHelp;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_LVEX_UP;
             return result;
         }
         if (dynVal == 15)
         {
-            result = ESYSTalkEventType.TALKE_YgChessHurtHigh;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LV_UP;
             return result;
         }
         if (dynVal == 16)
         {
-            result = ESYSTalkEventType.TALKE_YgChessHurtHelp;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STONE_LVEX_UP;
             return result;
         }
         if (dynVal == 17)
         {
-            result = ESYSTalkEventType.TALKE_YgChessNewTitle;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_STAR_RLV_UP;
             return result;
         }
         if (dynVal == 18)
         {
-            result = ESYSTalkEventType.TALKE_WBossOpen;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_EQUIP_LVEX_UP;
             return result;
         }
         if (dynVal == 19)
         {
-            result = ESYSTalkEventType.TALKE_WBossHurt;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_SOULEX_LVEX_UP;
             return result;
         }
         if (dynVal == 20)
         {
-            result = ESYSTalkEventType.TALKE_WBossKill;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_FIGHT_STONE_COLOR_TO;
             return result;
         }
         if (dynVal == 21)
         {
-            result = ESYSTalkEventType.TALKE_WBossBuff;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_4_FIGHT_STONE_COLOR_TO;
             return result;
         }
         if (dynVal == 22)
         {
-            result = ESYSTalkEventType.TALKE_GiveHeart;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_HERO_COLOR_TO;
             return result;
         }
         if (dynVal == 23)
         {
-            result = ESYSTalkEventType.TALKE_YgChessExit;
+            result = ESYSTalkEventType.E_SYS_TALK_EVENT_TYPE_KINGMGR_END;
             return result;
         }
         reader.ThrowEnumException(typeof(ESYSTalkEventType), dynVal);
@@ -733,17 +733,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(EWBossStateType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == EWBossStateType.WBOSS_STATE_OPEN)
+        if (value == EWBossStateType.E_WBOSS_STATE_TYPE_CLI_DEAD)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == EWBossStateType.WBOSS_STATE_NEXTDAY)
+        if (value == EWBossStateType.E_WBOSS_STATE_TYPE_TIME_OUT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == EWBossStateType.WBOSS_STATE_NEXTTIMES)
+        if (value == EWBossStateType.E_WBOSS_STATE_TYPE_QUIT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
@@ -761,17 +761,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // Numbering starts at 1, so reading 0 throws instead of producing a state.
         if (dynVal == 1)
         {
-            result = EWBossStateType.WBOSS_STATE_OPEN;
+            result = EWBossStateType.E_WBOSS_STATE_TYPE_CLI_DEAD;
             return result;
         }
         if (dynVal == 2)
         {
-            result = EWBossStateType.WBOSS_STATE_NEXTDAY;
+            result = EWBossStateType.E_WBOSS_STATE_TYPE_TIME_OUT;
             return result;
         }
         if (dynVal == 3)
         {
-            result = EWBossStateType.WBOSS_STATE_NEXTTIMES;
+            result = EWBossStateType.E_WBOSS_STATE_TYPE_QUIT;
             return result;
         }
         reader.ThrowEnumException(typeof(EWBossStateType), dynVal);
@@ -784,17 +784,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(EWBossOptType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == EWBossOptType.WBOSS_OPT_ATK)
+        if (value == EWBossOptType.E_WBOSS_OPT_TYPE_RELIVE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == EWBossOptType.WBOSS_OPT_REVIVE)
+        if (value == EWBossOptType.E_WBOSS_OPT_TYPE_MONEY_INSPIRE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == EWBossOptType.WBOSS_OPT_BUFF)
+        if (value == EWBossOptType.E_WBOSS_OPT_TYPE_YUANBAO_INSPIRE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
@@ -808,17 +808,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 1)
         {
-            result = EWBossOptType.WBOSS_OPT_ATK;
+            result = EWBossOptType.E_WBOSS_OPT_TYPE_RELIVE;
             return result;
         }
         if (dynVal == 2)
         {
-            result = EWBossOptType.WBOSS_OPT_REVIVE;
+            result = EWBossOptType.E_WBOSS_OPT_TYPE_MONEY_INSPIRE;
             return result;
         }
         if (dynVal == 3)
         {
-            result = EWBossOptType.WBOSS_OPT_BUFF;
+            result = EWBossOptType.E_WBOSS_OPT_TYPE_YUANBAO_INSPIRE;
             return result;
         }
         reader.ThrowEnumException(typeof(EWBossOptType), dynVal);
@@ -832,27 +832,27 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ETimeResetType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ETimeResetType.TimeResetAlways)
+        if (value == ETimeResetType.E_TIME_RESET_TYPE_DAILY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == ETimeResetType.TimeResetMonth)
+        if (value == ETimeResetType.E_TIME_RESET_TYPE_SIGN)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ETimeResetType.TimeResetDay)
+        if (value == ETimeResetType.E_TIME_RESET_TYPE_RMB_LIMIT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == ETimeResetType.TimeResetBoss)
+        if (value == ETimeResetType.E_TIME_RESET_TYPE_WEEK)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == ETimeResetType.TimeResetWeek)
+        if (value == ETimeResetType.E_TIME_RESET_TYPE_ALICI)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             return;
@@ -866,27 +866,27 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = ETimeResetType.TimeResetAlways;
+            result = ETimeResetType.E_TIME_RESET_TYPE_DAILY;
             return result;
         }
         if (dynVal == 1)
         {
-            result = ETimeResetType.TimeResetMonth;
+            result = ETimeResetType.E_TIME_RESET_TYPE_SIGN;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ETimeResetType.TimeResetDay;
+            result = ETimeResetType.E_TIME_RESET_TYPE_RMB_LIMIT;
             return result;
         }
         if (dynVal == 3)
         {
-            result = ETimeResetType.TimeResetBoss;
+            result = ETimeResetType.E_TIME_RESET_TYPE_WEEK;
             return result;
         }
         if (dynVal == 4)
         {
-            result = ETimeResetType.TimeResetWeek;
+            result = ETimeResetType.E_TIME_RESET_TYPE_ALICI;
             return result;
         }
         reader.ThrowEnumException(typeof(ETimeResetType), dynVal);
@@ -896,19 +896,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ESvrOptType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        // SVR_OPT_INVALID is a real wire value, 1, and round-trips like any other member. Wire
+        // E_SVR_OPT_TYPE_NEW_GAY_SWITCH is a real wire value, 1, and round-trips like any other member. Wire
         // value 0 is not mapped to anything.
-        if (value == ESvrOptType.SVR_OPT_INVALID)
+        if (value == ESvrOptType.E_SVR_OPT_TYPE_NEW_GAY_SWITCH)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ESvrOptType.SVR_OPT_TEACHER)
+        if (value == ESvrOptType.E_SVR_OPT_TYPE_RMB_SHOP_BUY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == ESvrOptType.SVR_OPT_STUDENT)
+        if (value == ESvrOptType.E_SVR_OPT_TYPE_GUILD_WAIT)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
@@ -917,7 +917,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Accepts only 1, 2 and 3. A 0 on the wire throws instead of becoming SVR_OPT_INVALID.
+    /// Accepts only 1, 2 and 3. A 0 on the wire throws, as no member is 0.
     /// </summary>
     private static ESvrOptType Read(ESvrOptType value, ProtoBuf.ProtoReader reader)
     {
@@ -925,17 +925,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 1)
         {
-            result = ESvrOptType.SVR_OPT_INVALID;
+            result = ESvrOptType.E_SVR_OPT_TYPE_NEW_GAY_SWITCH;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ESvrOptType.SVR_OPT_TEACHER;
+            result = ESvrOptType.E_SVR_OPT_TYPE_RMB_SHOP_BUY;
             return result;
         }
         if (dynVal == 3)
         {
-            result = ESvrOptType.SVR_OPT_STUDENT;
+            result = ESvrOptType.E_SVR_OPT_TYPE_GUILD_WAIT;
             return result;
         }
         reader.ThrowEnumException(typeof(ESvrOptType), dynVal);
@@ -943,22 +943,22 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Search kinds are 0 to 2, with ScharAll at 0.
+    /// Search kinds are 0 to 2, with E_SEARCH_TYPE_ID at 0.
     /// </summary>
     private static void Write(ESearchType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ESearchType.ScharAll)
+        if (value == ESearchType.E_SEARCH_TYPE_ID)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == ESearchType.ScharName)
+        if (value == ESearchType.E_SEARCH_TYPE_RAND)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ESearchType.ScharId)
+        if (value == ESearchType.E_SEARCH_TYPE_OFFLINE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
@@ -972,17 +972,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = ESearchType.ScharAll;
+            result = ESearchType.E_SEARCH_TYPE_ID;
             return result;
         }
         if (dynVal == 1)
         {
-            result = ESearchType.ScharName;
+            result = ESearchType.E_SEARCH_TYPE_RAND;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ESearchType.ScharId;
+            result = ESearchType.E_SEARCH_TYPE_OFFLINE;
             return result;
         }
         reader.ThrowEnumException(typeof(ESearchType), dynVal);
@@ -995,17 +995,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(EFriendSendType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == EFriendSendType.FriendBarMsg)
+        if (value == EFriendSendType.E_FRIEND_SEND_TYPE_ENERGY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             return;
         }
-        if (value == EFriendSendType.AppendBarMsg)
+        if (value == EFriendSendType.E_FRIEND_SEND_TYPE_LIKE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == EFriendSendType.RestrainBarMsg)
+        if (value == EFriendSendType.E_FRIEND_SEND_TYPE_HATE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
@@ -1019,17 +1019,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 0)
         {
-            result = EFriendSendType.FriendBarMsg;
+            result = EFriendSendType.E_FRIEND_SEND_TYPE_ENERGY;
             return result;
         }
         if (dynVal == 1)
         {
-            result = EFriendSendType.AppendBarMsg;
+            result = EFriendSendType.E_FRIEND_SEND_TYPE_LIKE;
             return result;
         }
         if (dynVal == 2)
         {
-            result = EFriendSendType.RestrainBarMsg;
+            result = EFriendSendType.E_FRIEND_SEND_TYPE_HATE;
             return result;
         }
         reader.ThrowEnumException(typeof(EFriendSendType), dynVal);
@@ -1043,39 +1043,39 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(EDialyGetOptFlag value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == EDialyGetOptFlag.AF_YELLOWLEVEL)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_ENERGY_FREE)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == EDialyGetOptFlag.AF_DCE)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_ENERGY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == EDialyGetOptFlag.AF_WMJT)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_MONEY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == EDialyGetOptFlag.AF_ULTRAVIP)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_WORSHIP)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (value == EDialyGetOptFlag.AF_WBOSS)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_EQUIP_PRAYER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (value == EDialyGetOptFlag.AF_ISLANDW)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_STAR_PRAYER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             return;
         }
-        // The numbering skips 7: AF_ISLANDW is 6 and AF_YYZL is 8. Write and Read must keep this
+        // The numbering skips 7: E_DIALY_GET_TYPE_STAR_PRAYER is 6, E_DIALY_GET_TYPE_VIP_PRAYER 8. Write and Read must keep this
         // same gap, or a 7 sent from one side is rejected by the other.
-        if (value == EDialyGetOptFlag.AF_YYZL)
+        if (value == EDialyGetOptFlag.E_DIALY_GET_TYPE_VIP_PRAYER)
         {
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             return;
@@ -1092,39 +1092,39 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int dynVal = reader.ReadInt32();
         if (dynVal == 1)
         {
-            result = EDialyGetOptFlag.AF_YELLOWLEVEL;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_ENERGY_FREE;
             return result;
         }
         if (dynVal == 2)
         {
-            result = EDialyGetOptFlag.AF_DCE;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_ENERGY;
             return result;
         }
         if (dynVal == 3)
         {
-            result = EDialyGetOptFlag.AF_WMJT;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_MONEY;
             return result;
         }
         if (dynVal == 4)
         {
-            result = EDialyGetOptFlag.AF_ULTRAVIP;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_WORSHIP;
             return result;
         }
         if (dynVal == 5)
         {
-            result = EDialyGetOptFlag.AF_WBOSS;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_EQUIP_PRAYER;
             return result;
         }
         if (dynVal == 6)
         {
-            result = EDialyGetOptFlag.AF_ISLANDW;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_STAR_PRAYER;
             return result;
         }
         // Wire value 7 has no mapping, so reading 7 throws, just as it does for any other value
         // outside this list.
         if (dynVal == 8)
         {
-            result = EDialyGetOptFlag.AF_YYZL;
+            result = EDialyGetOptFlag.E_DIALY_GET_TYPE_VIP_PRAYER;
             return result;
         }
         // Rejects unmapped values, including 0 and 7, instead of letting them become undefined
@@ -1140,32 +1140,32 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ERollType value, ProtoBuf.ProtoWriter writer)
     {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        if (value == ERollType.RandNo)
+        if (value == ERollType.E_ROLL_TYPE_ACTIVITY)
         {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             return;
         }
-        if (value == ERollType.RandWX)
+        if (value == ERollType.E_ROLL_TYPE_XUNBAO)
         {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             return;
         }
-        if (value == ERollType.RandAll)
+        if (value == ERollType.E_ROLL_TYPE_YB_SMALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             return;
         }
-        if (value == ERollType.RandEggSign)
+        if (value == ERollType.E_ROLL_TYPE_YB_BIG)
         {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             return;
         }
-        if (value == ERollType.RandBossCity)
+        if (value == ERollType.E_ROLL_TYPE_PET_SMALL)
         {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             return;
         }
-        if (value == ERollType.RandBossPersonal)
+        if (value == ERollType.E_ROLL_TYPE_PET_BIG)
         {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             return;
@@ -1183,32 +1183,32 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // Numbering starts at 1. A 0 or anything above 6 on the wire throws.
         if (dynVal == 1)
         {
-            result = ERollType.RandNo;
+            result = ERollType.E_ROLL_TYPE_ACTIVITY;
             return result;
         }
         if (dynVal == 2)
         {
-            result = ERollType.RandWX;
+            result = ERollType.E_ROLL_TYPE_XUNBAO;
             return result;
         }
         if (dynVal == 3)
         {
-            result = ERollType.RandAll;
+            result = ERollType.E_ROLL_TYPE_YB_SMALL;
             return result;
         }
         if (dynVal == 4)
         {
-            result = ERollType.RandEggSign;
+            result = ERollType.E_ROLL_TYPE_YB_BIG;
             return result;
         }
         if (dynVal == 5)
         {
-            result = ERollType.RandBossCity;
+            result = ERollType.E_ROLL_TYPE_PET_SMALL;
             return result;
         }
         if (dynVal == 6)
         {
-            result = ERollType.RandBossPersonal;
+            result = ERollType.E_ROLL_TYPE_PET_BIG;
             return result;
         }
         // This is reached for any value outside 1 to 6. The return below only satisfies the

@@ -6,7 +6,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     /// Encodes one EBiaoCheStateFlag as field 1 with varint wire type. Every Write overload below
     /// has this same shape, so a change to the pattern here usually belongs in all of them. Only
     /// members named in the switch can be written. A value cast from an arbitrary int, or a bitwise
-    /// mix of ETimeOut and EAgree, is rejected unless it equals one listed member.
+    /// mix of E_BIAOCHE_STATE_COMMON and E_BIAOCHE_STATE_ATTACK, is rejected unless it equals one listed member.
     /// </summary>
     private static void Write(ixtador.EBiaoCheStateFlag a, global::ProtoBuf.ProtoWriter b)
     {
@@ -82,7 +82,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts six boss states. EBossStateType_Default is one of them and is written like any other
+    /// Accepts six boss states. E_BOSS_STATE_TYPE_COMM is one of them and is written like any other
     /// member, not skipped as an absent value.
     /// </summary>
     private static void Write(ixtador.EBossStateType a, global::ProtoBuf.ProtoWriter b)
@@ -113,7 +113,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
             case ((int)ixtador.EBossStateType.E_BOSS_STATE_TYPE_FAILE): return ixtador.EBossStateType.E_BOSS_STATE_TYPE_FAILE;
             // The throw comes first, so the return below never yields whatever member
             // default(EBossStateType) equals. An unknown state never quietly becomes
-            // EBossStateType_Default.
+            // E_BOSS_STATE_TYPE_COMM.
             default: b.ThrowEnumException(typeof (ixtador.EBossStateType), v); return default(ixtador.EBossStateType);
         }
     }
@@ -167,7 +167,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts three job types. GMJT_default is a listed member and is written like the other two.
+    /// Accepts three job types. E_GUILD_JOB_COMMON is a listed member and is written like the other two.
     /// </summary>
     private static void Write(ixtador.EGuildJobType a, global::ProtoBuf.ProtoWriter b)
     {
@@ -194,7 +194,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts three leave kinds, GLT_Leave, GLT_Hostile and GLT_Kick. No other value can be
+    /// Accepts three leave kinds, E_GUILD_LEAVE_TYPE_LEAVE, _KICK and _DISBAND. No other value can be
     /// encoded.
     /// </summary>
     private static void Write(ixtador.EGuildLeaveType a, global::ProtoBuf.ProtoWriter b)
@@ -258,8 +258,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts five update kinds. Their members carry the EGuildMoneyType_ prefix as declared.
-    /// EGuildMoneyType_Nothing is a real member and is written, not skipped.
+    /// Accepts five update kinds. Their members carry the E_GUILD_ECONOMIC_TYPE_ prefix as declared.
+    /// E_GUILD_ECONOMIC_TYPE_GM is a real member and is written, not skipped.
     /// </summary>
     private static void Write(ixtador.EGuildEconomicUpdateType a, global::ProtoBuf.ProtoWriter b)
     {
@@ -290,7 +290,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts four pray options, EGuildPray_Task through EGuildPray_Limit. EGuildPray_Limit is an
+    /// Accepts four pray options, E_GUILD_PRAY_OPT_QUIT through _USE_YUANBAO. E_GUILD_PRAY_OPT_USE_YUANBAO is an
     /// ordinary member here and is written like the others, not used as a range bound.
     /// </summary>
     private static void Write(ixtador.EGuildPrayOpt a, global::ProtoBuf.ProtoWriter b)
@@ -320,7 +320,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts three progress states. EGuildPrayProgress_Invailed is a listed member and passes
+    /// Accepts three progress states. E_GUILD_PRAY_PROGRESS_TYPE_PROCEEDING is a listed member and passes
     /// both ways. A rejection here only means a number that matches none of the three.
     /// </summary>
     private static void Write(ixtador.EGuildPrayProgressType a, global::ProtoBuf.ProtoWriter b)
@@ -352,8 +352,8 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts three active-update kinds. EGuildActiveType_Add_Cost is a member with its own
-    /// number. A bitwise mix of Add and Cost is accepted only if it equals one of the three listed
+    /// Accepts three active-update kinds. E_GUILD_ACTIVE_TYPE_INSTANCE_ATT is a member with its own
+    /// number. A bitwise mix of members is accepted only if it equals one of the three listed
     /// values.
     /// </summary>
     private static void Write(ixtador.EGuildActiveUpdateType a, global::ProtoBuf.ProtoWriter b)
@@ -484,7 +484,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts two person types, LOOK_PERSON_FIRST and E_KING_TOP_MASTER.
+    /// Accepts two person types, E_KING_PERSON_TYPE_COMMON and E_KING_PERSON_TYPE_SERVERS.
     /// </summary>
     private static void Write(ixtador.EKingPersonType a, global::ProtoBuf.ProtoWriter b)
     {
@@ -509,7 +509,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts seven phases. The digits in names such as E_KINGBATTLE_86 are part of the name only.
+    /// Accepts seven phases. The digits in names such as E_KING_BATTLE_TOP_TEAM_FLAG_PHASE_TOP32 are part of the name only.
     /// The number sent is the member's underlying integer from the enum declaration.
     /// </summary>
     private static void Write(ixtador.EKingBattleTopTeamPhase a, global::ProtoBuf.ProtoWriter b)
@@ -549,7 +549,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Accepts two client options, EClientOpt_Add and EClientOpt_Reduce. Any other value throws
+    /// Accepts two client options, E_CLIENT_OPT_REVIEW and E_CLIENT_OPT_SHARE. Any other value throws
     /// before a value is written.
     /// </summary>
     private static void Write(ixtador.EClientOpt a, global::ProtoBuf.ProtoWriter b)

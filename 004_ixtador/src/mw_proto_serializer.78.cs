@@ -331,7 +331,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-            // ERR_NONE is written as an explicit 0 varint, so a success code still produces the
+            // SVRERR_SUCESS is written as an explicit 0 varint, so a success code still produces the
             // two bytes 0x08 0x00.
             case global::ixtador.ESvrErrorNo.SVRERR_SUCESS:
     global::ProtoBuf.ProtoWriter.WriteInt32(0, b);

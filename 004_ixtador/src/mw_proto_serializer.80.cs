@@ -26,9 +26,6 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			case 5: return Read((ixtador.OffLineGiftInfo)value, source);
 			case 6: return Read((ixtador.OffInteractionInfo)value, source);
 			case 7: return Read((ixtador.OffLineFriendInfo)value, source);
-			// This type is separate from GuildInsRankNode under key 430 and GuildInsRankNode_t
-			// under key 674. Each has its own key and its own Read overload, so data written as
-			// one cannot be read under the key of another.
 			case 8: return Read((ixtador.OffLineCreditInfo)value, source);
 			case 9: return Read((ixtador.SvrGiftInfo)value, source);
 			case 10: return Read((ixtador.SvrFriendInfo)value, source);
@@ -42,6 +39,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			case 16: return Read((ixtador.SvrLimitShopPreInfo)value, source);
 			case 17: return Read((ixtador.SvrLimitShopInfo)value, source);
 			case 18: return Read((ixtador.SvrGuildRandShopInfo)value, source);
+			// This type is separate from GuildInsRankNode under key 430. Each has its own key and
+			// its own Read overload, so data written as one cannot be read under the key of the
+			// other.
 			case 19: return Read((ixtador.SvrGuildInsRankNode)value, source);
 			case 20: return Read((ixtador.SvrGuildInsRankInfo)value, source);
 			case 21: return Read((ixtador.SvrGuildGlobalInfo)value, source);
@@ -64,8 +64,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			case 38: return Read((ixtador.AUTH_GMT_SETTINT_NODE)value, source);
 			case 39: return Read((ixtador.AUTH_GMT_SETTINT_Ntf)value, source);
 			case 40: return Read((ixtador.AUTH_OrderRpt)value, source);
-			case 41: return Read((ixtador.AUTH_SVR_REG_Rpt)value, source);
-			case 42: return Read((ixtador.SvrInfo)value, source);
+			case 41: return _41(value, source);
+			case 42: return _42(value, source);
 			case 43: return Read((ixtador.S2CT_RankRpt)value, source);
 			case 44: return Read((ixtador.CT2S_RankNtf)value, source);
 			case 45: return Read((ixtador.S2CT_KingPersonSignRpt)value, source);
@@ -127,11 +127,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			case 99: return Read((ixtador.C2S_ReceiptEndRpt)value, source);
 			case 100: return Read((ixtador.S2C_ReceiptEndNtf)value, source);
 			case 101: return Read((ixtador.S2C_OrderNtf)value, source);
-			case 102: return Read((ixtador.SvrTopRankInfoNtf)value, source);
+			case 102: return _102(value, source);
 			case 103: return Read((ixtador.S2C_CommonError)value, source);
-			case 104: return Read((ixtador.OtherRankUpdateNtf)value, source);
-			case 105: return Read((ixtador.C2T_RankReq)value, source);
-			case 106: return Read((ixtador.T2C_RankAck)value, source);
+			case 104: return _104(value, source);
+			case 105: return _105(value, source);
+			case 106: return _106(value, source);
 			case 107: return Read((ixtador.t_float)value, source);
 			case 108: return Read((ixtador.SkillInfo)value, source);
 			case 109: return Read((ixtador.LevelExInfo)value, source);
@@ -674,56 +674,53 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			case 643: return Read((ixtador.S2C_LvShopInfoUpdateNtf)value, source);
 			case 644: return Read((ixtador.C2S_ClientOptReq)value, source);
 			case 645: return Read((ixtador.S2C_ClientOptAck)value, source);
-			case 646: return Read((ixtador.C2T_CheckRankUpdateReq)value, source);
-			case 647: return Read((ixtador.T2C_CheckRankUpdateAck)value, source);
-			case 648: return Read((ixtador.C2T_CommonRankReq)value, source);
-			case 649: return Read((ixtador.T2C_CommonRankAck)value, source);
-			case 650: return Read((ixtador.C2T_NowVerRankMinNtf)value, source);
-			case 651: return Read((ixtador.C2T_NowVerRankMaxNtf)value, source);
-			// The request, notification and reply for this feature sit on keys 663, 664 and 665 in
-			// that order. The order affects only the key each type gets; no step here depends on
-			// reading them in sequence.
-			case 652: return Read((ixtador.KingPersonInfo)value, source);
-			case 653: return Read((ixtador.C2T_KingPersonSignRpt)value, source);
-			case 654: return Read((ixtador.C2T_KingPersonSignNtf)value, source);
-			case 655: return Read((ixtador.C2T_KingPersonAllReq)value, source);
-			case 656: return Read((ixtador.T2C_KingPersonAllAck)value, source);
-			case 657: return Read((ixtador.C2T_KingPersonCommonReq)value, source);
-			case 658: return Read((ixtador.T2C_KingPersonCommonAck)value, source);
-			case 659: return Read((ixtador.C2T_KingPersonTeamDeatilReq)value, source);
-			case 660: return Read((ixtador.T2C_KingPersonTeamDeatilAck)value, source);
-			case 661: return Read((ixtador.C2T_KingPersonCheerUpReq)value, source);
-			case 662: return Read((ixtador.T2C_KingPersonCheerUpAck)value, source);
-			case 663: return Read((ixtador.C2T_AllPVPInfoReq)value, source);
-			case 664: return Read((ixtador.C2T_AllPVPRankUpdateNtf)value, source);
-			case 665: return Read((ixtador.C2T_AllPVPInfoAck)value, source);
-			// This type and the other types ending in _t, such as those under keys 666, 667, 670,
-			// 671, 674 and 682, are separate from their similarly named counterparts without the
-			// suffix. Each needs its own key.
-			case 666: return Read((ixtador.GuildRoleData_t)value, source);
-			case 667: return Read((ixtador.GuildData_t)value, source);
-			case 668: return Read((ixtador.C2T_GuildRankReq)value, source);
-			case 669: return Read((ixtador.T2C_GuildRankAck)value, source);
-			case 670: return Read((ixtador.GuildInstanceInfo_t)value, source);
-			case 671: return Read((ixtador.WbossRoleHurt_t)value, source);
-			case 672: return Read((ixtador.C2T_WbossRankReq)value, source);
-			case 673: return Read((ixtador.T2C_WbossRankAck)value, source);
-			case 674: return Read((ixtador.GuildInsRankNode_t)value, source);
-			case 675: return Read((ixtador.C2T_GuildInsRankReq)value, source);
-			case 676: return Read((ixtador.T2C_GuildInsRankAck)value, source);
-			case 677: return Read((ixtador.SChallengeInfo_t)value, source);
-			case 678: return Read((ixtador.C2T_WordChallengeRankReq)value, source);
-			case 679: return Read((ixtador.T2C_WordChallengeRankAck)value, source);
-			case 680: return Read((ixtador.C2T_GuildWarRankReq)value, source);
-			case 681: return Read((ixtador.T2C_GuildWarRankAck)value, source);
-			case 682: return Read((ixtador.KingPersonTeamInfo_t)value, source);
-			case 683: return Read((ixtador.APD_ChangeNameRpt)value, source);
-			case 684: return Read((ixtador.APD_ChangeNameNtf)value, source);
-			case 685: return Read((ixtador.APD_AccRecharge_Rpt)value, source);
-			case 686: return Read((ixtador.C2S_GuildBalloonReq)value, source);
-			case 687: return Read((ixtador.S2C_GuildBalloonAck)value, source);
-			case 688: return Read((ixtador.C2S_GuildDonateReq)value, source);
-			case 689: return Read((ixtador.S2C_GuildDonateAck)value, source);
+			// Keys 41, 42, 102, 104 to 106 and 646 to 689 are the registered enums. Each goes through
+			// its _key helper, which reads into the enum's default when value is null, as it is when
+			// protobuf-net reads an enum at the root.
+			case 646: return _646(value, source);
+			case 647: return _647(value, source);
+			case 648: return _648(value, source);
+			case 649: return _649(value, source);
+			case 650: return _650(value, source);
+			case 651: return _651(value, source);
+			case 652: return _652(value, source);
+			case 653: return _653(value, source);
+			case 654: return _654(value, source);
+			case 655: return _655(value, source);
+			case 656: return _656(value, source);
+			case 657: return _657(value, source);
+			case 658: return _658(value, source);
+			case 659: return _659(value, source);
+			case 660: return _660(value, source);
+			case 661: return _661(value, source);
+			case 662: return _662(value, source);
+			case 663: return _663(value, source);
+			case 664: return _664(value, source);
+			case 665: return _665(value, source);
+			case 666: return _666(value, source);
+			case 667: return _667(value, source);
+			case 668: return _668(value, source);
+			case 669: return _669(value, source);
+			case 670: return _670(value, source);
+			case 671: return _671(value, source);
+			case 672: return _672(value, source);
+			case 673: return _673(value, source);
+			case 674: return _674(value, source);
+			case 675: return _675(value, source);
+			case 676: return _676(value, source);
+			case 677: return _677(value, source);
+			case 678: return _678(value, source);
+			case 679: return _679(value, source);
+			case 680: return _680(value, source);
+			case 681: return _681(value, source);
+			case 682: return _682(value, source);
+			case 683: return _683(value, source);
+			case 684: return _684(value, source);
+			case 685: return _685(value, source);
+			case 686: return _686(value, source);
+			case 687: return _687(value, source);
+			case 688: return _688(value, source);
+			case 689: return _689(value, source);
 			// Any key outside 0 to 689, including a negative one, falls through to here. Nothing
 			// is read from the source in that case, so its position stays unchanged. The caller
 			// gets null rather than an exception and must handle that.

@@ -124,7 +124,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     SubItemToken token0 = ProtoReader.StartSubItem(source);
                     // Passing null makes every element a new instance, so list elements are never
                     // merged into existing ones.
-                    ixtador.SvrPVPPosInfo tmp1 = Read(null, source);
+                    ixtador.SvrPVPPosInfo tmp1 = Read((ixtador.SvrPVPPosInfo)null, source);
                     ProtoReader.EndSubItem(token0, source);
                     tmp0.Add(tmp1);
                 }
@@ -235,7 +235,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 {
                     System.Collections.Generic.List<ixtador.SvrAllPVPRoleInfo> tmp0 = list;
                     SubItemToken token0 = ProtoReader.StartSubItem(source);
-                    ixtador.SvrAllPVPRoleInfo tmp1 = Read(null, source);
+                    ixtador.SvrAllPVPRoleInfo tmp1 = Read((ixtador.SvrAllPVPRoleInfo)null, source);
                     ProtoReader.EndSubItem(token0, source);
                     tmp0.Add(tmp1);
                 }

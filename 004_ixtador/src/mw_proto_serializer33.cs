@@ -502,8 +502,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// The sweep type is sent as a fixed wire number: VsHundredCleanType_Sweep as 0 and
-    /// VsHundredCleanType_XiuZheng as 1. Reordering the enum members does not change the wire as
+    /// The sweep type is sent as a fixed wire number: E_VSHUNDRED_CLEAN_TYPE_SINGLE as 0 and
+    /// E_VSHUNDRED_CLEAN_TYPE_ALL as 1. Reordering the enum members does not change the wire as
     /// long as this mapping and the one in Read stay the same.
     /// </summary>
     private static void Write(ixtador.C2S_VsHundredCleanReq obj, ProtoBuf.ProtoWriter dest)

@@ -15,9 +15,9 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPType pvpType = value.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
 		ixtador.EPVPType ePVPType = pvpType;
-		if (ePVPType != ixtador.EPVPType.PVPTYPE_KING)
+		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
-			if (ePVPType == ixtador.EPVPType.PVPTYPE_WUWANG)
+			if (ePVPType == ixtador.EPVPType.E_PVP_TYPE_ALL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
@@ -31,13 +31,13 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		ixtador.EPVPStartOptType opt = value.opt;
-		if (opt != ixtador.EPVPStartOptType.EPVPSTART_OPT_START)
+		if (opt != ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
 			ixtador.EPVPStartOptType ePVPStartOptType = opt;
-			if (ePVPStartOptType != ixtador.EPVPStartOptType.EPVPSTART_OPT_START)
+			if (ePVPStartOptType != ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR)
 			{
-				if (ePVPStartOptType == ixtador.EPVPStartOptType.EPVPSTART_OPT_EQUIP)
+				if (ePVPStartOptType == ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_REFRESH_CD)
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				}
@@ -220,7 +220,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 						{
 							if (num2 == 1)
 							{
-								value.opt = ixtador.EPVPStartOptType.EPVPSTART_OPT_EQUIP;
+								value.opt = ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_REFRESH_CD;
 							}
 							else
 							{
@@ -229,7 +229,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 						}
 						else
 						{
-							value.opt = ixtador.EPVPStartOptType.EPVPSTART_OPT_START;
+							value.opt = ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR;
 						}
 					}
 				}
@@ -246,7 +246,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					{
 						if (num3 == 1)
 						{
-							value.type = ixtador.EPVPType.PVPTYPE_WUWANG;
+							value.type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 						}
 						else
 						{
@@ -255,7 +255,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					}
 					else
 					{
-						value.type = ixtador.EPVPType.PVPTYPE_KING;
+						value.type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 					}
 				}
 			}
@@ -291,9 +291,9 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPType pvpType = value.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
 		ixtador.EPVPType ePVPType = pvpType;
-		if (ePVPType != ixtador.EPVPType.PVPTYPE_KING)
+		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
-			if (ePVPType == ixtador.EPVPType.PVPTYPE_WUWANG)
+			if (ePVPType == ixtador.EPVPType.E_PVP_TYPE_ALL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
@@ -414,7 +414,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					{
 						if (num2 == 1)
 						{
-							value.type = ixtador.EPVPType.PVPTYPE_WUWANG;
+							value.type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 						}
 						else
 						{
@@ -423,7 +423,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					}
 					else
 					{
-						value.type = ixtador.EPVPType.PVPTYPE_KING;
+						value.type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 					}
 				}
 			}
@@ -456,9 +456,9 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPType pvpType = value.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
 		ixtador.EPVPType ePVPType = pvpType;
-		if (ePVPType != ixtador.EPVPType.PVPTYPE_KING)
+		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
-			if (ePVPType == ixtador.EPVPType.PVPTYPE_WUWANG)
+			if (ePVPType == ixtador.EPVPType.E_PVP_TYPE_ALL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
@@ -556,7 +556,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				{
 					if (num2 == 1)
 					{
-						value.type = ixtador.EPVPType.PVPTYPE_WUWANG;
+						value.type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 					}
 					else
 					{
@@ -565,7 +565,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				}
 				else
 				{
-					value.type = ixtador.EPVPType.PVPTYPE_KING;
+					value.type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 				}
 			}
 		}
@@ -587,9 +587,9 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPType pvpType = value.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
 		ixtador.EPVPType ePVPType = pvpType;
-		if (ePVPType != ixtador.EPVPType.PVPTYPE_KING)
+		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
-			if (ePVPType == ixtador.EPVPType.PVPTYPE_WUWANG)
+			if (ePVPType == ixtador.EPVPType.E_PVP_TYPE_ALL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
@@ -633,7 +633,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				{
 					if (num2 == 1)
 					{
-						value.type = ixtador.EPVPType.PVPTYPE_WUWANG;
+						value.type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 					}
 					else
 					{
@@ -642,7 +642,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				}
 				else
 				{
-					value.type = ixtador.EPVPType.PVPTYPE_KING;
+					value.type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 				}
 			}
 		}
@@ -664,9 +664,9 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPType pvpType = value.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
 		ixtador.EPVPType ePVPType = pvpType;
-		if (ePVPType != ixtador.EPVPType.PVPTYPE_KING)
+		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
-			if (ePVPType == ixtador.EPVPType.PVPTYPE_WUWANG)
+			if (ePVPType == ixtador.EPVPType.E_PVP_TYPE_ALL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}
@@ -772,7 +772,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				{
 					if (num2 == 1)
 					{
-						message.type = ixtador.EPVPType.PVPTYPE_WUWANG;
+						message.type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 					}
 					else
 					{
@@ -781,7 +781,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				}
 				else
 				{
-					message.type = ixtador.EPVPType.PVPTYPE_KING;
+					message.type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 				}
 			}
 		}
@@ -950,9 +950,9 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPType pvpType = value.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
 		ixtador.EPVPType ePVPType = pvpType;
-		if (ePVPType != ixtador.EPVPType.PVPTYPE_KING)
+		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
-			if (ePVPType == ixtador.EPVPType.PVPTYPE_WUWANG)
+			if (ePVPType == ixtador.EPVPType.E_PVP_TYPE_ALL)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			}

@@ -466,7 +466,7 @@ using ProtoBuf.Serializers;
 
             global::ixtador.EPVPType val1 = obj.type;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            // The enum is mapped to wire numbers explicitly, PVPT_7Day to 0 and PVPT_Arena to 1.
+            // The enum is mapped to wire numbers explicitly, E_PVP_TYPE_NORMAL to 0 and E_PVP_TYPE_ALL to 1.
             // Renumbering the C# members does not change the wire, but any value outside these two
             // throws instead of being sent.
             switch(val1)
@@ -775,8 +775,8 @@ using ProtoBuf.Serializers;
             ProtoWriter.WriteInt32(val2, writer);
             global::ixtador.EPVPStartOptType val3 = obj.opt;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            // EPVPStartOptType uses its own explicit mapping, PVPST_Technique to 0 and
-            // PVPST_Temp_Formation to 1. Unmapped values throw before anything further is written.
+            // EPVPStartOptType uses its own explicit mapping, E_PVP_START_OPT_TYPE_NOR to 0 and
+            // E_PVP_START_OPT_TYPE_REFRESH_CD to 1. Unmapped values throw before anything further is written.
             switch(val3)
             {
                 case global::ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR:

@@ -199,7 +199,7 @@
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Passing null makes every element a new object instead of merging
                             // into an earlier one.
-                            global::ixtador.GuildAllotInfo guildAllotInfoRes = Read(null, source);
+                            global::ixtador.GuildAllotInfo guildAllotInfoRes = Read((global::ixtador.GuildAllotInfo)null, source);
                             ProtoReader.EndSubItem(token, source);
                             allotInfos.Add(guildAllotInfoRes);
                         } while (source.TryReadFieldHeader(num2));
