@@ -21,39 +21,14 @@ public class ConfigModelTests
 
     static IEnumerable<Type> Rows() => KnownTypes().Where(ContractFiller.IsContract);
 
-    /// <summary>Runs check on each item and reports every failure at once.</summary>
-    static void ForEach<T>(IEnumerable<T> items, Action<T> check)
-    {
-        var failures = new List<string>();
-        foreach (T item in items)
-        {
-            try { check(item); }
-            catch (Exception e) { failures.Add($"{item}: {e.GetType().Name}: {e.Message}"); }
-        }
-        Assert.True(failures.Count == 0, string.Join("\n", failures));
-    }
-
-    /// <summary>A varint field, as a writer would put it on the wire.</summary>
-    static byte[] Field(int field, long value)
-    {
-        var bytes = new List<byte>();
-        foreach (ulong v in new[] { (ulong)(field << 3), (ulong)value })
-        {
-            ulong rest = v;
-            for (; rest >= 0x80; rest >>= 7) bytes.Add((byte)(rest | 0x80));
-            bytes.Add((byte)rest);
-        }
-        return bytes.ToArray();
-    }
-
     [Fact]
     public void EveryRowTypeRoundTripsWithTheRuntimeModel()
     {
         Assert.Equal(99, KnownTypes().Length);
         Assert.Equal(KnownTypes().Length, KnownTypes().Distinct().Count());
-        ForEach(Rows(), type =>
+        ContractFiller.ForEach(Rows(), type =>
         {
-            foreach (object row in new[] { ContractFiller.Fill(type), Negated(ContractFiller.Fill(type)) })
+            foreach (object row in new[] { ContractFiller.Fill(type), ContractFiller.Negated(ContractFiller.Fill(type)) })
             {
                 byte[] precompiled = ContractFiller.Write(Model, row);
                 byte[] runtime = ContractFiller.Write(Runtime, row);
@@ -64,32 +39,14 @@ public class ConfigModelTests
         });
     }
 
-    /// <summary>The same row with every int member negative, as the wire formats differ there.</summary>
-    static object Negated(object row)
-    {
-        foreach (PropertyInfo member in ContractFiller.Members(row.GetType()))
-        {
-            object value = member.GetValue(row);
-            if (value is int number) member.SetValue(row, -number);
-            else if (value != null && ContractFiller.IsContract(member.PropertyType)) Negated(value);
-        }
-        return row;
-    }
-
     static IEnumerable<(Type row, PropertyInfo member)> EnumMembers() =>
         Rows().SelectMany(t => ContractFiller.Members(t).Where(m => m.PropertyType.IsEnum).Select(m => (t, m)));
-
-    static IEnumerable<int> Undeclared(Type enumType)
-    {
-        int[] declared = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).ToArray();
-        return Enumerable.Range(-1, declared.Max() + 3).Where(n => !declared.Contains(n));
-    }
 
     [Fact]
     public void EnumFieldsCarryExactlyTheDeclaredMembers()
     {
         Assert.NotEmpty(EnumMembers());
-        ForEach(EnumMembers(), field =>
+        ContractFiller.ForEach(EnumMembers(), field =>
         {
             Type enumType = field.member.PropertyType;
             int tag = field.member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
@@ -100,12 +57,12 @@ public class ConfigModelTests
                 ContractFiller.AssertEqualValues(row, ContractFiller.Read(Runtime, ContractFiller.Write(Model, row), field.row));
                 ContractFiller.AssertEqualValues(row, ContractFiller.Read(Model, ContractFiller.Write(Runtime, row), field.row));
             }
-            foreach (int number in Undeclared(enumType))
+            foreach (int number in ContractFiller.Undeclared(enumType))
             {
                 object row = ContractFiller.Fill(field.row);
                 field.member.SetValue(row, Enum.ToObject(enumType, number));
                 Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, row));
-                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(tag, number), field.row));
+                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(tag, number), field.row));
             }
         });
     }
@@ -115,7 +72,7 @@ public class ConfigModelTests
     {
         Type[] enums = KnownTypes().Where(t => t.IsEnum).ToArray();
         Assert.Equal(18, enums.Length);
-        ForEach(enums, type =>
+        ContractFiller.ForEach(enums, type =>
         {
             foreach (object declared in Enum.GetValues(type))
             {
@@ -123,10 +80,10 @@ public class ConfigModelTests
                 Assert.Equal(ContractFiller.Write(Runtime, declared), bytes);
                 Assert.Equal(declared, ContractFiller.Read(Model, bytes, type));
             }
-            foreach (int number in Undeclared(type))
+            foreach (int number in ContractFiller.Undeclared(type))
             {
                 Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, Enum.ToObject(type, number)));
-                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(1, number), type));
+                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(1, number), type));
             }
         });
     }
@@ -138,9 +95,9 @@ public class ConfigModelTests
         Assert.Equal(row.type, ((AchieveConfig)ContractFiller.Read(Model, ContractFiller.Write(Model, row), typeof(AchieveConfig))).type);
         row.type = (Enums.TaskType)8;
         Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, row));
-        Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(4, 8), typeof(AchieveConfig)));
+        Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(4, 8), typeof(AchieveConfig)));
         Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, (Enums.TaskType)8));
-        Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, Field(1, 8), typeof(Enums.TaskType)));
+        Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(1, 8), typeof(Enums.TaskType)));
     }
 
     /// <summary>The first field of the runtime model's bytes for row.</summary>
@@ -158,7 +115,7 @@ public class ConfigModelTests
     [Fact]
     public void ReadingIntoAnExistingRowMerges()
     {
-        ForEach(Rows().Where(t => ContractFiller.Members(t).Any()), type =>
+        ContractFiller.ForEach(Rows().Where(t => ContractFiller.Members(t).Any()), type =>
         {
             PropertyInfo first = ContractFiller.Members(type)
                 .OrderBy(m => m.GetCustomAttribute<ProtoMemberAttribute>().Tag).First();

@@ -134,4 +134,47 @@ public static class ContractFiller
         using (var stream = new MemoryStream(bytes))
             return model.Deserialize(stream, into, type);
     }
+
+    /// <summary>Runs check on each item and reports every failure at once.</summary>
+    public static void ForEach<T>(IEnumerable<T> items, Action<T> check)
+    {
+        var failures = new List<string>();
+        foreach (T item in items)
+        {
+            try { check(item); }
+            catch (Exception e) { failures.Add($"{item}: {e.GetType().Name}: {e.Message}"); }
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+
+    /// <summary>A varint field, as a writer would put it on the wire.</summary>
+    public static byte[] Field(int field, long value)
+    {
+        var bytes = new List<byte>();
+        foreach (ulong v in new[] { (ulong)(field << 3), (ulong)value })
+        {
+            ulong rest = v;
+            for (; rest >= 0x80; rest >>= 7) bytes.Add((byte)(rest | 0x80));
+            bytes.Add((byte)rest);
+        }
+        return bytes.ToArray();
+    }
+
+    public static IEnumerable<int> Undeclared(Type enumType)
+    {
+        int[] declared = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).ToArray();
+        return Enumerable.Range(-1, declared.Max() + 3).Where(n => !declared.Contains(n));
+    }
+
+    /// <summary>The same instance with every int member negative, as the wire formats differ there.</summary>
+    public static object Negated(object row)
+    {
+        foreach (PropertyInfo member in ContractFiller.Members(row.GetType()))
+        {
+            object value = member.GetValue(row);
+            if (value is int number) member.SetValue(row, -number);
+            else if (value != null && ContractFiller.IsContract(member.PropertyType)) Negated(value);
+        }
+        return row;
+    }
 }

@@ -1,183 +1,27 @@
 using System;
 using System.Linq;
 using System.Reflection;
-using ProtoBuf;
 using ProtoBuf.Meta;
 using Xunit;
 
 /// <summary>
-/// The protocol contracts against protobuf-net's runtime model built from their attributes: every
-/// type that mw_proto_serializer registers is declared, and every contract class of 001 round trips
-/// (a filled instance written and read back to equal values).
+/// The protocol contracts (001) against protobuf-net's runtime model built from their attributes:
+/// every contract class that mw_proto_serializer registers round trips (a filled instance written
+/// and read back to equal values).
 /// </summary>
 public class ProtocolContractTests
 {
-    /// <summary>The knownTypes of mw_proto_serializer (004_ixtador/src/mw_proto_serializer.82.cs), in key order.</summary>
-    const string KnownTypes = @"
-SvrPVPPosInfo SvrPVPInfo SvrAllPVPRoleInfo SvrAllPVPInfo SvrWBossInfo OffLineGiftInfo
-OffInteractionInfo OffLineFriendInfo OffLineCreditInfo SvrGiftInfo SvrFriendInfo SvrCreditInfo
-SvrRankNodeInfo SvrOtherRankInfo SvrRankInfo SvrLimitPreInfo SvrLimitShopPreInfo SvrLimitShopInfo
-SvrGuildRandShopInfo SvrGuildInsRankNode SvrGuildInsRankInfo SvrGuildGlobalInfo SvrKingPersonInfo
-SvrKingCheepupInfo SvrKingPersonGlobalInfo GS_SVR_DATE_INFO SvrGlobalInfo GS_GLOBAL_INFO
-GS_OFFLINT_INFO AUTH_LoginReq AUTH_LoginAck AUTH_ReceiptData AUTH_ReceiptPushData AUTH_ReceiptNtf
-AUTH_ReceiptRpt AUTH_GM_Ntf AUTH_GS_Rpt AUTH_GIFT_Ntf AUTH_GMT_SETTINT_NODE AUTH_GMT_SETTINT_Ntf
-AUTH_OrderRpt ESvrOtherRankType EGMTSettintType S2CT_RankRpt CT2S_RankNtf S2CT_KingPersonSignRpt
-CT2S_KingPersonSignNtf AllPVPRankUpdateInfo S2CT_AllPVPRankUpdateRpt CT2S_AllPVPRankUpdateNtf
-LOG_LoginRpt LOG_RoleBuildRpt LOG_NewStagesRpt LOG_LogoutRpt LOG_LevelUpRpt LOG_ServerEventRpt
-LOG_MoneyRpt LOG_ItemRpt LOG_FinishTaskRpt LOG_AchievementRpt LOG_ActivityRpt LOG_HeartRpt
-LOG_KPXLRpt LOG_KPJMRpt LOG_ZBDZRpt LOG_TFSJRpt LOG_HZJHRpt LOG_HeroInfo LOG_PetInfo LOG_InstanceRpt
-LOG_EquipLvUpRpt LOG_PetRpt LOG_HeroTrainRpt PVPRankInfo LOG_JJCRankRpt LOG_JJCRpt LOG_ReceiptSvrRpt
-LOG_ReceiptCliRpt LOG_ShopTradeRpt LOG_GuildRpt LOG_StoneLvUpRpt LOG_SoulStoneLvUpRpt LOG_WingRpt
-LOG_HeroInfoRpt C2S_AccountBindReq S2C_AccountBindAck C2S_BindKeyReq S2C_BindKeyAck C2S_LoginReq
-C2S_ReLoginReq S2C_LoginKeyNtf S2C_LoginAck C2S_ActiveReq S2C_ActiveAck C2S_CreateReq S2C_CreateAck
-C2S_ReceiptRpt C2S_ReceiptStartRpt S2C_ReceiptStartNtf C2S_ReceiptEndRpt S2C_ReceiptEndNtf
-S2C_OrderNtf ELoginType S2C_CommonError C2SPKGID S2CPKGID EErrorNo TFloat SkillInfo LevelExInfo
-ItemInfo StoneInfo FightStoneInfo EquipInfo HeroSoulExInfo StarArrayInfo HeroInfo FightInfo TeamInfo
-RoleEconomic PetStoneInfo PetInfo RandInfo GiftPerInfo GiftInfo BuffInfo MountInfo TaskInfo
-InsCountInfo ChapterInfo SpeChapterInfo InstanceInfo SignInfo ResetDateInfo ResetInfo RollInfo
-RandShopInfo LimitPreInfo LimitShopInfo ShopInfo Role4Friend InteractionInfo FriendInfo
-ChallengeInfo TopRankInfo BiaoCheInfo MonopolyInfo GuildRoleTaskInfo GuildRolePrayInfo GuildInfo
-GuildRoleOtherInfo ReceiptInfo SampleInfo RoleExInfo VHHeroInfo VHTargetInfo VsHundredInfo SoulInfo
-SoulExInfo OffRewardPerInfo OffRewardInfo FightExPosInfo FightExInfo MysticShopInfo KingOtherInfo
-RoleRedPacket RoleRedPacketInfo LvShopInfo AllPVPInfo OtherInfo HeroPackage ItemPackage RoleDateVer
-FightCheckInfo HeroLookInfo HeroFightInfo HeroDetailInfo RoleLookInfo RoleFightInfo RoleDetailInfo
-Role3rdData RewardInfo C2S_FightHeroChangeReq S2C_FightHeroChangeAck C2S_RoleReq S2C_RoleAck
-S2C_EconomicInfoNtf S2C_HeroInfoNtf S2C_ItemInfoNtf S2C_OtherInfoNtf C2S_ItemMixReq S2C_ItemMixAck
-C2S_StoneMixReq S2C_StoneMixAck C2S_HeroMixReq S2C_HeroMixAck C2S_HeroLvlUpReq S2C_HeroLvlUpAck
-C2S_HeroQualityLvlUpReq S2C_HeroQualityLvlUpAck C2S_HeroStarLvlUpReq S2C_HeroStarLvlUpAck
-C2S_HeroSkillLvlUpReq S2C_HeroSkillLvlUpAck C2S_HeroSkillResetReq S2C_HeroSkillResetAck
-C2S_HeroStarResetReq S2C_HeroStarResetAck C2S_HeroTransReq S2C_HeroTransAck C2S_HeroColorUpReq
-S2C_HeroColorUpAck C2S_HeroColorResetReq S2C_HeroColorResetAck C2S_HeroItemOnReq S2C_HeroItemOnAck
-C2S_HeroStarOnReq S2C_HeroStarOnAck C2S_HeroSoulExUpReq S2C_HeroSoulExUpAck C2S_HeroSoulExResetReq
-S2C_HeroSoulExResetAck C2S_FightStoneOnReq S2C_FightStoneOnAck C2S_HeroFashionOnReq
-S2C_HeroFashionOnAck C2S_EquipLvlUpReq S2C_EquipLvlUpAck C2S_EquipLvlExUpReq S2C_EquipLvlExUpAck
-C2S_EquipLvlExDownReq S2C_EquipLvExDownAck C2S_StoneLvlUpReq S2C_StoneLvlUpAck C2S_StoneLvlExUpReq
-S2C_StoneLvlExUpAck C2S_FightStoneLvlUpReq S2C_FightStoneLvlUpAck C2S_FightStoneLvlExUpReq
-S2C_FightStoneLvlExUpAck C2S_FightStoneColorUpReq S2C_FightStoneColorUpAck C2S_StoneResolveReq
-S2C_StoneResolveAck ItemMergeInfo C2S_ItemMergeReq S2C_ItemMergeAck C2S_ItemUseReq S2C_ItemUseAck
-C2S_BoxOpenReq S2C_BoxOpenAck C2S_ItemSaleReq S2C_ItemSaleAck C2S_ItemTransReq S2C_ItemTransAck
-S2C_EnterCityNtf S2C_SceneUpdateNtf C2S_SceneMoveRpt S2C_SceneMoveNtf C2S_SceneChangeRpt
-C2S_InstanceStartReq S2C_InstanceStartAck C2S_InstanceEndReq S2C_InstanceEndAck C2S_InstanceCleanReq
-S2C_InstanceCleanAck C2S_InstanceResetReq S2C_InstanceResetAck C2S_StarRewardReq S2C_StarRewardAck
-C2S_TaskReq S2C_TaskAck S2C_TaskUpdateNtf C2S_MainTaskReq S2C_MainTaskAck PVPTarget
-C2S_PVPRefreshReq S2C_PVPRefreshAck C2S_PVPRefreshRpt C2S_PVPStartReq S2C_PVPStartAck C2S_PVPEndReq
-S2C_PVPEndAck C2S_PVPResetReq S2C_PVPResetAck PVPRecordInfoPer C2S_PVPRecordReq S2C_PVPRecordAck
-C2S_PVPInfoReq S2C_PVPInfoAck C2S_GiftCodeReq S2C_GiftCodeAck ActivityInfo C2S_ActivityInfoReq
-S2C_ActivityInfoAck C2S_RandShopInfoReq S2C_RandShopInfoAck C2S_RandShopBuyReq S2C_RandShopBuyAck
-C2S_CommShopInfoReq S2C_CommShopInfoAck ShopBuyInfo C2S_CommShopBuyReq S2C_CommShopBuyAck
-C2S_GiftReq S2C_GiftAck C2S_SignReq S2C_SignAck RankDetailInfo RankInfo C2S_RankReq S2C_RankAck
-S2C_KickNtf C2S_TalkRpt S2C_TalkNtf C2S_WorldInviteRpt S2C_WorldInviteNtf S2C_SYSTalk_Ntf
-C2S_FightCheckRpt C2S_GMReq S2C_GMAck C2S_PingRpt S2C_PingNtf C2S_WBossInfoReq S2C_WBossInfoAck
-C2S_WBossStartReq S2C_WBossStartAck C2S_WBossEndReq S2C_WBossEndNtf RoleHurtInfo
-C2S_WBossHurtListReq S2C_WBossHurtListAck C2S_WBossOptReq S2C_WBossOptAck S2C_TimeResetNtf
-S2C_SvrOptNtf S2C_RmbShopBuyNtf C2S_FriendInfoReq S2C_FriendInfoAck C2S_SearchFriendReq
-S2C_SearchFriendAck C2S_AddFriendReq S2C_AddFriendAck S2C_AddFriendNtf C2S_AddFriendRpt
-S2C_NewFriendNtf C2S_DelFriendReq S2C_DelFriendAck S2C_DelFriendNtf C2S_EnergySendReq
-S2C_EnergySendAck S2C_EnergySendNtf C2S_EnergyRecvReq S2C_EnergyRecvAck C2S_RelationChangeReq
-S2C_RelationChangeAck S2C_InteractionChangeNtf C2S_InteractionInfoReq S2C_InteractionInfoAck
-C2S_DialyGetReq S2C_DialyGetAck C2S_3rdDataReq S2C_3rdDataAck C2S_CollectReq S2C_CollectAck
-C2S_ChallengeResetReq S2C_ChallengeResetAck C2S_ChallengeStartReq S2C_ChallengeStartAck
-C2S_ChallengeEndReq S2C_ChallengeEndAck S2C_ChallengeOverNtf C2S_ChallengeCleanReq
-S2C_ChallengeCleanAck C2S_ChallengeAbortRpt C2S_ChallengeRewardReq S2C_ChallengeRewardAck
-C2S_ChallengeBoxOpenReq S2C_ChallengeBoxOpenAck C2S_SpeInstanceStartReq S2C_SpeInstanceStartAck
-C2S_SpeInstanceEndReq S2C_SpeInstanceEndAck C2S_SpeInstanceCleanReq S2C_SpeInstanceCleanAck
-C2S_RollReq S2C_RollAck OnlinePVPSyn OnlinePVPCommand C2S_CliActionRpt S2C_CliActionNtf
-C2S_YaBiaoRefresh_Req S2C_YaBiaoRefresh_Ack C2S_YaBiaoStart_Req S2C_YaBiaoStart_Ack BiaoCheRecord
-BiaoCheRecordInfo C2S_YaBiaoEnd_Req S2C_YaBiaoEnd_Ack BiaoCheState C2S_BiaoCheState_Req
-S2C_BiaoCheState_Ack C2S_JieBiaoList_Req S2C_JieBiaoList_Ack C2S_JieBiaoStart_Req
-S2C_JieBiaoStart_Ack S2C_JieBiaoPVPStandBy_Ntf C2S_JieBiaoPVPReady_Rpt S2C_JieBiaoPVPStart_Ntf
-C2S_JieBiaoPVPEnd_Rpt S2C_JieBiaoPVPEnd_Ntf C2S_JieBiaoRobotStartReq S2C_JieBiaoRobotStartAck
-C2S_JieBiaoRobotEndReq S2C_JieBiaoRobotEndAck C2S_VsHundredStart_Req S2C_VsHundredStart_Ack
-C2S_VsHundredEnd_Req S2C_VsHundredEnd_Ack C2S_VsHundredReset_Req S2C_VsHundredReset_Ack
-C2S_VsHundredCleanReq S2C_VsHundredCleanAck BossState C2S_BossInsHurtRpt S2C_BossInsHurtNtf GuildMsg
-GuildEconomic GuildInsHurtInfo GuildInstanceInfo GuildInsRankNode GuildInsRankInfo GuildAllotInfo
-GuildWar GuildShop GuildSkill GuildOtherInfo GuildData GuildSimpleData GuildRoleData
-C2S_GuildDataReq S2C_GuildDataAck C2S_GuildRoleReq S2C_GuildRoleAck C2S_GuildMsgReq S2C_GuildMsgAck
-S2C_GuildMsgNtf C2S_GuildListReq S2C_GuildListAck C2S_GuildSearchReq S2C_GuildSearchAck
-C2S_GuildWaitRoleReq S2C_GuildWaitRoleAck C2S_GuildCreateReq S2C_GuildCreateAck C2S_GuildJoinReq
-S2C_GuildJoinAck S2C_GuildJoinNtf C2S_GuildJoinReplyReq S2C_GuildJoinReplyAck S2C_GuildEnterNtf
-C2S_GuildLeaveReq S2C_GuildLeaveAck S2C_GuildLeaveNtf C2S_GuildSettingReq S2C_GuildSettingAck
-S2C_GuildSettingNtf C2S_GuildDevoteReq S2C_GuildDevoteAck C2S_GuildChangeJobReq
-S2C_GuildChangeJobAck S2C_GuildChangeJobNtf C2S_GuildDisbandReq S2C_GuildDisbandAck
-C2S_GuildSkillReq S2C_GuildSkillAck C2S_GuildBuildReq S2C_GuildBuildAck S2C_GuildEconomicNtf
-C2S_GuildPrayReq S2C_GuildPrayAck C2S_GuildPrayProgressRpt S2C_GuildPrayProgressNtf
-C2S_GuildInstanceStartReq S2C_GuildInstanceStartAck C2S_GuildInsHurtListReq S2C_GuildInsHurtListAck
-C2S_GuildInsRankReq S2C_GuildInsRankAck S2C_GuildActiveNtf C2S_GuildWarStateReq S2C_GuildWarStateAck
-StrongholdInfo C2S_GuildWarStrongholdInfoReq S2C_GuildWarStrongholdInfoAck GuildWarDefRoleInfo
-GuildWarFightDataPer C2S_GuildWarFightStateReq S2C_GuildWarFightStateNtf C2S_GuildWarFightStartReq
-S2C_GuildWarFightStartAck C2S_GuildWarFightEndReq S2C_GuildWarFightEndAck GuildWarRankDataPre
-C2S_GuildWarRankReq S2C_GuildWarRankAck C2S_GuildWarAllotReq S2C_GuildWarAllotAck C2S_GuildTaskReq
-S2C_GuildTaskAck C2S_GuildTaskRefreshReq S2C_GuildTaskRefreshAck C2S_GuildTaskInsStartReq
-S2C_GuildTaskInsStartAck C2S_GuildTaskInsEndReq S2C_GuildTaskInsEndAck TreasuryPTInfo TreasuryInfo
-C2S_TreasuryDetailReq S2C_TreasuryDetailAck C2S_TreasuryFightStartReq S2C_TreasuryFightStartAck
-C2S_TreasuryFightEndReq S2C_TreasuryFightEndAck C2S_TreasuryStartReq S2C_TreasuryStartAck
-C2S_TreasuryEndReq S2C_TreasuryEndAck C2S_TreasuryProtectReq S2C_TreasuryProtectAck
-C2S_TreasuryRobStartReq S2C_TreasuryRobStartAck C2S_TreasuryRobEndReq S2C_TreasuryRobEndAck
-C2S_TreasuryCleanReq S2C_TreasuryCleanAck S2C_TreasuryPTNtf UserData C2S_UserDataRpt S2C_UserDataNtf
-S2C_TopRankInfoNtf C2S_MonopolyRoll_Req S2C_MonopolyRoll_Ack C2S_MonopolyInsStart_Req
-S2C_MonopolyInsStart_Ack C2S_MonopolyInsEnd_Req S2C_MonopolyInsEnd_Ack C2S_NewStagesRpt
-C2S_SoulLvUpReq S2C_SoulLvUpAck C2S_SoulExLvUpReq S2C_SoulExLvUpAck C2S_TitleActiveReq
-S2C_TitleActiveAck C2S_PetStoneOnReq S2C_PetStoneOnAck C2S_PetStoneLvUpReq S2C_PetStoneLvUpAck
-C2S_PetStoneLvExReq S2C_PetStoneLvExAck C2S_PetStoneResolveReq S2C_PetStoneResolveAck
-C2S_PetStoneSaleReq S2C_PetStoneSaleAck C2S_PetResolveReq S2C_PetResolveAck C2S_YFActiveReq
-S2C_YFActiveAck C2S_OffRewardBuyReq S2C_OffRewardBuyAck GroupInfo C2S_GroupListReq S2C_GroupListAck
-C2S_GroupJoinReq S2C_GroupJoinAck C2S_GroupLeaveReq S2C_GroupLeaveAck C2S_GroupCreateReq
-S2C_GroupCreateAck C2S_GroupKickReq S2C_GroupKickAck C2S_GroupInviteReq S2C_GroupInviteAck
-S2C_GroupInviteNtf C2S_GroupInviteRpt C2S_GroupChangeTarReq S2C_GroupChangeTarAck S2C_GroupUpdateNtf
-C2S_GroupInstanceStartReq S2C_GroupInstanceStartAck C2S_EggOpenReq S2C_EggOpenAck C2S_YuanBaoOpenReq
-S2C_YuanBaoOpenAck C2S_ChangeNameReq S2C_ChangeNameAck C2S_FightExHeroChangeReq
-S2C_FightExHeroChangeAck C2S_FightExLvUpReq S2C_FightExLvUpeAck C2S_ReliveReq S2C_ReliveAck
-S2C_MysticShopOpenNtf KingPersonTeamBaseInfo KingPersonHeroInfo KingPersonTeamInfo
-KingPersonTeamDetailInfo KingPersonMyTeamInfo C2S_KingPersonSignReq S2C_KingPersonSignAck
-TopTeamUIDs C2S_KingPersonAllReq S2C_KingPersonAllAck C2S_KingPersonCommonReq
-S2C_KingPersonCommonAck C2S_KingPersonTeamDeatilReq S2C_KingPersonTeamDeatilAck
-C2S_KingPersonCheerUpReq S2C_KingPersonCheerUpAck C2S_HeroSoulResolveReq S2C_HeroSoulResolveAck
-RedPacketGetInfo RedPacketInfo RedPacketDetailInfo C2S_RedPacketSendReq S2C_RedPacketSendAck
-S2C_RedPacketSendNtf C2S_RedPacketOpenReq S2C_RedPacketOpenAck C2S_RedPacketListReq
-S2C_RedPacketListAck C2S_RedPacketDetailReq S2C_RedPacketDetailAck C2S_GetCostBonusViewReq
-S2C_GetCostBonusViewAck C2S_GetCostBonusReq S2C_GetCostBonusAck C2S_MountMixReq S2C_MountMixAck
-C2S_MountLvUpReq S2C_MountLvUpAck C2S_MountStarLvUpReq S2C_MountStarLvUpAck S2C_LvShopInfoUpdateNtf
-C2S_ClientOptReq S2C_ClientOptAck EClientOptFlag EDailyResetType EFriendFlag ETreasuryFlag
-EInteractionType EBiaoCheFlag EFightOptType ELevelUpType EPVPType EPVPStartOptType ERandShopOptType
-ERankType ETalkType ESYSNtfType EInviteSysType ESYSTalkEventType EWBossStateType EWBossOptType
-ETimeResetType ESvrOptType ESearchType EFriendSendType EDialyGetOptFlag ERollType EBiaoCheStateFlag
-EVsHundredCleanType EBossStateType EGuildMsgType EGuildJobType EGuildLeaveType EGuildBuildType
-EGuildEconomicUpdateType EGuildPrayOpt EGuildPrayProgressType EGuildActiveUpdateType EGuildWarState
-GuildTaskReqOptType EGuildTaskRefreshOptType EGroupListType EKingPersonType EKingBattleTopTeamPhase
-EClientOpt AUTHPKGID ESvrErrorNo";
-
-    static readonly Assembly[] Parts = { typeof(ixtador.C2S_LoginReq).Assembly, typeof(ixtador.TFloat).Assembly };
-
-    static Type Find(string name)
-    {
-        return Parts.Select(part => part.GetType("ixtador." + name)).FirstOrDefault(type => type != null);
-    }
+    public static Type[] KnownTypes() => (Type[])typeof(mw_proto_serializer)
+        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new mw_proto_serializer());
 
     [Fact]
-    public void EveryKnownTypeIsDeclared()
+    public void EveryRegisteredContractRoundTripsThroughTheRuntimeModel()
     {
-        string[] names = KnownTypes.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-        Assert.Equal(690, names.Length);
-        string[] missing = names.Where(name => Find(name) == null).ToArray();
-        Assert.True(missing.Length == 0, "Declared nowhere: " + string.Join(", ", missing));
-    }
-
-    public static TheoryData<string> Contracts()
-    {
-        var data = new TheoryData<string>();
-        foreach (Type type in Parts[0].GetTypes().Where(ContractFiller.IsContract).OrderBy(type => type.Name))
-            data.Add(type.Name);
-        return data;
-    }
-
-    [Theory]
-    [MemberData(nameof(Contracts))]
-    public void RoundTripsThroughTheRuntimeModel(string name)
-    {
-        Type type = Find(name);
         RuntimeTypeModel model = TypeModel.Create();
-        object filled = ContractFiller.Fill(type);
-        object read = ContractFiller.Read(model, ContractFiller.Write(model, filled), type);
-        ContractFiller.AssertEqualValues(filled, read);
+        ContractFiller.ForEach(KnownTypes().Where(ContractFiller.IsContract), type =>
+        {
+            object filled = ContractFiller.Fill(type);
+            ContractFiller.AssertEqualValues(filled, ContractFiller.Read(model, ContractFiller.Write(model, filled), type));
+        });
     }
 }

@@ -32,8 +32,7 @@ namespace ixtador
   public partial class S2C_LoginAck : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Field 1 is always written, even when zero, because the serializer emits it with no default
-    /// check.
+    /// Optional with default 0: a zero errCode is left off the wire.
     /// </summary>
     private int _errCode;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"errCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -92,8 +91,7 @@ namespace ixtador
       set { _serverid = value; }
     }
     /// <summary>
-    /// Written unconditionally like serverTime; a zero sign time still travels as an explicit
-    /// field.
+    /// Optional like serverTime: a zero sign time is left off the wire.
     /// </summary>
     private int _signTime;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"signTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -180,8 +178,7 @@ namespace ixtador
   public partial class S2C_ActiveAck : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Field 1 is always written, so zero reaches the reader as an explicit value rather than by
-    /// default.
+    /// Optional with default 0: a zero error is left off the wire.
     /// </summary>
     private int _error;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -305,8 +302,7 @@ namespace ixtador
       set { _goodsRegisterID = value; }
     }
     /// <summary>
-    /// TwosComplement makes a negative count a ten-byte varint; the field is always written, zero
-    /// included.
+    /// TwosComplement makes a negative count a ten-byte varint; a zero count is left off the wire.
     /// </summary>
     private int _goodsNumber;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"goodsNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
@@ -405,7 +401,7 @@ namespace ixtador
   public partial class S2C_ReceiptEndNtf : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// Always written, even when zero.
+    /// Left off the wire when zero.
     /// </summary>
     private int _error;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"error", DataFormat = global::ProtoBuf.DataFormat.Default)]

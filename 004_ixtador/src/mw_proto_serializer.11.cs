@@ -57,23 +57,31 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// Writes fields 1-3 and 6-8 unconditionally, strings only when non-null, and fields 9-12 only
-  /// when non-zero.
+  /// Writes the int fields only when non-zero and the strings only when non-null.
   /// </summary>
   private static void Write(ixtador.S2C_LoginAck instance, global::ProtoBuf.ProtoWriter writer)
   {
     // Subtypes are rejected so that no unmapped members are lost.
     if(instance.GetType() != typeof(ixtador.S2C_LoginAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_LoginAck), instance.GetType());
     int field1 = instance.errCode;
+    if(field1 != (int)0)
+    {
     // Header and value go out as a pair; the wire type must match the int32 varint that follows.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     int field2 = instance.serverTime;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+    if(field2 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+    }
     int field3 = instance.uid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
+    if(field3 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
+    }
     string field4 = instance.cyuid;
     if(field4 != null)
     {
@@ -87,14 +95,23 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field5, writer);
     }
     int field6 = instance.serverid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field6, writer);
+    if(field6 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field6, writer);
+    }
     int field7 = instance.signTime;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field7, writer);
+    if(field7 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field7, writer);
+    }
     int field8 = instance.openTime;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field8, writer);
+    if(field8 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field8, writer);
+    }
     int field9 = instance.createTime;
     // From here on, zero values are omitted to save space; the reader then leaves the instance
     // default, which is also zero on a new instance.
@@ -272,14 +289,17 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// The error field is always written, so a zero result is explicit on the wire.
+  /// The error field is written only when non-zero.
   /// </summary>
   private static void Write(ixtador.S2C_ActiveAck instance, global::ProtoBuf.ProtoWriter writer)
   {
     if(instance.GetType() != typeof(ixtador.S2C_ActiveAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ActiveAck), instance.GetType());
     int field1 = instance.error;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    if(field1 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
@@ -353,17 +373,23 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// errCode and uid are always written; createTime only when non-zero.
+  /// Each field is written only when non-zero.
   /// </summary>
   private static void Write(ixtador.S2C_CreateAck instance, global::ProtoBuf.ProtoWriter writer)
   {
     if(instance.GetType() != typeof(ixtador.S2C_CreateAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_CreateAck), instance.GetType());
     int field1 = instance.errCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    if(field1 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     int field2 = instance.uid;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+    if(field2 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+    }
     int field3 = instance.createTime;
     if(field3 != (int)0)
     {
@@ -417,8 +443,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.C2S_ReceiptRpt)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ReceiptRpt), instance.GetType());
     int field1 = instance.error;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    if(field1 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     string field2 = instance.orderID;
     if(field2 != null)
     {
@@ -426,8 +455,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field2, writer);
     }
     int field3 = instance.goodsRegisterID;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
+    if(field3 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
+    }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
@@ -474,7 +506,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// goodsNumber is always written even when zero; the two strings only when non-null.
+  /// goodsNumber is written only when non-zero; the two strings only when non-null.
   /// </summary>
   private static void Write(ixtador.C2S_ReceiptStartRpt instance, global::ProtoBuf.ProtoWriter writer)
   {
@@ -486,8 +518,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field1, writer);
     }
     int field2 = instance.goodsNumber;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+    if(field2 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
+    }
     string field3 = instance.channelID;
     if(field3 != null)
     {
@@ -543,14 +578,17 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// Field 4 is always written; fields 2 and 3 are skipped only when null.
+  /// Fields 1 and 4 are skipped when zero; fields 2 and 3 only when null.
   /// </summary>
   private static void Write(ixtador.S2C_ReceiptStartNtf instance, global::ProtoBuf.ProtoWriter writer)
   {
     if(instance.GetType() != typeof(ixtador.S2C_ReceiptStartNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ReceiptStartNtf), instance.GetType());
     int field1 = instance.error;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    if(field1 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     string field2 = instance.transID;
     if(field2 != null)
     {
@@ -564,8 +602,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field3, writer);
     }
     int field4 = instance.goodsNumber;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field4, writer);
+    if(field4 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field4, writer);
+    }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
   /// <summary>
@@ -627,8 +668,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.C2S_ReceiptEndRpt)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ReceiptEndRpt), instance.GetType());
     int field1 = instance.error;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    if(field1 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     string field2 = instance.transID;
     if(field2 != null)
     {
@@ -680,8 +724,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.S2C_ReceiptEndNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ReceiptEndNtf), instance.GetType());
     int field1 = instance.error;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-    global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    if(field1 != (int)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
+    }
     string field2 = instance.transID;
     if(field2 != null)
     {

@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Xunit;
+
+/// <summary>
+/// mw_proto_serializer (J1, J2) against protobuf-net's runtime model built from the contract attributes.
+/// </summary>
+public class ProtocolModelTests
+{
+    static readonly mw_proto_serializer Model = new mw_proto_serializer();
+    static readonly TypeModel Runtime = TypeModel.Create();
+    static readonly Type[] KnownTypes = ProtocolContractTests.KnownTypes();
+
+    static IEnumerable<Type> Messages() => KnownTypes.Where(ContractFiller.IsContract);
+
+    [Fact]
+    public void EveryMessageTypeRoundTripsWithTheRuntimeModel()
+    {
+        Assert.Equal(690, KnownTypes.Length);
+        Assert.Equal(KnownTypes.Length, KnownTypes.Distinct().Count());
+        ContractFiller.ForEach(Messages(), type =>
+        {
+            foreach (object message in new[] { ContractFiller.Fill(type), ContractFiller.Negated(ContractFiller.Fill(type)), Activator.CreateInstance(type) })
+            {
+                byte[] precompiled = ContractFiller.Write(Model, message);
+                byte[] runtime = ContractFiller.Write(Runtime, message);
+                ContractFiller.AssertEqualValues(message, ContractFiller.Read(Runtime, precompiled, type));
+                ContractFiller.AssertEqualValues(message, ContractFiller.Read(Model, runtime, type));
+                Assert.Equal(runtime, precompiled);
+            }
+        });
+    }
+
+    static IEnumerable<(Type message, PropertyInfo member)> EnumMembers() =>
+        Messages().SelectMany(t => ContractFiller.Members(t).Where(m => m.PropertyType.IsEnum).Select(m => (t, m)));
+
+    [Fact]
+    public void EnumFieldsCarryExactlyTheDeclaredMembers()
+    {
+        Assert.NotEmpty(EnumMembers());
+        ContractFiller.ForEach(EnumMembers(), field =>
+        {
+            Type enumType = field.member.PropertyType;
+            int tag = field.member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
+            foreach (object declared in Enum.GetValues(enumType))
+            {
+                object message = ContractFiller.Fill(field.message);
+                field.member.SetValue(message, declared);
+                byte[] bytes = ContractFiller.Write(Model, message);
+                Assert.Equal(ContractFiller.Write(Runtime, message), bytes);
+                ContractFiller.AssertEqualValues(message, ContractFiller.Read(Model, bytes, field.message));
+            }
+            foreach (int number in ContractFiller.Undeclared(enumType))
+            {
+                object message = ContractFiller.Fill(field.message);
+                field.member.SetValue(message, Enum.ToObject(enumType, number));
+                Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, message));
+                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(tag, number), field.message));
+            }
+        });
+    }
+
+    [Fact]
+    public void RegisteredEnumsAreReadAtTheRootWithTheirDeclaredNumbers()
+    {
+        Type[] enums = KnownTypes.Where(t => t.IsEnum).ToArray();
+        Assert.Contains(typeof(ixtador.C2SPKGID), enums);
+        ContractFiller.ForEach(enums, type =>
+        {
+            foreach (object declared in Enum.GetValues(type))
+                Assert.Equal(declared, ContractFiller.Read(Model, ContractFiller.Field(1, Convert.ToInt64(declared)), type));
+            foreach (int number in ContractFiller.Undeclared(type))
+                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(1, number), type));
+        });
+    }
+
+    /// <summary>Scalars overwrite and lists add, as protobuf-net's runtime model merges.</summary>
+    [Fact]
+    public void ReadingIntoAnExistingMessageMerges()
+    {
+        ContractFiller.ForEach(Messages(), type =>
+        {
+            byte[] incoming = ContractFiller.Write(Runtime, ContractFiller.Fill(type));
+            object existing = ContractFiller.Negated(ContractFiller.Fill(type));
+            object reference = ContractFiller.Negated(ContractFiller.Fill(type));
+            Assert.Same(existing, ContractFiller.Read(Model, incoming, type, existing));
+            ContractFiller.Read(Runtime, incoming, type, reference);
+            ContractFiller.AssertEqualValues(reference, existing);
+        });
+    }
+}
