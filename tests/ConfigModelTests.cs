@@ -28,7 +28,7 @@ public class ConfigModelTests
         Assert.Equal(KnownTypes().Length, KnownTypes().Distinct().Count());
         ContractFiller.ForEach(Rows(), type =>
         {
-            foreach (object row in new[] { ContractFiller.Fill(type), ContractFiller.Negated(ContractFiller.Fill(type)) })
+            foreach (object row in new[] { ContractFiller.Fill(type), ContractFiller.Negated(ContractFiller.Fill(type)), ContractFiller.Zeroed(type) })
             {
                 byte[] precompiled = ContractFiller.Write(Model, row);
                 byte[] runtime = ContractFiller.Write(Runtime, row);

@@ -177,4 +177,19 @@ public static class ContractFiller
         }
         return row;
     }
+
+    /// <summary>An instance with every member at its zero value: 0, "", false, the first declared enum member, empty nested messages.</summary>
+    public static object Zeroed(Type type)
+    {
+        object obj = Activator.CreateInstance(type, true);
+        foreach (PropertyInfo member in Members(type).Where(m => m.CanWrite))
+        {
+            Type kind = member.PropertyType;
+            if (kind == typeof(string)) member.SetValue(obj, "");
+            else if (kind.IsEnum) member.SetValue(obj, Enum.GetValues(kind).GetValue(0));
+            else if (IsContract(kind)) member.SetValue(obj, Activator.CreateInstance(kind, true));
+            else if (kind.IsValueType) member.SetValue(obj, Activator.CreateInstance(kind));
+        }
+        return obj;
+    }
 }

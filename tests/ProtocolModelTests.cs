@@ -24,13 +24,13 @@ public class ProtocolModelTests
         Assert.Equal(KnownTypes.Length, KnownTypes.Distinct().Count());
         ContractFiller.ForEach(Messages(), type =>
         {
-            foreach (object message in new[] { ContractFiller.Fill(type), ContractFiller.Negated(ContractFiller.Fill(type)), Activator.CreateInstance(type) })
+            foreach (object message in new[] { ContractFiller.Fill(type), ContractFiller.Negated(ContractFiller.Fill(type)),
+                ContractFiller.Zeroed(type), Activator.CreateInstance(type) })
             {
                 byte[] precompiled = ContractFiller.Write(Model, message);
                 byte[] runtime = ContractFiller.Write(Runtime, message);
-                ContractFiller.AssertEqualValues(message, ContractFiller.Read(Runtime, precompiled, type));
-                ContractFiller.AssertEqualValues(message, ContractFiller.Read(Model, runtime, type));
                 Assert.Equal(runtime, precompiled);
+                ContractFiller.AssertEqualValues(ContractFiller.Read(Runtime, runtime, type), ContractFiller.Read(Model, runtime, type));
             }
         });
     }

@@ -57,7 +57,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// Writes the int fields only when non-zero and the strings only when non-null.
+  /// Writes the int fields only when non-zero and the strings only when neither null nor empty.
   /// </summary>
   private static void Write(ixtador.S2C_LoginAck instance, global::ProtoBuf.ProtoWriter writer)
   {
@@ -83,13 +83,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
     }
     string field4 = instance.cyuid;
-    if(field4 != null)
+    if(field4 != null && field4 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field4, writer);
     }
     string field5 = instance.oid;
-    if(field5 != null)
+    if(field5 != null && field5 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field5, writer);
@@ -251,7 +251,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.C2S_ActiveReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ActiveReq), instance.GetType());
     string field1 = instance.code;
-    if(field1 != null)
+    if(field1 != null && field1 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field1, writer);
@@ -335,7 +335,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.C2S_CreateReq)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_CreateReq), instance.GetType());
     string field1 = instance.roleName;
-    if(field1 != null)
+    if(field1 != null && field1 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field1, writer);
@@ -449,7 +449,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
     }
     string field2 = instance.orderID;
-    if(field2 != null)
+    if(field2 != null && field2 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field2, writer);
@@ -506,13 +506,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// goodsNumber is written only when non-zero; the two strings only when non-null.
+  /// goodsNumber is written only when non-zero; the two strings only when neither null nor empty.
   /// </summary>
   private static void Write(ixtador.C2S_ReceiptStartRpt instance, global::ProtoBuf.ProtoWriter writer)
   {
     if(instance.GetType() != typeof(ixtador.C2S_ReceiptStartRpt)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ReceiptStartRpt), instance.GetType());
     string field1 = instance.goodsRegisterID;
-    if(field1 != null)
+    if(field1 != null && field1 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field1, writer);
@@ -524,7 +524,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
     }
     string field3 = instance.channelID;
-    if(field3 != null)
+    if(field3 != null && field3 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field3, writer);
@@ -578,7 +578,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// Fields 1 and 4 are skipped when zero; fields 2 and 3 only when null.
+  /// Fields 1 and 4 are skipped when zero; fields 2 and 3 when null or empty.
   /// </summary>
   private static void Write(ixtador.S2C_ReceiptStartNtf instance, global::ProtoBuf.ProtoWriter writer)
   {
@@ -590,13 +590,13 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
     }
     string field2 = instance.transID;
-    if(field2 != null)
+    if(field2 != null && field2 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field2, writer);
     }
     string field3 = instance.goodsRegisterID;
-    if(field3 != null)
+    if(field3 != null && field3 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field3, writer);
@@ -674,7 +674,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
     }
     string field2 = instance.transID;
-    if(field2 != null)
+    if(field2 != null && field2 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field2, writer);
@@ -718,7 +718,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   }
   
   /// <summary>
-  /// Only a Write appears for this type; error is always emitted, transID only when non-null.
+  /// Only a Write appears for this type; error is left out when zero, transID when null or empty.
   /// </summary>
   private static void Write(ixtador.S2C_ReceiptEndNtf instance, global::ProtoBuf.ProtoWriter writer)
   {
@@ -730,7 +730,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
     }
     string field2 = instance.transID;
-    if(field2 != null)
+    if(field2 != null && field2 != "")
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(field2, writer);
