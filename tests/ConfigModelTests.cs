@@ -16,8 +16,7 @@ public class ConfigModelTests
     static readonly mw_serializer0 Model = new mw_serializer0();
     static readonly TypeModel Runtime = TypeModel.Create();
 
-    static Type[] KnownTypes() => (Type[])typeof(mw_serializer0)
-        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Model);
+    static Type[] KnownTypes() => ContractFiller.KnownTypes(Model);
 
     static IEnumerable<Type> Rows() => KnownTypes().Where(ContractFiller.IsContract);
 
@@ -39,33 +38,9 @@ public class ConfigModelTests
         });
     }
 
-    static IEnumerable<(Type row, PropertyInfo member)> EnumMembers() =>
-        Rows().SelectMany(t => ContractFiller.Members(t).Where(m => m.PropertyType.IsEnum).Select(m => (t, m)));
-
     [Fact]
-    public void EnumFieldsCarryExactlyTheDeclaredMembers()
-    {
-        Assert.NotEmpty(EnumMembers());
-        ContractFiller.ForEach(EnumMembers(), field =>
-        {
-            Type enumType = field.member.PropertyType;
-            int tag = field.member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
-            foreach (object declared in Enum.GetValues(enumType))
-            {
-                object row = ContractFiller.Fill(field.row);
-                field.member.SetValue(row, declared);
-                ContractFiller.AssertEqualValues(row, ContractFiller.Read(Runtime, ContractFiller.Write(Model, row), field.row));
-                ContractFiller.AssertEqualValues(row, ContractFiller.Read(Model, ContractFiller.Write(Runtime, row), field.row));
-            }
-            foreach (int number in ContractFiller.Undeclared(enumType))
-            {
-                object row = ContractFiller.Fill(field.row);
-                field.member.SetValue(row, Enum.ToObject(enumType, number));
-                Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, row));
-                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(tag, number), field.row));
-            }
-        });
-    }
+    public void EnumFieldsCarryExactlyTheDeclaredMembers() =>
+        ContractFiller.AssertEnumFieldsCarryTheDeclaredMembers(Model, Runtime, Rows());
 
     [Fact]
     public void RegisteredEnumsCarryExactlyTheDeclaredMembers()

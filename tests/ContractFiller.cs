@@ -192,4 +192,39 @@ public static class ContractFiller
         }
         return obj;
     }
+
+    /// <summary>The types a precompiled model registers, in key order.</summary>
+    public static Type[] KnownTypes(TypeModel model) => (Type[])model.GetType()
+        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(model);
+
+    /// <summary>
+    /// Every enum member of the contracts goes through model as runtime writes and reads it for each
+    /// declared member, and any other number is refused on writing and on reading.
+    /// </summary>
+    public static void AssertEnumFieldsCarryTheDeclaredMembers(TypeModel model, TypeModel runtime, IEnumerable<Type> contracts)
+    {
+        var fields = contracts.SelectMany(t => Members(t).Where(m => m.PropertyType.IsEnum).Select(m => (type: t, member: m))).ToArray();
+        Assert.NotEmpty(fields);
+        ForEach(fields, field =>
+        {
+            Type enumType = field.member.PropertyType;
+            int tag = field.member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
+            foreach (object declared in Enum.GetValues(enumType))
+            {
+                object message = Fill(field.type);
+                field.member.SetValue(message, declared);
+                byte[] bytes = Write(model, message);
+                Assert.Equal(Write(runtime, message), bytes);
+                AssertEqualValues(message, Read(runtime, bytes, field.type));
+                AssertEqualValues(message, Read(model, bytes, field.type));
+            }
+            foreach (int number in Undeclared(enumType))
+            {
+                object message = Fill(field.type);
+                field.member.SetValue(message, Enum.ToObject(enumType, number));
+                Assert.Throws<ProtoException>(() => Write(model, message));
+                Assert.Throws<ProtoException>(() => Read(model, Field(tag, number), field.type));
+            }
+        });
+    }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using ProtoBuf.Meta;
 using Xunit;
 
@@ -11,14 +10,11 @@ using Xunit;
 /// </summary>
 public class ProtocolContractTests
 {
-    public static Type[] KnownTypes() => (Type[])typeof(mw_proto_serializer)
-        .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new mw_proto_serializer());
-
     [Fact]
     public void EveryRegisteredContractRoundTripsThroughTheRuntimeModel()
     {
         RuntimeTypeModel model = TypeModel.Create();
-        ContractFiller.ForEach(KnownTypes().Where(ContractFiller.IsContract), type =>
+        ContractFiller.ForEach(ContractFiller.KnownTypes(new mw_proto_serializer()).Where(ContractFiller.IsContract), type =>
         {
             object filled = ContractFiller.Fill(type);
             ContractFiller.AssertEqualValues(filled, ContractFiller.Read(model, ContractFiller.Write(model, filled), type));

@@ -13,7 +13,7 @@ public class ProtocolModelTests
 {
     static readonly mw_proto_serializer Model = new mw_proto_serializer();
     static readonly TypeModel Runtime = TypeModel.Create();
-    static readonly Type[] KnownTypes = ProtocolContractTests.KnownTypes();
+    static readonly Type[] KnownTypes = ContractFiller.KnownTypes(Model);
 
     static IEnumerable<Type> Messages() => KnownTypes.Where(ContractFiller.IsContract);
 
@@ -35,34 +35,9 @@ public class ProtocolModelTests
         });
     }
 
-    static IEnumerable<(Type message, PropertyInfo member)> EnumMembers() =>
-        Messages().SelectMany(t => ContractFiller.Members(t).Where(m => m.PropertyType.IsEnum).Select(m => (t, m)));
-
     [Fact]
-    public void EnumFieldsCarryExactlyTheDeclaredMembers()
-    {
-        Assert.NotEmpty(EnumMembers());
-        ContractFiller.ForEach(EnumMembers(), field =>
-        {
-            Type enumType = field.member.PropertyType;
-            int tag = field.member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
-            foreach (object declared in Enum.GetValues(enumType))
-            {
-                object message = ContractFiller.Fill(field.message);
-                field.member.SetValue(message, declared);
-                byte[] bytes = ContractFiller.Write(Model, message);
-                Assert.Equal(ContractFiller.Write(Runtime, message), bytes);
-                ContractFiller.AssertEqualValues(message, ContractFiller.Read(Model, bytes, field.message));
-            }
-            foreach (int number in ContractFiller.Undeclared(enumType))
-            {
-                object message = ContractFiller.Fill(field.message);
-                field.member.SetValue(message, Enum.ToObject(enumType, number));
-                Assert.Throws<ProtoException>(() => ContractFiller.Write(Model, message));
-                Assert.Throws<ProtoException>(() => ContractFiller.Read(Model, ContractFiller.Field(tag, number), field.message));
-            }
-        });
-    }
+    public void EnumFieldsCarryExactlyTheDeclaredMembers() =>
+        ContractFiller.AssertEnumFieldsCarryTheDeclaredMembers(Model, Runtime, Messages());
 
     [Fact]
     public void RegisteredEnumsAreReadAtTheRootWithTheirDeclaredNumbers()
