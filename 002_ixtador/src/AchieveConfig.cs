@@ -205,11 +205,12 @@ namespace ixtador {
       get { return _vip_look2; }
       set { _vip_look2 = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means this record keeps no extension storage, so fields with numbers not
-    /// declared here are dropped on read and not written back.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
 }
