@@ -34,6 +34,7 @@ public class ConfigModelTests
                 ContractFiller.AssertEqualValues(row, ContractFiller.Read(Runtime, precompiled, type));
                 ContractFiller.AssertEqualValues(row, ContractFiller.Read(Model, runtime, type));
                 Assert.Equal(runtime, precompiled);
+                ContractFiller.AssertUnknownFieldKept(Model, precompiled, type);
             }
         });
     }

@@ -160,6 +160,13 @@ public static class ContractFiller
         return bytes.ToArray();
     }
 
+    /// <summary>A field number that type does not declare, as newer data carries, is read and written back after the others.</summary>
+    public static void AssertUnknownFieldKept(TypeModel model, byte[] bytes, Type type)
+    {
+        byte[] newer = bytes.Concat(Field(999, 5)).ToArray();
+        Assert.Equal(newer, Write(model, Read(model, newer, type)));
+    }
+
     public static IEnumerable<int> Undeclared(Type enumType)
     {
         int[] declared = Enum.GetValues(enumType).Cast<object>().Select(Convert.ToInt32).ToArray();

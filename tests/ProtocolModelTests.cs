@@ -31,6 +31,7 @@ public class ProtocolModelTests
                 byte[] runtime = ContractFiller.Write(Runtime, message);
                 Assert.Equal(runtime, precompiled);
                 ContractFiller.AssertEqualValues(ContractFiller.Read(Runtime, runtime, type), ContractFiller.Read(Model, runtime, type));
+                ContractFiller.AssertUnknownFieldKept(Model, precompiled, type);
             }
         });
     }

@@ -54,13 +54,13 @@ namespace ixtador
       get { return _aliciDate; }
       set { _aliciDate = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means protobuf-net has no extension store for this message, so fields with
-    /// unknown numbers are dropped when it is read, not kept for re-sending. A message relayed
-    /// through this type loses any field a newer peer added.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="SvrGlobalInfo")]
@@ -132,12 +132,13 @@ namespace ixtador
       get { return _register_forbid; }
       set { _register_forbid = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// As elsewhere, unknown fields are discarded on read. Re-serializing a received SvrGlobalInfo
-    /// keeps only members 1 to 8.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="GS_GLOBAL_INFO")]
@@ -216,8 +217,9 @@ namespace ixtador
       get { return _allpvpInfo; }
       set { _allpvpInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="GS_OFFLINT_INFO")]
@@ -265,8 +267,9 @@ namespace ixtador
       get { return _creditInfo; }
       set { _creditInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   /// <summary>
@@ -346,8 +349,9 @@ namespace ixtador
       get { return _app_id; }
       set { _app_id = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_LoginAck")]
@@ -432,8 +436,9 @@ namespace ixtador
       get { return _ac_id; }
       set { _ac_id = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   /// <summary>
@@ -554,8 +559,9 @@ namespace ixtador
       get { return _ac_id; }
       set { _ac_id = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   /// <summary>
@@ -567,8 +573,9 @@ namespace ixtador
   public class AUTH_ReceiptPushData : global::ProtoBuf.IExtensible
   {
     public AUTH_ReceiptPushData() {}
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_ReceiptNtf")]
@@ -594,8 +601,9 @@ namespace ixtador
       get { return _receiptPushInfo; }
       set { _receiptPushInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_ReceiptRpt")]
@@ -635,8 +643,9 @@ namespace ixtador
       get { return _ios; }
       set { _ios = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_GM_Ntf")]
@@ -662,8 +671,9 @@ namespace ixtador
       get { return _gm_msg; }
       set { _gm_msg = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_GS_Rpt")]
@@ -682,8 +692,9 @@ namespace ixtador
       get { return _online_count; }
       set { _online_count = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_GIFT_Ntf")]
@@ -718,8 +729,9 @@ namespace ixtador
       get { return _gift_id; }
     }
   
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_GMT_SETTINT_NODE")]
@@ -750,8 +762,9 @@ namespace ixtador
       get { return _data; }
       set { _data = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_GMT_SETTINT_Ntf")]
@@ -789,8 +802,9 @@ namespace ixtador
       get { return _info; }
     }
   
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="AUTH_OrderRpt")]
@@ -833,8 +847,9 @@ namespace ixtador
       get { return _area_id; }
       set { _area_id = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
   
 }

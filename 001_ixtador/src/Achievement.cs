@@ -30,8 +30,9 @@ namespace ixtador
         {
             get { return _itemInfos; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -63,8 +64,9 @@ namespace ixtador
             get { return _reward; }
             set { _reward = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     #endregion

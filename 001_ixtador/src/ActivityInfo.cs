@@ -229,13 +229,14 @@ namespace ixtador
 				this._create_date = value;
 			}
 		}
+		private IExtension extensionObject;
 		/// <summary>
-		/// Returning null means no extension store is kept. Unknown field numbers received from a
-		/// newer peer are not retained for re-serialization.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
     }
 }

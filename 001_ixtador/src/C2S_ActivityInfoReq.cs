@@ -31,9 +31,10 @@ namespace ixtador
 				this._version = value;
 			}
 		}
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
     }
 }

@@ -14,7 +14,8 @@ namespace ixtador
       get { return _curr_chapter; }
       set { _curr_chapter = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -46,9 +46,10 @@ namespace ixtador
             }
         }
 
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
     }
 }

@@ -28,9 +28,10 @@ namespace ixtador
 				this._shop_type = value;
 			}
 		}
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
     }
 }

@@ -40,7 +40,8 @@ namespace ixtador
             get { return _item_idx; }
             set { _item_idx = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 }

@@ -15,11 +15,12 @@ namespace ixtador
 			get { return _hero_idx; }
 			set { _hero_idx = value; }
 		}
+		private IExtension extensionObject;
 		/// <summary>
-		/// Returning null gives no extension store, so fields with unknown tags are dropped on
-		/// read.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

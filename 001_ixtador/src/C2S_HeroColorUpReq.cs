@@ -27,7 +27,8 @@ namespace ixtador
 			get { return _item_idxs; }
 		}
   
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -37,7 +37,8 @@ namespace ixtador
 			get { return _tar_level; }
 			set { _tar_level = value; }
 		}
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

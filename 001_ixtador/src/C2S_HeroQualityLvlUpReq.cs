@@ -46,7 +46,8 @@ namespace ixtador
 			get { return _item_ex_idx; }
 		}
   
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -37,7 +37,8 @@ namespace ixtador
 			set { _item_idx = value; }
 		}
   
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

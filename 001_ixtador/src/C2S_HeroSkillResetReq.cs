@@ -29,7 +29,8 @@ namespace ixtador
 			set { _skill = value; }
 		}
   
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -28,7 +28,8 @@ namespace ixtador
 			set { _flag = value; }
 		}
   
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

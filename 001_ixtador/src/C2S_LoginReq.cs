@@ -118,11 +118,12 @@ namespace ixtador
       get { return _loginType; }
       set { _loginType = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means no extension storage, so unknown optional fields from a newer client
-    /// are discarded on read.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

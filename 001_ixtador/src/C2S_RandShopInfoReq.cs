@@ -63,9 +63,10 @@ namespace ixtador
 				this._item_idx = value;
 			}
 		}
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
     }
 }

@@ -38,8 +38,9 @@ namespace ixtador
             set { _action = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -71,8 +72,9 @@ namespace ixtador
             set { _action = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }

@@ -26,8 +26,9 @@ public class C2S_GuildInstanceStartReq : ProtoBuf.IExtensible
   {
     get { return _fight_check; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Reply to C2S_GuildInstanceStartReq. Index is echoed back as a required field so the reply can be
@@ -97,8 +98,9 @@ public class S2C_GuildInstanceStartAck : ProtoBuf.IExtensible
     get { return _max_hp; }
     set { _max_hp = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Request for an instance's damage list, keyed by index.
@@ -113,8 +115,9 @@ public class C2S_GuildInsHurtListReq : ProtoBuf.IExtensible
     get { return _index; }
     set { _index = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"S2C_GuildInsHurtListAck")]
 public class S2C_GuildInsHurtListAck : ProtoBuf.IExtensible
@@ -137,8 +140,9 @@ public class S2C_GuildInsHurtListAck : ProtoBuf.IExtensible
     get { return _hurt_info; }
     set { _hurt_info = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Request for an instance's ranking, keyed by index.
@@ -153,8 +157,9 @@ public class C2S_GuildInsRankReq : ProtoBuf.IExtensible
     get { return _index; }
     set { _index = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"S2C_GuildInsRankAck")]
 public class S2C_GuildInsRankAck : ProtoBuf.IExtensible
@@ -177,8 +182,9 @@ public class S2C_GuildInsRankAck : ProtoBuf.IExtensible
     get { return _rank_info; }
     set { _rank_info = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Notification with a required type. The remaining fields fall back to their defaults when
@@ -225,8 +231,9 @@ public class S2C_GuildActiveNtf : ProtoBuf.IExtensible
     get { return _pos; }
     set { _pos = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Request for war state. war_type is required even when it is 0.
@@ -241,8 +248,9 @@ public class C2S_GuildWarStateReq : ProtoBuf.IExtensible
     get { return _war_type; }
     set { _war_type = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Reply echoing the required war_type so the reply can be matched to the request type.
@@ -275,8 +283,9 @@ public class S2C_GuildWarStateAck : ProtoBuf.IExtensible
     get { return _guildWarInfo; }
     set { _guildWarInfo = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// A single stronghold: a required index, a repeated list of hero indices, and cur_pt.
@@ -312,8 +321,9 @@ public class StrongholdInfo : ProtoBuf.IExtensible
     get { return _cur_pt; }
     set { _cur_pt = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Request for stronghold info for one war_type.
@@ -328,8 +338,9 @@ public class C2S_GuildWarStrongholdInfoReq : ProtoBuf.IExtensible
     get { return _war_type; }
     set { _war_type = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 [System.Serializable, ProtoBuf.ProtoContract(Name = @"S2C_GuildWarStrongholdInfoAck")]
 public class S2C_GuildWarStrongholdInfoAck : ProtoBuf.IExtensible
@@ -367,8 +378,9 @@ public class S2C_GuildWarStrongholdInfoAck : ProtoBuf.IExtensible
   {
     get { return _usedHeroidxs; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Defender data. Its lists are independent repeated fields, so equal lengths or matching order
@@ -409,8 +421,9 @@ public class GuildWarDefRoleInfo : ProtoBuf.IExtensible
   {
     get { return _hero_hp; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Fight state for one war slot. All four fields are required, so the attacker and defender must
@@ -450,8 +463,9 @@ public class GuildWarFightDataPer : ProtoBuf.IExtensible
     get { return _def_roleInfo; }
     set { _def_roleInfo = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Fight state request. Omitting war_idx reads as -1, which differs from slot 0.
@@ -478,8 +492,9 @@ public class C2S_GuildWarFightStateReq : ProtoBuf.IExtensible
     get { return _war_idx; }
     set { _war_idx = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Notification carrying per-slot fight data. war_type is optional here, unlike in the Ack replies,
@@ -513,8 +528,9 @@ public class S2C_GuildWarFightStateNtf : ProtoBuf.IExtensible
   {
     get { return _idxInfos; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Start a fight in one war slot. Both identifiers are required, along with any fight_check data.
@@ -542,8 +558,9 @@ public class C2S_GuildWarFightStartReq : ProtoBuf.IExtensible
   {
     get { return _fight_check; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Reply to the fight start request. The echoed war_type and war_idx identify which slot started.
@@ -595,8 +612,9 @@ public class S2C_GuildWarFightStartAck : ProtoBuf.IExtensible
     get { return _def_roleInfo; }
     set { _def_roleInfo = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Ends a fight. The instance_id from the start reply and flag are required, and defender HP
@@ -651,8 +669,9 @@ public class C2S_GuildWarFightEndReq : ProtoBuf.IExtensible
   {
     get { return _def_hero_hp; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Reply to the fight end request, echoing type, slot and flag.
@@ -688,8 +707,9 @@ public class S2C_GuildWarFightEndAck : ProtoBuf.IExtensible
     get { return _flag; }
     set { _flag = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// One ranking row. guild_name is required, so a null name makes serialization fail; an empty
@@ -722,8 +742,9 @@ public class GuildWarRankDataPre : ProtoBuf.IExtensible
     get { return _value; }
     set { _value = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 /// <summary>
 /// Request for war rankings for one war_type.
@@ -738,7 +759,8 @@ public class C2S_GuildWarRankReq : ProtoBuf.IExtensible
     get { return _war_type; }
     set { _war_type = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

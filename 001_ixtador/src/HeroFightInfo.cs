@@ -28,12 +28,14 @@ namespace ixtador
 			set { _fightCheck = value; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Unknown fields are not kept.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

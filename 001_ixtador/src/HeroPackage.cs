@@ -67,12 +67,14 @@ namespace ixtador
 			get { return _heroInfos; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Returns null, so unknown fields are discarded on decode.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

@@ -50,13 +50,14 @@ namespace ixtador
 			get { return _mountInfos; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Unknown fields are not kept, so a round trip drops anything this contract does not
-		/// declare.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

@@ -27,8 +27,9 @@ namespace ixtador
             set { _opt = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -100,8 +101,9 @@ namespace ixtador
             set { _yuanbao_unbind = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -115,8 +117,9 @@ namespace ixtador
     {
         public C2S_YaBiaoStart_Req() {}
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -166,8 +169,9 @@ namespace ixtador
             set { _curr_yabiao = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -202,8 +206,9 @@ namespace ixtador
             set { _flag = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -224,8 +229,9 @@ namespace ixtador
             set { _biaoche_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -282,8 +288,9 @@ namespace ixtador
             set { _reward = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -338,8 +345,9 @@ namespace ixtador
             set { _lost_count = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -362,8 +370,9 @@ namespace ixtador
             set { _biaoche_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -397,8 +406,9 @@ namespace ixtador
             set { _biaoche_info = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -411,8 +421,9 @@ namespace ixtador
     {
         public C2S_JieBiaoList_Req() {}
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -443,8 +454,9 @@ namespace ixtador
             get { return _biaoche_infos; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -466,8 +478,9 @@ namespace ixtador
             set { _biaoche_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -505,8 +518,9 @@ namespace ixtador
             set { _biaoche_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -528,8 +542,9 @@ namespace ixtador
             set { _biaoche_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -561,8 +576,9 @@ namespace ixtador
             get { return _fight_check; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -583,8 +599,9 @@ namespace ixtador
             set { _biaoche_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -625,8 +642,9 @@ namespace ixtador
             set { _flag = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -673,8 +691,9 @@ namespace ixtador
             set { _reward = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -701,8 +720,9 @@ namespace ixtador
             get { return _fight_check; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -743,8 +763,9 @@ namespace ixtador
             set { _instance_id = value; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -787,8 +808,9 @@ namespace ixtador
             get { return _fight_check; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }

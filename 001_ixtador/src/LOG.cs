@@ -117,9 +117,10 @@ namespace ixtador
             get { return _vip; }
             set { _vip = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -204,9 +205,10 @@ namespace ixtador
             get { return _server_id; }
             set { _server_id = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -238,9 +240,10 @@ namespace ixtador
             get { return _stepid; }
             set { _stepid = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -293,9 +296,10 @@ namespace ixtador
             get { return _energy; }
             set { _energy = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -334,9 +338,10 @@ namespace ixtador
             get { return _vip; }
             set { _vip = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -400,9 +405,10 @@ namespace ixtador
             get { return _code; }
             set { _code = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -469,9 +475,10 @@ namespace ixtador
             get { return _action; }
             set { _action = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -539,9 +546,10 @@ namespace ixtador
             get { return _action; }
             set { _action = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -593,9 +601,10 @@ namespace ixtador
             get { return _vip; }
             set { _vip = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

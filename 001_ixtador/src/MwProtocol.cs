@@ -60,12 +60,13 @@ namespace ixtador
             get { return _groupInfos; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Returning null means this type keeps no store for unknown fields, so fields it does not
-        /// know are dropped on read and not written again on send.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupJoinReq")]
@@ -81,8 +82,9 @@ namespace ixtador
             set { _group_id = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupJoinAck")]
@@ -111,8 +113,9 @@ namespace ixtador
             set { _group_id = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -125,8 +128,9 @@ namespace ixtador
         public C2S_GroupLeaveReq() {}
         
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupLeaveAck")]
@@ -142,8 +146,9 @@ namespace ixtador
             set { _error = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupCreateReq")]
@@ -164,8 +169,9 @@ namespace ixtador
             set { _group_ins_idx = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupCreateAck")]
@@ -197,8 +203,9 @@ namespace ixtador
             set { _group_ins_idx = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupKickReq")]
@@ -217,8 +224,9 @@ namespace ixtador
             set { _tar_uid = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupKickAck")]
@@ -246,8 +254,9 @@ namespace ixtador
             set { _tar_uid = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupInviteReq")]
@@ -263,8 +272,9 @@ namespace ixtador
             set { _tar_uid = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupInviteAck")]
@@ -300,8 +310,9 @@ namespace ixtador
             set { _tar_group = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupInviteNtf")]
@@ -321,8 +332,9 @@ namespace ixtador
             set { _groupInfo = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupInviteRpt")]
@@ -349,8 +361,9 @@ namespace ixtador
             set { _group_id = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupChangeTarReq")]
@@ -378,8 +391,9 @@ namespace ixtador
             set { _group_ins_idx = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupChangeTarAck")]
@@ -411,8 +425,9 @@ namespace ixtador
             set { _group_ins_idx = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupUpdateNtf")]
@@ -443,8 +458,9 @@ namespace ixtador
             set { _groupInfo = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_GroupInstanceStartReq")]
@@ -463,8 +479,9 @@ namespace ixtador
             get { return _fight_check; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_GroupInstanceStartAck")]
@@ -533,8 +550,9 @@ namespace ixtador
             set { _max_hp = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_EggOpenReq")]
@@ -555,8 +573,9 @@ namespace ixtador
             set { _egg_info = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_EggOpenAck")]
@@ -592,8 +611,9 @@ namespace ixtador
             set { _reward = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -605,8 +625,9 @@ namespace ixtador
         public C2S_YuanBaoOpenReq() {}
         
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_YuanBaoOpenAck")]
@@ -645,8 +666,9 @@ namespace ixtador
             set { _reward = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_ChangeNameReq")]
@@ -666,8 +688,9 @@ namespace ixtador
             set { _name = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ChangeNameAck")]
@@ -721,8 +744,9 @@ namespace ixtador
             set { _yuanbao_unbind = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_FightExHeroChangeReq")]
@@ -749,8 +773,9 @@ namespace ixtador
             set { _fight_out_idx = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_FightExHeroChangeAck")]
@@ -788,8 +813,9 @@ namespace ixtador
             get { return _fight_ex_info; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2S_FightExLvUpReq")]
@@ -815,8 +841,9 @@ namespace ixtador
             set { _item_idx = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_FightExLvUpeAck")]
@@ -860,8 +887,9 @@ namespace ixtador
             set { _item_info = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -873,8 +901,9 @@ namespace ixtador
         public C2S_ReliveReq() {}
         
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"S2C_ReliveAck")]
@@ -890,8 +919,9 @@ namespace ixtador
             set { _error = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
 }

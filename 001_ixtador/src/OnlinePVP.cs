@@ -41,12 +41,13 @@ namespace ixtador
             get { return _command; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         /// <summary>
-        /// Returning null means no extension store, so fields with unknown numbers are dropped on
-        /// read. Re-sending a decoded message therefore loses them.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }
@@ -85,8 +86,9 @@ namespace ixtador
             get { return _param; }
         }
         #region IExtensible
+        private pb::IExtension extensionObject;
         pb::IExtension pb::IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return pb::Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
 
     }

@@ -250,13 +250,14 @@ namespace ixtador
 			set { _all_pvp_info = value; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Unknown fields are not kept. Returning null drops any field this contract does not
-		/// declare, so a re-serialized message loses data added by newer senders.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

@@ -60,7 +60,8 @@ namespace ixtador
 			set { _pt = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	#endregion
 
@@ -83,7 +84,8 @@ namespace ixtador
 			set { _type = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
     #region PVPRefreshAck
@@ -145,7 +147,8 @@ namespace ixtador
 			get { return _target; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -159,7 +162,8 @@ namespace ixtador
     {
 		public C2S_PVPRefreshRpt() {}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -207,7 +211,8 @@ namespace ixtador
             get { return _fight_check; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -313,7 +318,8 @@ namespace ixtador
 			set { _yuanbao_unbind = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -374,7 +380,8 @@ namespace ixtador
             get { return _fight_check; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -424,7 +431,8 @@ namespace ixtador
 			set { _pt = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -446,7 +454,8 @@ namespace ixtador
             set { _type = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -497,7 +506,8 @@ namespace ixtador
             set { _curr_count = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -566,7 +576,8 @@ namespace ixtador
 			set { _result = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -595,7 +606,8 @@ namespace ixtador
             set { _version = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -617,7 +629,8 @@ namespace ixtador
 			set { _type = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -664,7 +677,8 @@ namespace ixtador
 			set { _pt = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -687,7 +701,8 @@ namespace ixtador
 			set { _code = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -719,7 +734,8 @@ namespace ixtador
 			set { _gift_type = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 }

@@ -59,11 +59,12 @@ namespace ixtador
 		}
 
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means this message keeps no extension data. Fields with unknown numbers
-        /// are dropped on read and not sent on again.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -131,7 +132,8 @@ namespace ixtador
 		}
 
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -153,7 +155,8 @@ namespace ixtador
 			set { _taskID = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 
@@ -184,7 +187,8 @@ namespace ixtador
 			set { _taskID = value; }
 		}
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     } 
     #endregion
 }

@@ -49,13 +49,13 @@ namespace ixtador {
       get { return _roleInfo; }
       set { _roleInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means there is no extension store, so any field numbers this class does not
-    /// declare are dropped on read. A record written by a schema with extra fields loses them if it
-    /// is loaded and saved again here.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -78,8 +78,9 @@ namespace ixtador {
     {
       get { return _posInfo; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -134,8 +135,9 @@ namespace ixtador {
       get { return _roleInfo; }
       set { _roleInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SvrAllPVPInfo")]
@@ -149,8 +151,9 @@ namespace ixtador {
     {
       get { return _infos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -165,8 +168,9 @@ namespace ixtador {
       get { return _hpParam; }
       set { _hpParam = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -201,8 +205,9 @@ namespace ixtador {
     {
       get { return _tick; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -261,8 +266,9 @@ namespace ixtador {
       get { return _val_ex; }
       set { _val_ex = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -314,8 +320,9 @@ namespace ixtador {
     {
       get { return _interaction_infos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"OffLineCreditInfo")]
@@ -338,8 +345,9 @@ namespace ixtador {
       get { return _credit; }
       set { _credit = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -354,8 +362,9 @@ namespace ixtador {
     {
       get { return _offLineGiftInfo; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SvrFriendInfo")]
@@ -366,8 +375,9 @@ namespace ixtador {
     {
       get { return _offLineFriendInfo; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SvrCreditInfo")]
@@ -378,8 +388,9 @@ namespace ixtador {
     {
       get { return _offLineCreditInfo; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -411,8 +422,9 @@ namespace ixtador {
       get { return _time; }
       set { _time = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -442,8 +454,9 @@ namespace ixtador {
     {
       get { return _rand_infos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -490,8 +503,9 @@ namespace ixtador {
     {
       get { return _svr_rank_infos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -514,8 +528,9 @@ namespace ixtador {
       get { return _count; }
       set { _count = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 

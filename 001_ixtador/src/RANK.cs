@@ -40,13 +40,14 @@ namespace ixtador
         {
             get { return _rankInfos; }
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// No extension storage is kept, so fields with unknown numbers from a newer sender are
-        /// dropped on read and not passed on.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -77,9 +78,10 @@ namespace ixtador
         {
             get { return _rankInfos; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -115,9 +117,10 @@ namespace ixtador
             get { return _team_info; }
             set { _team_info = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -157,9 +160,10 @@ namespace ixtador
             get { return _team_info; }
             set { _team_info = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -204,9 +208,10 @@ namespace ixtador
             get { return _server_id; }
             set { _server_id = value; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
     /// <summary>
@@ -221,9 +226,10 @@ namespace ixtador
         {
             get { return _info; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 
@@ -240,9 +246,10 @@ namespace ixtador
         {
             get { return _info; }
         }
+        private IExtension extensionObject;
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -47,11 +47,12 @@ public class S2C_GuildPrayProgressNtf : ProtoBuf.IExtensible
     get { return _cur_progress; }
     set { _cur_progress = value; }
   }
+  private global::ProtoBuf.IExtension extensionObject;
   /// <summary>
-  /// Returning null keeps no extension storage, so unknown fields from a newer peer are dropped on
-  /// read.
+  /// Extension storage is created on demand, so fields with numbers not declared here are kept
+  /// on read and written back.
   /// </summary>
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 }

@@ -47,7 +47,8 @@ namespace ixtador
 			get { return _itemInfo; }
 			set { _itemInfo = value; }
 		}
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -64,7 +64,8 @@ namespace ixtador
 			get { return _yuanbao_unbind; }
 			set { _yuanbao_unbind = value; }
 		}
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 }

@@ -22,8 +22,9 @@ namespace ixtador
             get { return _uid; }
             set { _uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -40,8 +41,9 @@ namespace ixtador
             get { return _roleInfo; }
             set { _roleInfo = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 

@@ -49,12 +49,13 @@ namespace ixtador
             get { return _friend_info; }
             set { _friend_info = value; }
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// No extension storage is kept, so unknown fields that arrive on the wire are dropped
-        /// instead of being kept for re-serialization.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -90,8 +91,9 @@ namespace ixtador
             get { return _uid; }
             set { _uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_SearchFriendAck")]
@@ -127,8 +129,9 @@ namespace ixtador
         {
             get { return _friendInfos; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -149,8 +152,9 @@ namespace ixtador
             get { return _tar_uid; }
             set { _tar_uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -184,8 +188,9 @@ namespace ixtador
             get { return _tar_uid; }
             set { _tar_uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 	
     /// <summary>
@@ -203,8 +208,9 @@ namespace ixtador
             get { return _sor_friendInfo; }
             set { _sor_friendInfo = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -230,8 +236,9 @@ namespace ixtador
             get { return _sor_uid; }
             set { _sor_uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -262,8 +269,9 @@ namespace ixtador
             get { return _enemy; }
             set { _enemy = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -296,8 +304,9 @@ namespace ixtador
             get { return _enemy; }
             set { _enemy = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -332,8 +341,9 @@ namespace ixtador
             get { return _enemy; }
             set { _enemy = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -350,8 +360,9 @@ namespace ixtador
             get { return _uid; }
             set { _uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     #endregion
@@ -396,8 +407,9 @@ namespace ixtador
             get { return _item_idx; }
             set { _item_idx = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -473,8 +485,9 @@ namespace ixtador
             get { return _item_info; }
             set { _item_info = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
     
@@ -503,8 +516,9 @@ namespace ixtador
             get { return _version; }
             set { _version = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
     /// <summary>
@@ -521,8 +535,9 @@ namespace ixtador
             get { return _uid; }
             set { _uid = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -575,8 +590,9 @@ namespace ixtador
             get { return _version; }
             set { _version = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
  	   
 
@@ -611,8 +627,9 @@ namespace ixtador
             get { return _item_idx; }
             set { _item_idx = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -666,8 +683,9 @@ namespace ixtador
             get { return _item; }
             set { _item = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -701,8 +719,9 @@ namespace ixtador
             get { return _relation_val; }
             set { _relation_val = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     #region interaction
@@ -721,8 +740,9 @@ namespace ixtador
             get { return _version; }
             set { _version = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -755,8 +775,9 @@ namespace ixtador
         {
             get { return _interaction_infos; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 
@@ -783,8 +804,9 @@ namespace ixtador
             get { return _opt_val; }
             set { _opt_val = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -826,8 +848,9 @@ namespace ixtador
             get { return _reward; }
             set { _reward = value; }
         }
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     #endregion
 

@@ -36,8 +36,9 @@ namespace ixtador
             get { return _level; }
             set { _level = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"FightExInfo")]
@@ -55,7 +56,8 @@ namespace ixtador
             get { return _fight_ex_info; }
         }
   
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

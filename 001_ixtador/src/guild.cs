@@ -43,12 +43,13 @@ public class S2C_GuildJoinNtf : IExtensible
         set { _name = value; }
     }
 
+    private IExtension extensionObject;
     /// <summary>
-    /// Returning null means protobuf-net keeps no store for unknown fields. Tags sent by a newer
-    /// peer are dropped on read, and they are not written back if this object is reserialized.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -71,8 +72,9 @@ public class C2S_GuildJoinReplyReq : IExtensible
         set { _reply = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -110,8 +112,9 @@ public class S2C_GuildJoinReplyAck : IExtensible
         set { _reply = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -138,8 +141,9 @@ public class S2C_GuildEnterNtf : IExtensible
         set { _roleInfo = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -167,8 +171,9 @@ public class C2S_GuildLeaveReq : IExtensible
         set { _uid = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -205,8 +210,9 @@ public class S2C_GuildLeaveAck : IExtensible
         set { _uid = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -230,8 +236,9 @@ public class S2C_GuildLeaveNtf : IExtensible
         set { _uid = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -287,8 +294,9 @@ public class C2S_GuildSettingReq : IExtensible
         set { _opt_info = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -303,8 +311,9 @@ public class S2C_GuildSettingAck : IExtensible
         set { _error = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -356,8 +365,9 @@ public class S2C_GuildSettingNtf : IExtensible
         set { _opt_info = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -385,8 +395,9 @@ public class C2S_GuildDevoteReq : IExtensible
         set { _yuanbao_dev = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -499,8 +510,9 @@ public class S2C_GuildDevoteAck : IExtensible
         set { _yuanbao_unbind = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -523,8 +535,9 @@ public class C2S_GuildChangeJobReq : IExtensible
         set { _job = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -563,8 +576,9 @@ public class S2C_GuildChangeJobAck : IExtensible
         set { _job = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -588,8 +602,9 @@ public class S2C_GuildChangeJobNtf : IExtensible
         set { _uid = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -600,8 +615,9 @@ public class S2C_GuildChangeJobNtf : IExtensible
 [Serializable, ProtoContract(Name=@"C2S_GuildDisbandReq")]
 public class C2S_GuildDisbandReq : IExtensible
 {
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -616,8 +632,9 @@ public class S2C_GuildDisbandAck : IExtensible
         set { _error = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -632,8 +649,9 @@ public class C2S_GuildSkillReq : IExtensible
         set { _skill_idx = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -670,8 +688,9 @@ public class S2C_GuildSkillAck : IExtensible
         set { _skill_idx = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -686,8 +705,9 @@ public class C2S_GuildBuildReq : IExtensible
         set { _type = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -721,8 +741,9 @@ public class S2C_GuildBuildAck : IExtensible
         set { _level = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -764,8 +785,9 @@ public class S2C_GuildEconomicNtf : IExtensible
         set { _economic_info = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -792,8 +814,9 @@ public class C2S_GuildPrayReq : IExtensible
         set { _item_idx = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -862,8 +885,9 @@ public class S2C_GuildPrayAck : IExtensible
         set { _yuanbao_unbind = value; }
     }
 
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 
@@ -873,8 +897,9 @@ public class S2C_GuildPrayAck : IExtensible
 [Serializable, ProtoContract(Name=@"C2S_GuildPrayProgressRpt")]
 public class C2S_GuildPrayProgressRpt : IExtensible
 {
+    private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
 }

@@ -136,12 +136,13 @@ namespace ixtador {
 			get { return _send_count; }
 			set { _send_count = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Returning null means unknown field numbers from a newer sender are dropped, not kept.
-		/// Re-sending a decoded message therefore loses them.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -194,8 +195,9 @@ namespace ixtador {
 			get { return _val_ex; }
 			set { _val_ex = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	/// <summary>
@@ -244,8 +246,9 @@ namespace ixtador {
 			get { return _interaction_infos; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   /// <summary>
@@ -330,8 +333,9 @@ namespace ixtador {
 			get { return _curr_box_open_cnt; }
 			set { _curr_box_open_cnt = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 	/// <summary>
@@ -381,8 +385,9 @@ namespace ixtador {
 			get { return _zdl_all_rank; }
 			set { _zdl_all_rank = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -420,8 +425,9 @@ namespace ixtador {
 			get { return _state; }
 			set { _state = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
   /// <summary>
@@ -462,8 +468,9 @@ namespace ixtador {
 			get { return _param; }
 			set { _param = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
   /// <summary>
@@ -519,8 +526,9 @@ namespace ixtador {
 			get { return _flag_hi; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -550,8 +558,9 @@ namespace ixtador {
 			get { return _item_used_count; }
 			set { _item_used_count = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -633,8 +642,9 @@ namespace ixtador {
 			get { return _wait_count; }
 			set { _wait_count = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -671,8 +681,9 @@ namespace ixtador {
 		{
 			get { return _skill_infos; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -723,8 +734,9 @@ namespace ixtador {
 			get { return _last_receipt_back_time; }
 			set { _last_receipt_back_time = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 	/// <summary>
@@ -745,8 +757,9 @@ namespace ixtador {
 			get { return _sample_flag; }
 		}
 
+		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-			{ return null; }
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
 }

@@ -94,13 +94,13 @@ namespace ixtador
         {
             get { return _weekReward; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Returning null here means no extension storage is kept, so fields with tag numbers this
-        /// class does not declare are dropped on read and are not written back. A record read from
-        /// a newer peer and then re-serialized loses those fields.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     
   
     }
@@ -133,8 +133,9 @@ namespace ixtador
             get { return _reset_count; }
             set { _reset_count = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ChapterInfo")]
@@ -199,8 +200,9 @@ namespace ixtador
             get { return _hard_star_rwd_flag; }
             set { _hard_star_rwd_flag = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -224,8 +226,9 @@ namespace ixtador
         {
             get { return _star_count; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -303,8 +306,9 @@ namespace ixtador
         {
             get { return _spe_chapterInfos; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SignInfo")]
@@ -347,8 +351,9 @@ namespace ixtador
             get { return _val; }
             set { _val = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -406,8 +411,9 @@ namespace ixtador
             get { return _alici_reset_date; }
             set { _alici_reset_date = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResetInfo")]
@@ -435,8 +441,9 @@ namespace ixtador
         {
             get { return _daily_reset_infos; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RollInfo")]
@@ -604,8 +611,9 @@ namespace ixtador
             get { return _discount_b_10_roll_cnt_open; }
             set { _discount_b_10_roll_cnt_open = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -683,8 +691,9 @@ namespace ixtador
             get { return _rand_limit_val; }
             set { _rand_limit_val = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -708,8 +717,9 @@ namespace ixtador
             get { return _count; }
             set { _count = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -736,8 +746,9 @@ namespace ixtador
         {
             get { return _limiteInfo; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
     /// <summary>
@@ -761,8 +772,9 @@ namespace ixtador
         {
             get { return _limitShopInfos; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
 }

@@ -43,13 +43,13 @@ namespace ixtador {
       get { return _reward; }
       set { _reward = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null gives protobuf-net no place to keep unknown fields. Tags this class does not
-    /// declare are dropped on read, so a message that is decoded and re-encoded loses them. The
-    /// same holds for every GetExtensionObject in this file.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -83,8 +83,9 @@ namespace ixtador {
     public System.Collections.Generic.List<FightCheckInfo> fight_check {
       get { return _fight_check; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"S2C_VsHundredStart_Ack")]
@@ -118,8 +119,9 @@ namespace ixtador {
       get { return _instance; }
       set { _instance = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -177,8 +179,9 @@ namespace ixtador {
     public System.Collections.Generic.List<FightCheckInfo> fight_check {
       get { return _fight_check; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -215,8 +218,9 @@ namespace ixtador {
       get { return _vsHundredInfo; }
       set { _vsHundredInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -226,8 +230,9 @@ namespace ixtador {
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"C2S_VsHundredReset_Req")]
   public class C2S_VsHundredReset_Req : global::ProtoBuf.IExtensible {
     public C2S_VsHundredReset_Req() {}
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"S2C_VsHundredReset_Ack")]
@@ -274,8 +279,9 @@ namespace ixtador {
       get { return _vsHundredInfo; }
       set { _vsHundredInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"C2S_VsHundredCleanReq")]
@@ -295,8 +301,9 @@ namespace ixtador {
       get { return _type; }
       set { _type = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"S2C_VsHundredCleanAck")]
@@ -338,8 +345,9 @@ namespace ixtador {
       get { return _vsHundredInfo; }
       set { _vsHundredInfo = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -368,8 +376,9 @@ namespace ixtador {
       get { return _max_hp; }
       set { _max_hp = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -417,8 +426,9 @@ namespace ixtador {
     public System.Collections.Generic.List<FightCheckInfo> fight_check {
       get { return _fight_check; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -489,8 +499,9 @@ namespace ixtador {
       get { return _ins_count; }
       set { _ins_count = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -568,8 +579,9 @@ namespace ixtador {
       get { return _param_str_1; }
       set { _param_str_1 = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"GuildEconomic")]
@@ -611,8 +623,9 @@ namespace ixtador {
       get { return _guild_active; }
       set { _guild_active = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -637,8 +650,9 @@ namespace ixtador {
     public System.Collections.Generic.List<RoleHurtInfo> roleInfos {
       get { return _roleInfos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -668,8 +682,9 @@ namespace ixtador {
     public System.Collections.Generic.List<GuildInsHurtInfo> hurt_infos {
       get { return _hurt_infos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -707,8 +722,9 @@ namespace ixtador {
       get { return _finish_time; }
       set { _finish_time = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -724,8 +740,9 @@ namespace ixtador {
     public System.Collections.Generic.List<GuildInsRankNode> rank_node_infos {
       get { return _rank_node_infos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -770,8 +787,9 @@ namespace ixtador {
       get { return _allot_tick; }
       set { _allot_tick = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -801,8 +819,9 @@ namespace ixtador {
     public System.Collections.Generic.List<RoleHurtInfo> roleInfos {
       get { return _roleInfos; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -817,8 +836,9 @@ namespace ixtador {
     public System.Collections.Generic.List<LimitPreInfo> limiteInfo {
       get { return _limiteInfo; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -836,7 +856,8 @@ namespace ixtador {
       get { return _level; }
       set { _level = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

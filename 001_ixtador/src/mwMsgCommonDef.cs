@@ -94,12 +94,13 @@ namespace ixtador
       get { return _ip; }
       set { _ip = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null gives this message no extension storage, so fields with unknown tags are not
-    /// kept and are lost if the message is deserialized and re-sent.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LOG_ReceiptCliRpt")]
@@ -143,8 +144,9 @@ namespace ixtador
       get { return _userid; }
       set { _userid = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LOG_ShopTradeRpt")]
@@ -231,7 +233,8 @@ namespace ixtador
       get { return _vip; }
       set { _vip = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -75,13 +75,13 @@ namespace ixtador
           get { return _get_infos; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Returning null gives no extension storage. Fields with numbers this class does not
-        /// declare are dropped when it is read, so re-serializing a message from a newer peer loses
-        /// them.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -99,8 +99,9 @@ namespace ixtador
           get { return _type; }
           set { _type = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -134,8 +135,9 @@ namespace ixtador
           get { return _count; }
           set { _count = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -155,8 +157,9 @@ namespace ixtador
           get { return _red_packet; }
           set { _red_packet = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -174,8 +177,9 @@ namespace ixtador
           get { return _id; }
           set { _id = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2C_RedPacketOpenAck")]
@@ -213,8 +217,9 @@ namespace ixtador
           get { return _red_packet; }
           set { _red_packet = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -226,8 +231,9 @@ namespace ixtador
     {
         public C2S_RedPacketListReq() {}
         
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2C_RedPacketListAck")]
@@ -253,8 +259,9 @@ namespace ixtador
           get { return _red_packets; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="C2S_RedPacketDetailReq")]
@@ -269,8 +276,9 @@ namespace ixtador
           get { return _id; }
           set { _id = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -296,8 +304,9 @@ namespace ixtador
           get { return _red_packet; }
           set { _red_packet = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -308,8 +317,9 @@ namespace ixtador
     {
         public C2S_GetCostBonusViewReq() {}
         
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2C_GetCostBonusViewAck")]
@@ -336,8 +346,9 @@ namespace ixtador
           get { return _seven_days_receipts_val; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="C2S_GetCostBonusReq")]
@@ -345,8 +356,9 @@ namespace ixtador
     {
         public C2S_GetCostBonusReq() {}
         
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -400,8 +412,9 @@ namespace ixtador
           get { return _yuanbao_unbind; }
           set { _yuanbao_unbind = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -419,8 +432,9 @@ namespace ixtador
           get { return _mount_id; }
           set { _mount_id = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2C_MountMixAck")]
@@ -455,8 +469,9 @@ namespace ixtador
           get { return _mountInfo; }
           set { _mountInfo = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -496,8 +511,9 @@ namespace ixtador
           get { return _tar_level; }
           set { _tar_level = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -558,8 +574,9 @@ namespace ixtador
           get { return _itemInfos; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -577,8 +594,9 @@ namespace ixtador
           get { return _mount_id; }
           set { _mount_id = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2C_MountStarLvUpAck")]
@@ -609,8 +627,9 @@ namespace ixtador
           get { return _mountInfo; }
           set { _mountInfo = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -636,8 +655,9 @@ namespace ixtador
           get { return _end_time; }
           set { _end_time = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -659,8 +679,9 @@ namespace ixtador
           get { return _eOpt; }
           set { _eOpt = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name="S2C_ClientOptAck")]
@@ -675,8 +696,9 @@ namespace ixtador
           get { return _error; }
           set { _error = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>

@@ -57,11 +57,12 @@ namespace ixtador
             set { _msg = value; }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null gives protobuf-net no store for unknown tags, so fields sent by a newer
-        /// peer are dropped on read and are not echoed back.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_TalkNtf")]
@@ -120,7 +121,8 @@ namespace ixtador
             set { _msg = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_WorldInviteRpt")]
@@ -148,7 +150,8 @@ namespace ixtador
             set { _sys_type = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_WorldInviteNtf")]
@@ -213,7 +216,8 @@ namespace ixtador
             get { return _vals; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_SYSTalk_Ntf")]
@@ -260,7 +264,8 @@ namespace ixtador
             set { _msg = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_FightCheckRpt")]
@@ -285,7 +290,8 @@ namespace ixtador
         [ProtoMember(2, IsRequired = false, Name = @"svr_tick", DataFormat = DataFormat.TwosComplement)]
         public int svr_tick { get; set; }
     
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_GMReq")]
@@ -298,7 +304,8 @@ namespace ixtador
         [ProtoMember(1, IsRequired = true, Name = @"gm", DataFormat = DataFormat.Default)]
         public string gm { get; set;  }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_GMAck")]
@@ -307,7 +314,8 @@ namespace ixtador
         [ProtoMember(1, IsRequired = true, Name = @"error", DataFormat = DataFormat.TwosComplement)]
         public int error { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_PingRpt")]
@@ -316,7 +324,8 @@ namespace ixtador
         [ProtoMember(1, IsRequired = true, Name = @"value", DataFormat = DataFormat.TwosComplement)]
         public int value { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_PingNtf")]
@@ -325,7 +334,8 @@ namespace ixtador
         [ProtoMember(1, IsRequired = true, Name = @"value", DataFormat = DataFormat.TwosComplement)]
         public int value { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     /// <summary>
@@ -335,7 +345,8 @@ namespace ixtador
     [Serializable, ProtoContract(Name = @"C2S_WBossInfoReq")]
     public class C2S_WBossInfoReq : IExtensible
     {
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_WBossInfoAck")]
@@ -353,7 +364,8 @@ namespace ixtador
         [ProtoMember(4, IsRequired = true, Name = @"yuanbao_inspire_count", DataFormat = DataFormat.TwosComplement)]
         public int yuanbao_inspire_count { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_WBossStartReq")]
@@ -366,7 +378,8 @@ namespace ixtador
             get { return _fight_check; }
         }
     
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_WBossStartAck")]
@@ -399,7 +412,8 @@ namespace ixtador
             set { _max_hurt_hp = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_WBossEndReq")]
@@ -444,7 +458,8 @@ namespace ixtador
             set { _state = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_WBossEndNtf")]
@@ -480,7 +495,8 @@ namespace ixtador
             set { _hurt = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"RoleHurtInfo")]
@@ -516,13 +532,15 @@ namespace ixtador
         [ProtoMember(3, IsRequired = true, Name = @"hurt_hp", DataFormat = DataFormat.TwosComplement)]
         public int hurt_hp { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_WBossHurtListReq")]
     public class C2S_WBossHurtListReq : IExtensible
     {
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_WBossHurtListAck")]
@@ -560,7 +578,8 @@ namespace ixtador
             set { _pos = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_WBossOptReq")]
@@ -589,7 +608,8 @@ namespace ixtador
             set { _opt_param1 = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_WBossOptAck")]
@@ -680,7 +700,8 @@ namespace ixtador
             set { _yuanbao_unbind = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_TimeResetNtf")]
@@ -708,7 +729,8 @@ namespace ixtador
             set { _time = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_SvrOptNtf")]
@@ -736,7 +758,8 @@ namespace ixtador
             set { _opt_val = value; }
         }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"S2C_RmbShopBuyNtf")]
@@ -755,7 +778,8 @@ namespace ixtador
         [ProtoMember(3, IsRequired = true, Name = @"yuanbao", DataFormat = DataFormat.TwosComplement)]
         public int yuanbao { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
     [Serializable, ProtoContract(Name = @"C2S_FriendInfoReq")]
@@ -768,6 +792,7 @@ namespace ixtador
         [ProtoMember(1, IsRequired = true, Name = @"version", DataFormat = DataFormat.TwosComplement)]
         public int version { get; set; }
 
-        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+        private IExtension extensionObject;
+        IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -128,12 +128,13 @@ namespace ixtador
             get { return _alici_flag; }
             set { _alici_flag = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Always returning null means fields with unknown numbers are not kept, so re-serializing
-        /// this object drops them.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
     /// <summary>
@@ -170,8 +171,9 @@ namespace ixtador
             get { return _rage_percent; }
             set { _rage_percent = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
     /// <summary>
@@ -198,7 +200,8 @@ namespace ixtador
             get { return _heroInfo; }
         }
   
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 }

@@ -23,8 +23,9 @@ namespace ixtador
             get { return _count; }
             set { _count = value; }
         }
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RoleRedPacketInfo")]
@@ -43,7 +44,8 @@ namespace ixtador
             get { return _redpacket; }
         }
   
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            { return null; }
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 } 

@@ -95,8 +95,9 @@ namespace ixtador
             = new global::System.Collections.Generic.List<HeroSoulExInfo>();
 
         private int _star_cl;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -131,8 +132,9 @@ namespace ixtador
             = new global::System.Collections.Generic.List<int>();
         private readonly global::System.Collections.Generic.List<FightStoneInfo> _fightStones
             = new global::System.Collections.Generic.List<FightStoneInfo>();
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"TeamInfo")]
@@ -176,8 +178,9 @@ namespace ixtador
         private int _ride;
         private int _group_hero = (int)-1;
         private int _default_ride;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -327,12 +330,13 @@ namespace ixtador
         private int _ex_month_time = (int)-1;
         private int _yuanbao_unbind = (int)-1;
         private int _yuanbao_credit = (int)-1;
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Returning null means no extension store exists, so unknown field numbers met while
-        /// reading are dropped and are not written back out.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          => null;
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -368,8 +372,9 @@ namespace ixtador
         /// affect the wire format.
         /// </summary>
         private int _level = (int)1;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PetInfo")]
@@ -394,8 +399,9 @@ namespace ixtador
         private readonly global::System.Collections.Generic.List<int> _stone_idxs
             = new global::System.Collections.Generic.List<int>();
         private int _slot_flag;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -418,8 +424,9 @@ namespace ixtador
         private int _id;
         private int _curr_flag;
         private int _opt_val;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -437,8 +444,9 @@ namespace ixtador
         public int tick { get => _tick; set => _tick = value; }
         private int _gift_id;
         private int _tick;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GiftInfo")]
@@ -458,8 +466,9 @@ namespace ixtador
 
         private readonly global::System.Collections.Generic.List<int> _gift_flag
             = new global::System.Collections.Generic.List<int>();
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"BuffInfo")]
@@ -480,8 +489,9 @@ namespace ixtador
         private int _buff_id;
         private int _last_time;
         private int _opt_val;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     /// <summary>
@@ -517,8 +527,9 @@ namespace ixtador
         /// </summary>
         private int _lv = 1;
         private int _star = 1;
+        private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-            => null;
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
 }

@@ -204,11 +204,12 @@ namespace ixtador {
       get { return _gmt_no_use; }
       set { _gmt_no_use = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// With no extension object, unknown field numbers in incoming data are not kept, so a read
-    /// followed by a write drops them.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
 }

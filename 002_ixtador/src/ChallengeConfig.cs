@@ -99,10 +99,12 @@ namespace ixtador {
       get { return _icon; }
       set { _icon = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// With no extension storage, unknown fields from newer data are discarded on read.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      => null;
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
   }
 }

@@ -378,12 +378,13 @@ namespace ixtador
             get { return _points_limit; }
             set { _points_limit = value; }
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means no extension storage is kept. Fields with tags this class does not
-        /// declare are dropped on read and never written back out.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { return null; }
+          { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

@@ -29,8 +29,9 @@ namespace ixtador
             get { return _desc; }
             set { _desc = value; }
         }
+        private IExtension extensionObject;
         IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { return null; }
+          { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

@@ -54,11 +54,13 @@ namespace ixtador
             get { return _param; }
             set { _param = value; }
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// A null extension object means unknown tags are dropped on read.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { return null; }
+          { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

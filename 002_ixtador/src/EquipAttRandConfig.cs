@@ -46,8 +46,9 @@ namespace ixtador
             get { return _skill_type; }
             set { _skill_type = value; }
         }
+        private IExtension extensionObject;
         IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { return null; }
+          { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

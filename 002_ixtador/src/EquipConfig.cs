@@ -227,12 +227,13 @@ namespace ixtador
             get { return _desc; }
             set { _desc = value; }
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null keeps no extension data, so unknown tags are lost when a row is read and
-        /// then written back.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-          { return null; }
+          { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
 }

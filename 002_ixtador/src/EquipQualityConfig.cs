@@ -194,11 +194,12 @@ namespace ixtador
       set { _text = value; }
     }
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means no extension store exists, so unknown fields found while reading are
-    /// dropped, and writing the record back loses them.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -99,11 +99,12 @@ namespace ixtador
       set { _distance = value; }
     }
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// There is no extension store, so unknown fields are discarded on read and are not written
-    /// back.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

@@ -178,12 +178,13 @@ namespace ixtador
       get { return _move_speed; }
       set { _move_speed = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// Returning null means this type keeps no store for unknown fields. Fields it does not declare
-    /// are dropped when a record is read and written again.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
 }

@@ -145,11 +145,13 @@ namespace ixtador
       get { return _from; }
       set { _from = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// No extension store is kept, so unknown fields in a stone record are not preserved.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
 }

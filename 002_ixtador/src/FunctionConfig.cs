@@ -161,11 +161,13 @@ namespace ixtador
       get { return _bigrank; }
       set { _bigrank = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// Returning null drops unknown fields on round trip.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
 }

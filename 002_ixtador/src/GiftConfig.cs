@@ -201,11 +201,13 @@ namespace ixtador
       get { return _reward_desc; }
       set { _reward_desc = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// With no extension store, unknown fields are not kept.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
 }

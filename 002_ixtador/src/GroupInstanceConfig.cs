@@ -193,9 +193,11 @@ namespace ixtador
       get { return _vip_double; }
       set { _vip_double = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// Unknown fields are discarded because no extension object is kept.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
-    IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return null; }
+    IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 }

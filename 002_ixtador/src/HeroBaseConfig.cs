@@ -354,14 +354,14 @@ namespace ixtador
 			set { _sale_ecconomic_val = value; }
 		}
 		#region IExtensible
+		private IExtension extensionObject;
 		/// <summary>
-		/// Returning null means this object keeps no extension data. Fields with unknown tags in
-		/// incoming data are therefore dropped, and they are lost if the record is written back
-		/// out.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		#endregion
 	}

@@ -256,13 +256,14 @@ namespace ixtador
 			set { _param6_up = value; }
 		}
 		#region IExtensible
+		private IExtension extensionObject;
 		/// <summary>
-		/// With no extension object, any tag not declared above is thrown away when the data is
-		/// read.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		#endregion
 	}

@@ -206,13 +206,14 @@ namespace ixtador
 			set { _math = value; }
 		}
 		#region IExtensible
+		private IExtension extensionObject;
 		/// <summary>
-		/// Returning null here means unknown fields in incoming data are dropped, so this type
-		/// carries no data it does not declare.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 		#endregion
 	}

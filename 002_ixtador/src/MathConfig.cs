@@ -210,14 +210,14 @@ namespace ixtador
 			get { return _ren; }
 			set { _ren = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Returning null means this message keeps no extension storage. Fields with numbers not
-		/// declared above are dropped while reading and are lost if the object is written again.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			// The createIfMissing argument is ignored, so no extension object is ever created.
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 

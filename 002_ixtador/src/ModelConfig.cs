@@ -184,13 +184,14 @@ namespace ixtador
 			get { return _effect14; }
 			set { _effect14 = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// With no extension storage, unknown fields from a newer table layout are discarded on
-		/// load rather than kept.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 

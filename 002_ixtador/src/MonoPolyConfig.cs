@@ -41,12 +41,14 @@ namespace ixtador
 			get { return _Icon; }
 			set { _Icon = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Unknown field numbers are dropped on read because no extension object is kept.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 

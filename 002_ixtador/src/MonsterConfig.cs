@@ -229,13 +229,14 @@ namespace ixtador
 			get { return _money_death; }
 			set { _money_death = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Returning null here means fields this class does not declare do not survive a
-		/// read-then-write round trip.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 

@@ -139,13 +139,14 @@ namespace ixtador
             get => _chapter_id;
             set => _chapter_id = value;
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means no extension storage: unknown field numbers met while reading are
-        /// dropped, not kept for a later write.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -398,13 +398,14 @@ namespace ixtador
             get => _stageID19;
             set => _stageID19 = value;
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// With no extension object, any fields beyond tag 45 in the incoming data are dropped on
-        /// read.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -110,13 +110,14 @@ namespace ixtador
             get => _desc_id;
             set => _desc_id = value;
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null keeps no unknown fields, so data written with extra tags loses them when
-        /// it is read and written again.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -115,12 +115,14 @@ namespace ixtador
             get => _desc;
             set => _desc = value;
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Fields not declared here are discarded on read because there is no extension object.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -74,12 +74,14 @@ namespace ixtador
             get => _order;
             set => _order = value;
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Unknown fields are dropped on read.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

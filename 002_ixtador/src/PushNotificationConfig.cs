@@ -53,12 +53,14 @@ namespace ixtador
             get => _type;
             set => _type = value;
         }
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means fields beyond tag 5 are not kept.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -466,14 +466,14 @@ namespace ixtador
             set { _discount_6 = value; }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means this message never keeps extension data. Fields with unknown tags
-        /// are therefore not retained for a later write, so a table written by a newer schema loses
-        /// those fields if it is read here and written back.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
                     }
 
     }

@@ -121,13 +121,14 @@ namespace ixtador
             set { _desc = value; }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null drops any fields with unknown tags, so they are not kept for a round
-        /// trip.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
                     }
 
     }

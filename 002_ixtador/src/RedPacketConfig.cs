@@ -65,12 +65,14 @@ namespace ixtador
             set { _icon = value; }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means fields with unknown tags are not kept.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
                     }
 
     }

@@ -645,14 +645,14 @@ namespace ixtador
             }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Always returns null, so no extension object is ever created and protobuf-net has nowhere
-        /// to keep fields it does not recognise; unknown fields are dropped when read and lost on a
-        /// round trip.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

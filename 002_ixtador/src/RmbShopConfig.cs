@@ -425,13 +425,14 @@ namespace ixtador
             }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means unknown fields are discarded when read, so data from a newer table
-        /// loses any fields this class does not declare.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -38,12 +38,14 @@ namespace ixtador
             }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// No extension storage; unrecognised fields are dropped.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

@@ -55,12 +55,14 @@ namespace ixtador
             }
         }
 
+        private IExtension extensionObject;
         /// <summary>
-        /// Always null, so fields this class does not declare are dropped when read.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
 }

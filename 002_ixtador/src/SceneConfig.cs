@@ -216,12 +216,13 @@ namespace ixtador
       get { return _ScenePos_y; }
       set { _ScenePos_y = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// No extension storage is provided, so fields with tags this class does not know are not kept
-    /// when a record is read and written again.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
 
 }

@@ -129,13 +129,14 @@ namespace ixtador{
       set { _choice_flag = value; }
     }
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means unknown fields are not kept, so a round trip through this class drops
-    /// any tag it does not declare.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

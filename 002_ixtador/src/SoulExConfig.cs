@@ -81,12 +81,14 @@ namespace ixtador{
       set { _effect = value; }
     }
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// No extension storage: unrecognized tags read from the wire are discarded.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

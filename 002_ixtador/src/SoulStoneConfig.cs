@@ -111,13 +111,14 @@ namespace ixtador{
       set { _Scale = value; }
     }
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null drops unknown fields on read, so data written with extra tags will not
-    /// survive a load and save through this class.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
   }
 }

@@ -244,13 +244,14 @@ namespace ixtador
             set { _Stageposition = value; }
         }
         #region global::ProtoBuf.IExtensible Members
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Returning null with createIfMissing ignored means no extension storage exists, so
-        /// unknown fields met while reading are not kept and are lost on re-save.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         #endregion
     }

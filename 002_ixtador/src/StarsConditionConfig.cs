@@ -27,12 +27,14 @@ namespace ixtador
             set { _desc = value; }
         }
         #region global::ProtoBuf.IExtensible Members
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// No extension object, so unknown fields are dropped on a read-then-write round trip.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         #endregion
     }

@@ -84,12 +84,14 @@ namespace ixtador
             set { _details_str = value; }
         }
         #region global::ProtoBuf.IExtensible Members
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
-        /// Returns null, so fields added on the wire by newer data are not retained.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {
-            return null;
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         #endregion
     }

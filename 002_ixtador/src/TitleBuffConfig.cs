@@ -215,13 +215,14 @@ namespace ixtador {
 			set { _effect = value; }
 		}
 		
+		private IExtension extensionObject;
 		/// <summary>
-		/// Returning null means unknown fields in incoming data are not kept and are lost on
-		/// re-serialization, whatever createIfMissing asks for.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

@@ -165,13 +165,14 @@ namespace ixtador {
 			set { _citypositon = value; }
 		}
 		
+		private IExtension extensionObject;
 		/// <summary>
-		/// No extension storage, so fields this class does not declare are dropped when a message
-		/// is read.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

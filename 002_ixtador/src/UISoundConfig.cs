@@ -36,12 +36,14 @@ namespace ixtador {
 			set { _name = value; }
 		}
 		
+		private IExtension extensionObject;
 		/// <summary>
-		/// Unknown fields are not preserved.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

@@ -404,13 +404,14 @@ namespace ixtador {
 			set { _desc = value; }
 		}
 		
+		private IExtension extensionObject;
 		/// <summary>
-		/// Returning null means fields from a newer table layout are discarded on read and not
-		/// written back.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

@@ -3,15 +3,16 @@ using ProtoBuf;
 
 namespace ixtador {
     /// <summary>
-    /// Declares no members, so a message of this type round-trips as empty and any fields it
-    /// carries are dropped.
+    /// Declares no members, so any fields a message of this type carries are kept only as
+    /// extension data.
     /// </summary>
     [Serializable, ProtoContract(Name = @"VshundredLvSetConfig")]
 	public class VshundredLvSetConfig  : IExtensible
 	{
+		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{
-			return null;
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 	}
 }

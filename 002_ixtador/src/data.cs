@@ -104,13 +104,13 @@ namespace ixtador
             set { _pray_end_reward = value; }
         }
         #region IExtensible 成员
+        private IExtension extensionObject;
         /// <summary>
-        /// Returning null means this record keeps no extension storage. Unknown fields met while
-        /// deserializing are therefore not kept, so they are lost when the record is written back
-        /// out.
+        /// Extension storage is created on demand, so fields with numbers not declared here are kept
+        /// on read and written back.
         /// </summary>
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
     }
     
@@ -266,8 +266,9 @@ namespace ixtador
             set { _scene = value; }
         }
         #region IExtensible 成员
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
     }
     
@@ -346,8 +347,9 @@ namespace ixtador
             set { _math = value; }
         }
         #region IExtensible 成员
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
     }
     
@@ -486,8 +488,9 @@ namespace ixtador
             set { _gift11 = value; }
         }
         #region IExtensible 成员
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
     }
     
@@ -532,8 +535,9 @@ namespace ixtador
             }
     
         #region IExtensible 成员
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
     }
     
@@ -571,8 +575,9 @@ namespace ixtador
             }
     
         #region IExtensible 成员
+        private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        { return null; }
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         #endregion
     }
     

@@ -344,18 +344,19 @@ namespace ixtador
       get { return _reward_ex2; }
       set { _reward_ex2 = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// Returning null means no extension storage exists. Unknown tags read from newer data are
-    /// dropped, so they do not survive a load-and-save round trip through this type.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
   /// A client row uses the same idx/val pair at tags 1 and 2 as CommonConfig, plus required PosY
   /// and Scale at tags 3 and 4. Bytes of a ClientConfig therefore load as a CommonConfig, with tags
-  /// 3 and 4 dropped as unknown. Bytes of a CommonConfig do not load as a ClientConfig, because the
+  /// 3 and 4 kept as unknown. Bytes of a CommonConfig do not load as a ClientConfig, because the
   /// required tags 3 and 4 are absent.
   /// </summary>
   [System.Serializable, ProtoBuf.ProtoContract(Name=@"ClientConfig")]
@@ -395,8 +396,9 @@ namespace ixtador
       get { return _Scale; }
       set { _Scale = value; }
     }
+    private IExtension extensionObject;
     IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -712,8 +714,9 @@ namespace ixtador
       get { return _level; }
       set { _level = value; }
     }
+    private IExtension extensionObject;
     IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -743,12 +746,13 @@ namespace ixtador
       get { return _val; }
       set { _val = value; }
     }
+    private IExtension extensionObject;
     /// <summary>
-    /// With no extension object, fields added to this message later are discarded when the message
-    /// is read by this class.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return null; }
+      { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
 }

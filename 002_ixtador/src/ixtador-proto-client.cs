@@ -218,13 +218,14 @@ namespace ixtador
     }
     #region IExtensible
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returning null means no extension storage is kept. Fields in the data that carry numbers
-    /// unknown to this class are skipped on read, and re-serializing the object drops them.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.@GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     #endregion
@@ -380,12 +381,14 @@ namespace ixtador
     }
     #region IExtensible
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returns null, so unrecognised fields are discarded on read, as in the other contracts.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.@GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     #endregion
@@ -511,12 +514,14 @@ namespace ixtador
     }
     #region IExtensible
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returns null, so unknown fields are dropped when the object is re-serialized.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.@GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     #endregion
@@ -884,12 +889,14 @@ namespace ixtador
     }
     #region IExtensible
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returns null, so item fields unknown to this class are lost on a read-then-write round trip.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.@GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     #endregion
@@ -916,12 +923,14 @@ namespace ixtador
     }
     #region IExtensible
 
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returns null, so any extra fields in tip data are discarded.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.@GetExtensionObject(bool createIfMissing)
     {
-      return null;
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
     #endregion

@@ -9,12 +9,13 @@ namespace ixtador
 	{
 		public Enums() {}
 		
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Returning null means no extension storage exists, so fields with unknown tags read from
-		/// newer data are dropped rather than kept for re-serialization.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		[global::ProtoBuf.ProtoContract(Name=@"AttrType")]
 		public enum AttrType
 		{
@@ -531,12 +532,13 @@ namespace ixtador
 			get { return _showinshop; }
 			set { _showinshop = value; }
 		}
+		private global::ProtoBuf.IExtension extensionObject;
 		/// <summary>
-		/// Like Enums, this returns no extension object, so unknown fields are discarded when a row
-		/// is read and written back.
+		/// Extension storage is created on demand, so fields with numbers not declared here are kept
+		/// on read and written back.
 		/// </summary>
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		{ return null; }
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

@@ -467,13 +467,13 @@ namespace ixtador
       get { return _max_rand_15; }
       set { _max_rand_15 = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Always returns null, so protobuf-net has nowhere to keep fields with unknown tags. A message
-    /// from a peer whose schema has extra buff slots deserializes with those fields silently
-    /// dropped, and re-serializing it never passes them on.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -560,12 +560,13 @@ namespace ixtador
       get { return _desc; }
       set { _desc = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returns null like the other records. Any field added to the schema on one side only is lost
-    /// on a round trip through this class, not preserved.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
   /// <summary>
@@ -645,12 +646,13 @@ namespace ixtador
       get { return _yuanfen_ID_2; }
       set { _yuanfen_ID_2 = value; }
     }
+    private global::ProtoBuf.IExtension extensionObject;
     /// <summary>
-    /// Returns null, so unknown tags are discarded on read. Adding a fourth yuanfen_ID slot needs
-    /// this class and the peer's schema changed together.
+    /// Extension storage is created on demand, so fields with numbers not declared here are kept
+    /// on read and written back.
     /// </summary>
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return null; }
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }
   
       /// <summary>
