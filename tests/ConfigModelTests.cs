@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 using Xunit;
 
 /// <summary>
-/// mw_serializer0 (J3) against protobuf-net's runtime model built from the contract attributes.
+/// mw_serializer0 against protobuf-net's runtime model built from the contract attributes.
 /// </summary>
 public class ConfigModelTests
 {

@@ -7,7 +7,7 @@ using ProtoBuf.Meta;
 using Xunit;
 
 /// <summary>
-/// mw_proto_serializer (J1, J2) against protobuf-net's runtime model built from the contract attributes.
+/// mw_proto_serializer against protobuf-net's runtime model built from the contract attributes.
 /// </summary>
 public class ProtocolModelTests
 {
