@@ -45,9 +45,9 @@ namespace ixtador
         /// <summary>
         /// 0 is the default and is not written. Any other value is sent.
         /// </summary>
-        private int _opt = (int)0;
+        private int _opt = 0;
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"opt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int opt
         {
             get { return _opt; }

@@ -20,8 +20,8 @@ namespace ixtador
 		/// Optional with default -1. Leaving skill at -1 sends nothing, and the receiver reads -1
 		/// when the field is absent.
 		/// </summary>
-		private int _skill = (int)-1;
-		[DefaultValue((int)-1)]
+		private int _skill = -1;
+		[DefaultValue(-1)]
 		[ProtoMember(2, IsRequired = false, Name=@"skill", DataFormat = DataFormat.TwosComplement)]
 		public int skill
 		{

@@ -20,8 +20,8 @@ namespace ixtador
 		/// Optional with default -1. A star_idx left at -1 is not sent, and a reader with no field
 		/// 2 sees -1.
 		/// </summary>
-		private int _star_idx = (int)-1;
-		[DefaultValue((int)-1)]
+		private int _star_idx = -1;
+		[DefaultValue(-1)]
 		[ProtoMember(2, IsRequired = false, Name=@"star_idx", DataFormat = DataFormat.TwosComplement)]
 		public int star_idx
 		{

@@ -21,7 +21,7 @@ namespace ixtador
     /// back as -1, not 0. Changing one without the other would make an absent field decode
     /// differently from what the sender held.
     /// </summary>
-    private int _sdk_type = (int)-1;
+    private int _sdk_type = -1;
     private string _product_code = "";
     private string _app_id = "";
     private ELoginType _loginType;

@@ -21,7 +21,7 @@ namespace ixtador
 		/// Optional with default 0. A value of 0 is not written, and a missing field reads back as
 		/// 0, so 0 cannot be told apart from absent.
 		/// </summary>
-		[ProtoMember(3, IsRequired = false, Name = "item_idx", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(3, IsRequired = false, Name = "item_idx", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _item_idx;
 
 		public C2S_RandShopInfoReq()

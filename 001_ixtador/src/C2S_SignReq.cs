@@ -21,7 +21,7 @@ namespace ixtador
 		/// The initializer and DefaultValue must both be -1. -1 is not written, and an absent value
 		/// reads back as -1.
 		/// </summary>
-		[ProtoMember(3, IsRequired = false, Name = "opt_val", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(3, IsRequired = false, Name = "opt_val", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _opt_val = -1;
 
         public C2S_SignReq()

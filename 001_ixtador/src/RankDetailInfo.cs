@@ -23,7 +23,7 @@ namespace ixtador
 		/// <summary>
 		/// Defaults to 0, which is not written, so an absent server id reads as 0.
 		/// </summary>
-		[ProtoMember(3, IsRequired = false, Name = "server_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(3, IsRequired = false, Name = "server_id", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _server_id;
 
 		public RankDetailInfo()

@@ -27,7 +27,7 @@ namespace ixtador
 		/// <summary>
 		/// Defaults to 0, so 0 and absent cannot be told apart.
 		/// </summary>
-		[ProtoMember(4, IsRequired = false, Name = "rankValEx", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(4, IsRequired = false, Name = "rankValEx", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _rankValEx;
 
 		public RankInfo()

@@ -18,7 +18,7 @@ namespace ixtador
 		/// <summary>
 		/// The initializer and DefaultValue must stay -1 together.
 		/// </summary>
-		[ProtoMember(2, IsRequired = false, Name = "shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(2, IsRequired = false, Name = "shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _shop_type = -1;
 
 		/// <summary>

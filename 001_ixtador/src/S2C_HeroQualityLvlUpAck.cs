@@ -57,26 +57,26 @@ namespace ixtador
 		/// Skipped on write while it is -1. A negative int32 varint takes 10 bytes, so an explicit
 		/// -1 would cost 11 bytes with its tag.
 		/// </summary>
-		private int _money = (int)-1;
-		[DefaultValue((int)-1)]
+		private int _money = -1;
+		[DefaultValue(-1)]
 		[ProtoMember(4, IsRequired = false, Name=@"money", DataFormat = DataFormat.TwosComplement)]
 		public int money
 		{
 			get { return _money; }
 			set { _money = value; }
 		}
-		private int _yuanbao = (int)-1;
+		private int _yuanbao = -1;
 		[ProtoMember(7, IsRequired = false, Name=@"yuanbao", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)-1)]
+		[DefaultValue(-1)]
 		public int yuanbao
 		{
 			get { return _yuanbao; }
 			set { _yuanbao = value; }
 		}
 		  
-		private int _yuanbao_unbind = (int)-1;
+		private int _yuanbao_unbind = -1;
 		[ProtoMember(8, IsRequired = false, Name=@"yuanbao_unbind", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)-1)]
+		[DefaultValue(-1)]
 		public int yuanbao_unbind
 		{
 			get { return _yuanbao_unbind; }

@@ -48,17 +48,17 @@ namespace ixtador
 			get { return _itemInfos; }
 		}
     
-		private int _yuanbao = (int)-1;
+		private int _yuanbao = -1;
 		[ProtoMember(5, IsRequired = false, Name=@"yuanbao", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)-1)]
+		[DefaultValue(-1)]
 		public int yuanbao
 		{
 			get { return _yuanbao; }
 			set { _yuanbao = value; }
 		}
-		private int _yuanbao_unbind = (int)-1;
+		private int _yuanbao_unbind = -1;
 		[ProtoMember(6, IsRequired = false, Name=@"yuanbao_unbind", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)-1)]
+		[DefaultValue(-1)]
 		public int yuanbao_unbind
 		{
 			get { return _yuanbao_unbind; }

@@ -47,8 +47,8 @@ namespace ixtador
 			get { return _itemInfos; }
 		}
     
-		private int _yuanbao = (int)-1;
-		[DefaultValue((int)-1)]
+		private int _yuanbao = -1;
+		[DefaultValue(-1)]
 		[ProtoMember(5, IsRequired = false, Name=@"yuanbao", DataFormat = DataFormat.TwosComplement)]
 		public int yuanbao
 		{
@@ -59,9 +59,9 @@ namespace ixtador
 		/// Both currency fields default to -1 and are skipped when equal to it. -1 therefore never
 		/// appears on the wire, and an absent field reads as -1.
 		/// </summary>
-		private int _yuanbao_unbind = (int)-1;
+		private int _yuanbao_unbind = -1;
 		[ProtoMember(6, IsRequired = false, Name=@"yuanbao_unbind", DataFormat = DataFormat.TwosComplement)]
-		[DefaultValue((int)-1)]
+		[DefaultValue(-1)]
 		public int yuanbao_unbind
 		{
 			get { return _yuanbao_unbind; }

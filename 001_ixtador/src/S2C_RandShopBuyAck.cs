@@ -18,23 +18,23 @@ namespace ixtador
 		/// The initializer and DefaultValue must both stay -1, so that omitted and read-back values
 		/// agree.
 		/// </summary>
-		[ProtoMember(2, IsRequired = false, Name = "shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(2, IsRequired = false, Name = "shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _shop_type = -1;
 
-		[ProtoMember(3, IsRequired = false, Name = "shop_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(3, IsRequired = false, Name = "shop_id", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _shop_id = -1;
 
 		/// <summary>
 		/// Defaults to 0, unlike the -1 defaults around it. A missing index reads as 0.
 		/// </summary>
-		[ProtoMember(4, IsRequired = false, Name = "index", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(4, IsRequired = false, Name = "index", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _index;
 
 		/// <summary>
 		/// Defaults to -1 here, whereas the info reply defaults shop_flag to 0. An absent flag
 		/// reads differently in the two messages.
 		/// </summary>
-		[ProtoMember(5, IsRequired = false, Name = "shop_flag", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(5, IsRequired = false, Name = "shop_flag", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _shop_flag = -1;
 
 		/// <summary>
@@ -43,7 +43,7 @@ namespace ixtador
 		[ProtoMember(6, IsRequired = false, Name = "reward", DataFormat = DataFormat.Default), DefaultValue(null)]
 		private RewardInfo _reward;
 
-		[ProtoMember(7, IsRequired = false, Name = "rand_limit_val", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(7, IsRequired = false, Name = "rand_limit_val", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _rand_limit_val;
 
 		public S2C_RandShopBuyAck()

@@ -18,22 +18,22 @@ namespace ixtador
 		/// The initializer must match DefaultValue(-1). -1 is never written, and an absent field
 		/// leaves the initializer value, so a mismatch would change what the reader sees.
 		/// </summary>
-		[ProtoMember(2, IsRequired = false, Name = "shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(2, IsRequired = false, Name = "shop_type", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _shop_type = -1;
 
 		/// <summary>
 		/// Same rule as shop_type: both the field initializer and DefaultValue must stay -1.
 		/// </summary>
-		[ProtoMember(3, IsRequired = false, Name = "shop_id", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(3, IsRequired = false, Name = "shop_id", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _shop_id = -1;
 
 		/// <summary>
 		/// Defaults to 0, so 0 is omitted on the wire and reads back as 0.
 		/// </summary>
-		[ProtoMember(4, IsRequired = false, Name = "shop_flag", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(4, IsRequired = false, Name = "shop_flag", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _shop_flag;
 
-		[ProtoMember(5, IsRequired = false, Name = "reset_count", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(5, IsRequired = false, Name = "reset_count", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _reset_count;
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace ixtador
 		/// <summary>
 		/// Defaults to 0. This value is also sent back in the buy request.
 		/// </summary>
-		[ProtoMember(7, IsRequired = false, Name = "rand_limit_val", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(7, IsRequired = false, Name = "rand_limit_val", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _rand_limit_val;
 
 		public S2C_RandShopInfoAck()

@@ -15,16 +15,16 @@ namespace ixtador
 		[ProtoMember(1, IsRequired = true, Name = "error", DataFormat = DataFormat.TwosComplement)]
 		private int _error;
 
-		[ProtoMember(2, IsRequired = false, Name = "type", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(2, IsRequired = false, Name = "type", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _type = -1;
 
-		[ProtoMember(3, IsRequired = false, Name = "idx", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(3, IsRequired = false, Name = "idx", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _idx = -1;
 
 		/// <summary>
 		/// The initializer and DefaultValue must both stay -1. A missing position reads as -1.
 		/// </summary>
-		[ProtoMember(4, IsRequired = false, Name = "currPos", DataFormat = DataFormat.TwosComplement), DefaultValue((int)-1)]
+		[ProtoMember(4, IsRequired = false, Name = "currPos", DataFormat = DataFormat.TwosComplement), DefaultValue(-1)]
 		private int _currPos = -1;
 
 		/// <summary>

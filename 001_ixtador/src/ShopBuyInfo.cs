@@ -18,13 +18,13 @@ namespace ixtador
 		/// The initializer and DefaultValue must both be 1. A count of 1 is not written, and a
 		/// missing count reads back as 1, not 0.
 		/// </summary>
-		[ProtoMember(2, IsRequired = false, Name = "count", DataFormat = DataFormat.TwosComplement), DefaultValue((int)1)]
+		[ProtoMember(2, IsRequired = false, Name = "count", DataFormat = DataFormat.TwosComplement), DefaultValue(1)]
 		private int _count = 1;
 
 		/// <summary>
 		/// Defaults to 0, so 0 is not sent.
 		/// </summary>
-		[ProtoMember(3, IsRequired = false, Name = "item_idx", DataFormat = DataFormat.TwosComplement), DefaultValue((int)0)]
+		[ProtoMember(3, IsRequired = false, Name = "item_idx", DataFormat = DataFormat.TwosComplement), DefaultValue(0)]
 		private int _item_idx;
 
 		public ShopBuyInfo()

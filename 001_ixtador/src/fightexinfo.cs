@@ -20,9 +20,9 @@ namespace ixtador
         /// Because the default is -1, a slot whose hero_index is -1 is not written and reads back
         /// as -1. An explicit 0 is written, since it differs from the default.
         /// </summary>
-        private int _hero_index = (int)-1;
+        private int _hero_index = -1;
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"hero_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int hero_index
         {
             get { return _hero_index; }

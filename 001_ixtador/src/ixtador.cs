@@ -394,7 +394,7 @@ namespace ixtador {
     /// back as -1. An id of 0 is still sent and read as 0. Under TwosComplement a negative int
     /// takes ten bytes as a varint, while 0 takes one.
     /// </summary>
-    private int _instance_id = (int)-1;
+    private int _instance_id = -1;
     private readonly System.Collections.Generic.List<FightCheckInfo> _fight_check = new System.Collections.Generic.List<FightCheckInfo>();
     public C2S_BossInsHurtRpt() {}
 
@@ -446,7 +446,7 @@ namespace ixtador {
     /// <summary>
     /// This matches DefaultValue(-1) for the same reason as instance_id in C2S_BossInsHurtRpt.
     /// </summary>
-    private int _instance_id = (int)-1;
+    private int _instance_id = -1;
     public S2C_BossInsHurtNtf() {}
     
     /// <summary>

@@ -18,21 +18,21 @@ namespace ixtador
         public int index { get => _index; set => _index = value; }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"soul_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int soul_count { get => _soul_count; set => _soul_count = value; }
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int star { get => _star; set => _star = value; }
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int exp { get => _exp; set => _exp = value; }
         /// <summary>
         /// An absent level reads as 1, because the initializer below matches this default; a level
         /// of 1 is never written.
         /// </summary>
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         public int level { get => _level; set => _level = value; }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace ixtador
         /// reading a message that lacks it.
         /// </summary>
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"levelexInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue((string)null)]
+        [global::System.ComponentModel.DefaultValue(null)]
         public LevelExInfo levelexInfo { get => _levelexInfo; set => _levelexInfo = value; }
 
         /// <summary>
@@ -54,20 +54,20 @@ namespace ixtador
         [global::ProtoBuf.ProtoMember(9, Name = @"starArrayInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<StarArrayInfo> starArrayInfos { get => _starArrayInfos; }
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"fashion", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int fashion { get => _fashion; set => _fashion = value; }
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"yf_active_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int yf_active_flag { get => _yf_active_flag; set => _yf_active_flag = value; }
 
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int color { get => _color; set => _color = value; }
 
         [global::ProtoBuf.ProtoMember(13, Name = @"soulexInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<HeroSoulExInfo> soulexInfos { get => _soulexInfos; }
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"star_cl", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int star_cl { get => _star_cl; set => _star_cl = value; }
         private int _index;
         private int _soul_count;
@@ -77,7 +77,7 @@ namespace ixtador
         /// Must match DefaultValue(1) on level. Otherwise an omitted level would read back as
         /// something other than what the sender held.
         /// </summary>
-        private int _level = (int)1;
+        private int _level = 1;
         private LevelExInfo _levelexInfo;
         private readonly global::System.Collections.Generic.List<SkillInfo> _skillInfos
             = new global::System.Collections.Generic.List<SkillInfo>();
@@ -109,11 +109,11 @@ namespace ixtador
     {
         public FightInfo() { }
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"heroIdx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int heroIdx { get => _heroIdx; set => _heroIdx = value; }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"petIdx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int petIdx { get => _petIdx; set => _petIdx = value; }
         /// <summary>
         /// This list has no IsPacked setting, so each index gets its own tag on the wire. Each -1
@@ -126,8 +126,8 @@ namespace ixtador
         /// <summary>
         /// Must match DefaultValue(-1) on both slot properties.
         /// </summary>
-        private int _heroIdx = (int)-1;
-        private int _petIdx = (int)-1;
+        private int _heroIdx = -1;
+        private int _petIdx = -1;
         private readonly global::System.Collections.Generic.List<int> _stoneIdxs
             = new global::System.Collections.Generic.List<int>();
         private readonly global::System.Collections.Generic.List<FightStoneInfo> _fightStones
@@ -148,20 +148,20 @@ namespace ixtador
         [global::ProtoBuf.ProtoMember(2, Name = @"fightInfos", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<FightInfo> fightInfos { get => _fightInfos; }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"title", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int title { get => _title; set => _title = value; }
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"ride", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int ride { get => _ride; set => _ride = value; }
         /// <summary>
         /// Like the FightInfo slots, -1 is the unset value and is never written; the initializer
         /// below must keep matching it.
         /// </summary>
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"group_hero", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int group_hero { get => _group_hero; set => _group_hero = value; }
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"default_ride", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int default_ride { get => _default_ride; set => _default_ride = value; }
         /// <summary>
         /// Field 1 is declared after fields 2 to 6. protobuf-net writes fields in field-number
@@ -176,7 +176,7 @@ namespace ixtador
             = new global::System.Collections.Generic.List<FightInfo>();
         private int _title;
         private int _ride;
-        private int _group_hero = (int)-1;
+        private int _group_hero = -1;
         private int _default_ride;
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -198,138 +198,138 @@ namespace ixtador
         /// apart from "not sent".
         /// </summary>
         [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"gm_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int gm_level { get => _gm_level; set => _gm_level = value; }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"vip_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int vip_level { get => _vip_level; set => _vip_level = value; }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int money { get => _money; set => _money = value; }
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"yuanbao", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int yuanbao { get => _yuanbao; set => _yuanbao = value; }
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"energy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int energy { get => _energy; set => _energy = value; }
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"redpacket", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int redpacket { get => _redpacket; set => _redpacket = value; }
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"pet_stone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int pet_stone { get => _pet_stone; set => _pet_stone = value; }
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"active_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int active_pt { get => _active_pt; set => _active_pt = value; }
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"smelt_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int smelt_pt { get => _smelt_pt; set => _smelt_pt = value; }
         [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"honor_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int honor_pt { get => _honor_pt; set => _honor_pt = value; }
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"energy_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int energy_time { get => _energy_time; set => _energy_time = value; }
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"yuanbao_rmb", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int yuanbao_rmb { get => _yuanbao_rmb; set => _yuanbao_rmb = value; }
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"online_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int online_time { get => _online_time; set => _online_time = value; }
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"yuanbao_cost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int yuanbao_cost { get => _yuanbao_cost; set => _yuanbao_cost = value; }
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"s_month_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int s_month_time { get => _s_month_time; set => _s_month_time = value; }
         [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"b_month_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int b_month_time { get => _b_month_time; set => _b_month_time = value; }
         [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"devote", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int devote { get => _devote; set => _devote = value; }
         [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"xiayi_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int xiayi_pt { get => _xiayi_pt; set => _xiayi_pt = value; }
 
         [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"wboss_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int wboss_pt { get => _wboss_pt; set => _wboss_pt = value; }
         [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"vshun_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int vshun_pt { get => _vshun_pt; set => _vshun_pt = value; }
         [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"crystal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int crystal { get => _crystal; set => _crystal = value; }
         [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = @"stone_yang", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int stone_yang { get => _stone_yang; set => _stone_yang = value; }
         [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"hero_soul_ex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int hero_soul_ex { get => _hero_soul_ex; set => _hero_soul_ex = value; }
         [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"equip_soul_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int equip_soul_pt { get => _equip_soul_pt; set => _equip_soul_pt = value; }
         [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name = @"pet_stone_chip", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int pet_stone_chip { get => _pet_stone_chip; set => _pet_stone_chip = value; }
         [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name = @"box_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int box_pt { get => _box_pt; set => _box_pt = value; }
         [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name = @"vip_exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int vip_exp { get => _vip_exp; set => _vip_exp = value; }
         [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name = @"monopoly_pt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int monopoly_pt { get => _monopoly_pt; set => _monopoly_pt = value; }
         [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name = @"monopoly_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int monopoly_time { get => _monopoly_time; set => _monopoly_time = value; }
         [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name = @"ex_month_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int ex_month_time { get => _ex_month_time; set => _ex_month_time = value; }
         [global::ProtoBuf.ProtoMember(31, IsRequired = false, Name = @"yuanbao_unbind", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int yuanbao_unbind { get => _yuanbao_unbind; set => _yuanbao_unbind = value; }
         [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name = @"yuanbao_credit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)-1)]
+        [global::System.ComponentModel.DefaultValue(-1)]
         public int yuanbao_credit { get => _yuanbao_credit; set => _yuanbao_credit = value; }
         /// <summary>
         /// These initializers must stay equal to the DefaultValue attributes above. A new instance
         /// and an empty message both depend on this to read as "all absent" (-1).
         /// </summary>
-        private int _gm_level = (int)-1;
-        private int _vip_level = (int)-1;
-        private int _money = (int)-1;
-        private int _yuanbao = (int)-1;
-        private int _energy = (int)-1;
-        private int _redpacket = (int)-1;
-        private int _pet_stone = (int)-1;
-        private int _active_pt = (int)-1;
-        private int _smelt_pt = (int)-1;
-        private int _honor_pt = (int)-1;
-        private int _energy_time = (int)-1;
-        private int _yuanbao_rmb = (int)-1;
-        private int _online_time = (int)-1;
-        private int _yuanbao_cost = (int)-1;
-        private int _s_month_time = (int)-1;
-        private int _b_month_time = (int)-1;
-        private int _devote = (int)-1;
-        private int _xiayi_pt = (int)-1;
-        private int _wboss_pt = (int)-1;
-        private int _vshun_pt = (int)-1;
-        private int _crystal = (int)-1;
-        private int _stone_yang = (int)-1;
-        private int _hero_soul_ex = (int)-1;
-        private int _equip_soul_pt = (int)-1;
-        private int _pet_stone_chip = (int)-1;
-        private int _box_pt = (int)-1;
-        private int _vip_exp = (int)-1;
-        private int _monopoly_pt = (int)-1;
-        private int _monopoly_time = (int)-1;
-        private int _ex_month_time = (int)-1;
-        private int _yuanbao_unbind = (int)-1;
-        private int _yuanbao_credit = (int)-1;
+        private int _gm_level = -1;
+        private int _vip_level = -1;
+        private int _money = -1;
+        private int _yuanbao = -1;
+        private int _energy = -1;
+        private int _redpacket = -1;
+        private int _pet_stone = -1;
+        private int _active_pt = -1;
+        private int _smelt_pt = -1;
+        private int _honor_pt = -1;
+        private int _energy_time = -1;
+        private int _yuanbao_rmb = -1;
+        private int _online_time = -1;
+        private int _yuanbao_cost = -1;
+        private int _s_month_time = -1;
+        private int _b_month_time = -1;
+        private int _devote = -1;
+        private int _xiayi_pt = -1;
+        private int _wboss_pt = -1;
+        private int _vshun_pt = -1;
+        private int _crystal = -1;
+        private int _stone_yang = -1;
+        private int _hero_soul_ex = -1;
+        private int _equip_soul_pt = -1;
+        private int _pet_stone_chip = -1;
+        private int _box_pt = -1;
+        private int _vip_exp = -1;
+        private int _monopoly_pt = -1;
+        private int _monopoly_time = -1;
+        private int _ex_month_time = -1;
+        private int _yuanbao_unbind = -1;
+        private int _yuanbao_credit = -1;
         private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
         /// Extension storage is created on demand, so fields with numbers not declared here are kept
@@ -355,13 +355,13 @@ namespace ixtador
         public int id { get => _id; set => _id = value; }
 
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int exp { get => _exp; set => _exp = value; }
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         public int level { get => _level; set => _level = value; }
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"levelex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int levelex { get => _levelex; set => _levelex = value; }
         private int _index;
         private int _id;
@@ -371,7 +371,7 @@ namespace ixtador
         /// Must match DefaultValue(1) on level. Field order among these private members does not
         /// affect the wire format.
         /// </summary>
-        private int _level = (int)1;
+        private int _level = 1;
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -392,7 +392,7 @@ namespace ixtador
         [global::ProtoBuf.ProtoMember(3, Name = @"stone_idxs", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<int> stone_idxs { get => _stone_idxs; }
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"slot_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int slot_flag { get => _slot_flag; set => _slot_flag = value; }
         private int _index;
         private int _id;
@@ -484,7 +484,7 @@ namespace ixtador
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"last_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int last_time { get => _last_time; set => _last_time = value; }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"opt_val", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int opt_val { get => _opt_val; set => _opt_val = value; }
         private int _buff_id;
         private int _last_time;
@@ -506,16 +506,16 @@ namespace ixtador
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id { get => _id; set => _id = value; }
         [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"lv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         public int lv { get => _lv; set => _lv = value; }
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)1)]
+        [global::System.ComponentModel.DefaultValue(1)]
         public int star { get => _star; set => _star = value; }
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"cl_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int cl_count { get => _cl_count; set => _cl_count = value; }
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"exp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue((int)0)]
+        [global::System.ComponentModel.DefaultValue(0)]
         public int exp { get => _exp; set => _exp = value; }
         private int _id;
 
