@@ -8,12 +8,12 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ixtador.GroupInstanceConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        var typed_val = (global::ixtador.GroupInstanceConfig)obj;
+        var typed_val = obj;
         var actual_type = typed_val.GetType();
         // Only the exact type is accepted. A subtype's extra members have no field numbers here
         // and would be dropped without notice, so this throws instead. Each type has a single Type
         // object, so comparing references is enough.
-        if ((object)actual_type != (object)typeof(global::ixtador.GroupInstanceConfig))
+        if (actual_type != (object)typeof(global::ixtador.GroupInstanceConfig))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.GroupInstanceConfig), actual_type);
         }
@@ -38,10 +38,10 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
             switch (tmp)
             {
                 case global::ixtador.Enums.GroupInsType.GROUP_INS_TYPE_WUXING:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::ixtador.Enums.GroupInsType.GROUP_INS_TYPE_SOULEX:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
                     // The header for field 2 is written before the value is checked. When this
@@ -400,11 +400,11 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ixtador.GuildConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        var typed_val = (global::ixtador.GuildConfig)obj;
+        var typed_val = obj;
         var actual_type = typed_val.GetType();
         // Same exact-type rule as for GroupInstanceConfig: a subtype throws instead of losing its
         // extra members.
-        if ((object)actual_type != (object)typeof(global::ixtador.GuildConfig))
+        if (actual_type != (object)typeof(global::ixtador.GuildConfig))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.GuildConfig), actual_type);
         }
@@ -588,10 +588,10 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ixtador.GuildInstanceConfig obj, global::ProtoBuf.ProtoWriter writer)
     {
-        var typed_val = (global::ixtador.GuildInstanceConfig)obj;
+        var typed_val = obj;
         var actual_type = typed_val.GetType();
         // A subtype is rejected, because its extra members have no field numbers in this method.
-        if ((object)actual_type != (object)typeof(global::ixtador.GuildInstanceConfig))
+        if (actual_type != (object)typeof(global::ixtador.GuildInstanceConfig))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.GuildInstanceConfig), actual_type);
         }

@@ -31,7 +31,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         if (type2 >= ixtador.Enums.ItemType.ITEM_TYPE_COMMON && type2 <= ixtador.Enums.ItemType.ITEM_TYPE_MOUNT_EXP)
             global::ProtoBuf.ProtoWriter.WriteInt32((int) type2, dest);
         else
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) type2);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type2);
         int subType = obj.sub_type;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(subType, dest);
@@ -161,14 +161,14 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         if (skipShop >= ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO && skipShop <= ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP)
             global::ProtoBuf.ProtoWriter.WriteInt32((int) skipShop, dest);
         else
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) skipShop);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, skipShop);
         int skipGoods = obj.skip_goods;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(skipGoods, dest);
         // Unknown fields captured by Read are appended after all known fields. This keeps data
         // from a newer schema intact through a read and write cycle. It requires ItemConfig to
         // implement IExtensible, since the cast would otherwise fail at run time.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -194,7 +194,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
                         // The new instance is registered with the reader before any of its fields
                         // are set, and before obj is replaced.
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     // Plain assignment means that if a field appears more than once in the stream,
@@ -205,7 +205,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     ixtador.ItemConfig itemConfig1 = obj;
@@ -278,7 +278,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.sub_type = source.ReadInt32();
@@ -287,7 +287,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.sorted = source.ReadInt32();
@@ -296,7 +296,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.prilevel = source.ReadInt32();
@@ -305,7 +305,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.name = source.ReadInt32();
@@ -314,7 +314,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.quality = source.ReadInt32();
@@ -323,7 +323,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     ixtador.ItemConfig itemConfig2 = obj;
@@ -340,7 +340,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.is_mixture = source.ReadInt32();
@@ -349,7 +349,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     ixtador.ItemConfig itemConfig3 = obj;
@@ -364,7 +364,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.max_count = source.ReadInt32();
@@ -373,7 +373,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.sale_ecconomic_type = source.ReadInt32();
@@ -382,7 +382,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.sale_ecconomic_val = source.ReadInt32();
@@ -391,7 +391,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.use_level = source.ReadInt32();
@@ -400,7 +400,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.shop_index = source.ReadInt32();
@@ -409,7 +409,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.user_reward = source.ReadInt32();
@@ -418,7 +418,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.isgiftitem = source.ReadInt32();
@@ -427,7 +427,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.choice_flag = source.ReadInt32();
@@ -436,7 +436,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.exp = source.ReadInt32();
@@ -445,7 +445,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_money = source.ReadInt32();
@@ -454,7 +454,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.stone_on_idx = source.ReadInt32();
@@ -463,7 +463,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_type_0 = source.ReadInt32();
@@ -472,7 +472,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_count_0 = source.ReadInt32();
@@ -481,7 +481,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_type_1 = source.ReadInt32();
@@ -490,7 +490,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_count_1 = source.ReadInt32();
@@ -499,7 +499,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_type_2 = source.ReadInt32();
@@ -508,7 +508,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_count_2 = source.ReadInt32();
@@ -517,7 +517,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_type_3 = source.ReadInt32();
@@ -526,7 +526,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.mix_item_count_3 = source.ReadInt32();
@@ -535,7 +535,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.math = source.ReadInt32();
@@ -544,7 +544,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.attr_type = source.ReadInt32();
@@ -553,7 +553,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.stonegroup = source.ReadInt32();
@@ -562,7 +562,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.yuanfen = source.ReadInt32();
@@ -571,7 +571,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.desc = source.ReadInt32();
@@ -580,7 +580,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.from = source.ReadInt32();
@@ -589,7 +589,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.use_item = source.ReadInt32();
@@ -598,7 +598,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     ixtador.ItemConfig itemConfig4 = obj;
@@ -613,7 +613,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     ixtador.ItemConfig itemConfig5 = obj;
@@ -693,7 +693,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
                     obj.skip_goods = source.ReadInt32();
@@ -705,10 +705,10 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.ItemConfig instance = new ixtador.ItemConfig();
-                        global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         obj = instance;
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -717,7 +717,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             ixtador.ItemConfig instance = new ixtador.ItemConfig();
-            global::ProtoBuf.ProtoReader.NoteObject((object) instance, source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             obj = instance;
         }
         return obj;

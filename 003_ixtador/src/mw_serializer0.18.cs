@@ -73,7 +73,7 @@ public sealed partial class mw_serializer0 : TypeModel
 		}
 		// Unknown fields kept from an earlier read are written after the known ones, so a
 		// read-then-write round trip keeps them.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -101,7 +101,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					MonoPolyConfig monoPolyConfig = obj = new MonoPolyConfig();
 					ProtoReader.NoteObject(monoPolyConfig, reader);
 				}
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 			{
@@ -300,7 +300,7 @@ public sealed partial class mw_serializer0 : TypeModel
 		ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value27, writer);
 		// Retained unknown fields go last, after field 28.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -321,7 +321,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					ProtoReader.NoteObject(monsterConfig, reader);
 				}
 				// Unknown field numbers, including any above 28, are stored for Write to re-emit.
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 			{
@@ -720,7 +720,7 @@ public sealed partial class mw_serializer0 : TypeModel
 		ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.SignedVariant, writer);
 		ProtoWriter.WriteInt32(value16, writer);
 		// Retained unknown fields go last, after field 18.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -741,7 +741,7 @@ public sealed partial class mw_serializer0 : TypeModel
 					ProtoReader.NoteObject(mountConfig, reader);
 				}
 				// Unknown field numbers are stored for Write to re-emit.
-				reader.AppendExtensionData((IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 			case 1:
 			{

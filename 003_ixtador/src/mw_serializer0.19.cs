@@ -10,7 +10,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     {
         // Exact type check: an instance of a subclass is rejected instead of being written with
         // only these fields, because this writer knows no fields beyond the ones listed here.
-        if (((object) obj).GetType() != typeof (ixtador.NameConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.NameConfig), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ixtador.NameConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.NameConfig), obj.GetType());
         string strA = obj.xing;
         // A null string writes no field at all, so on read the property keeps whatever the target
         // already holds. An empty string is still written, as a zero-length field.
@@ -108,7 +108,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.NpcConfig obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (ixtador.NpcConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.NpcConfig), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ixtador.NpcConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.NpcConfig), obj.GetType());
         // Field numbers 1 to 14 are the wire contract for this record. Renumbering or reusing one
         // breaks data that was already written, even if the property names stay.
         int id = obj.id;
@@ -375,7 +375,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.ObtainWayConfig obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object) obj).GetType() != typeof (ixtador.ObtainWayConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.ObtainWayConfig), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ixtador.ObtainWayConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.ObtainWayConfig), obj.GetType());
         // Every integer here is written even when zero. A reader that merges into an existing
         // object therefore has each of these properties overwritten, including with zero.
         int id = obj.id;

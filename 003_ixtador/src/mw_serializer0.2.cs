@@ -4,7 +4,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 	private static void Write(ixtador.ChapterConfig obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact ChapterConfig type is accepted. A subtype throws here instead of being
 		// written with its extra members dropped.
-		if(((object)obj).GetType() != typeof(ixtador.ChapterConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ChapterConfig), ((object)obj).GetType());
+		if(obj.GetType() != typeof(ixtador.ChapterConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ChapterConfig), obj.GetType());
 		/* id */
 		{
 			// Every int member is written even when it is zero, so a default value still costs a
@@ -288,55 +288,55 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 						// A new instance is created only when the caller passed none, on the first
 						// field seen. It is registered with the reader through NoteObject before
 						// any member is set.
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.id = reader.ReadInt32();
 						break;
 					}
 				case 2:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.common_name = reader.ReadInt32();
 						break;
 					}
 				case 3:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_name = reader.ReadInt32();
 						break;
 					}
 				case 4:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.equip_name = reader.ReadInt32();
 						break;
 					}
 				case 5:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.common_show = reader.ReadInt32();
 						break;
 					}
 				case 6:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_show = reader.ReadInt32();
 						break;
 					}
 				case 7:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.equip_show = reader.ReadInt32();
 						break;
 					}
 				case 8:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.yigu_show = reader.ReadInt32();
 						break;
 					}
 				case 9:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						string pic = reader.ReadString();
 						// A null result leaves the current picture in place rather than clearing
 						// it.
@@ -345,194 +345,194 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					}
 				case 10:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						string pic = reader.ReadString();
 						if(pic != null) obj.hard_pic = pic;
 						break;
 					}
 				case 11:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.common_level = reader.ReadInt32();
 						break;
 					}
 				case 12:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_level = reader.ReadInt32();
 						break;
 					}
 				case 13:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.equip_level = reader.ReadInt32();
 						break;
 					}
 				case 14:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.yigu_level = reader.ReadInt32();
 						break;
 					}
 				case 15:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.energy_common = reader.ReadInt32();
 						break;
 					}
 				case 16:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.energy_hard = reader.ReadInt32();
 						break;
 					}
 				case 17:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.energy_equip = reader.ReadInt32();
 						break;
 					}
 				case 18:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.energy_yigu = reader.ReadInt32();
 						break;
 					}
 				case 19:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.common_count = reader.ReadInt32();
 						break;
 					}
 				case 20:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_count = reader.ReadInt32();
 						break;
 					}
 				case 21:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.equip_count = reader.ReadInt32();
 						break;
 					}
 				case 22:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.yigu_count = reader.ReadInt32();
 						break;
 					}
 				case 23:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_star1_count = reader.ReadInt32();
 						break;
 					}
 				case 24:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_star1_rwd = reader.ReadInt32();
 						break;
 					}
 				case 25:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_star2_count = reader.ReadInt32();
 						break;
 					}
 				case 26:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_star2_rwd = reader.ReadInt32();
 						break;
 					}
 				case 27:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_star3_count = reader.ReadInt32();
 						break;
 					}
 				case 28:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_star3_rwd = reader.ReadInt32();
 						break;
 					}
 				case 29:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_star1_count = reader.ReadInt32();
 						break;
 					}
 				case 30:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_star1_rwd = reader.ReadInt32();
 						break;
 					}
 				case 31:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_star2_count = reader.ReadInt32();
 						break;
 					}
 				case 32:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_star2_rwd = reader.ReadInt32();
 						break;
 					}
 				case 33:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_star3_count = reader.ReadInt32();
 						break;
 					}
 				case 34:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.hard_star3_rwd = reader.ReadInt32();
 						break;
 					}
 				case 35:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.clean_item_type = reader.ReadInt32();
 						break;
 					}
 				case 36:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.clean_item_count = reader.ReadInt32();
 						break;
 					}
 				case 37:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.chapternpc = reader.ReadInt32();
 						break;
 					}
 				case 38:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.comm_talk = reader.ReadInt32();
 						break;
 					}
 				case 39:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.cameraposx = reader.ReadInt32();
 						break;
 					}
 				case 40:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.reward_ex = reader.ReadInt32();
 						break;
 					}
 				case 41:
 					{
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.reward_ex2 = reader.ReadInt32();
 						break;
 					}
@@ -540,14 +540,14 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					{
 						// Field numbers with no case are kept as extension data on obj instead of
 						// being discarded, so Write can emit them again.
-						if((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						reader.AppendExtensionData(obj);
 						break;
 					}
 			}
 		// An empty message never enters the loop. This line still yields a default instance, so
 		// Read does not return null.
-		if ((object)obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+		if (obj == null) { ixtador.ChapterConfig tmp = new ixtador.ChapterConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 		return obj;
 	}
 
@@ -557,7 +557,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(ixtador.ClientConfig obj, ProtoBuf.ProtoWriter writer) {
 		// A subtype of ClientConfig throws rather than being written as its base type.
-		if(((object)obj).GetType() != typeof(ixtador.ClientConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ClientConfig), ((object)obj).GetType());
+		if(obj.GetType() != typeof(ixtador.ClientConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.ClientConfig), obj.GetType());
 		/* idx */
 		{
 			int val = obj.idx;
@@ -599,25 +599,25 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					{
 						// The instance is created and registered with the reader before its first
 						// member is assigned.
-						if((object)obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.idx = reader.ReadInt32();
 						break;
 					}
 				case 2:
 					{
-						if((object)obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.val = reader.ReadInt32();
 						break;
 					}
 				case 3:
 					{
-						if((object)obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.PosY = reader.ReadInt32();
 						break;
 					}
 				case 4:
 					{
-						if((object)obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						obj.Scale = reader.ReadInt32();
 						break;
 					}
@@ -625,13 +625,13 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					{
 						// Unrecognised field numbers are stored on obj so that a later Write can
 						// re-emit them.
-						if((object)obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+						if(obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 						reader.AppendExtensionData(obj);
 						break;
 					}
 			}
 		// With no fields at all, a default ClientConfig is still returned rather than null.
-		if ((object)obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+		if (obj == null) { ixtador.ClientConfig tmp = new ixtador.ClientConfig(); ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 		return obj;
 	}
 				

@@ -70,7 +70,7 @@ public sealed partial class mw_serializer0 : TypeModel {
       ProtoWriter.WriteInt32(num, dest);
       // Extension data goes last, after fields 1 to 7, matching the order in which Read collects
       // it.
-      ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+      ProtoWriter.AppendExtensionData(obj, dest);
   }
   private static global::ixtador.PreviewConfig Read(global::ixtador.PreviewConfig obj, ProtoReader source) {
     // This sits outside the loop, so a repeated field 3 simply overwrites it, and the last
@@ -85,19 +85,19 @@ public sealed partial class mw_serializer0 : TypeModel {
           // The instance is created only on the first field, so a caller-supplied obj is merged
           // into rather than replaced. NoteObject registers it with the reader before any field is
           // set.
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           obj.type = source.ReadInt32();
         }
         else
         if(fieldNumber == 2)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           obj.index = source.ReadInt32();
         }
         else
         if(fieldNumber == 3)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           int rawValue = source.ReadInt32();
           switch(rawValue) {
             case 0: rewardType = global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC; break; 
@@ -120,37 +120,37 @@ public sealed partial class mw_serializer0 : TypeModel {
         else
         if(fieldNumber == 4)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           obj.item_id = source.ReadInt32();
         }
         else
         if(fieldNumber == 5)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           obj.activated_level = source.ReadInt32();
         }
         else
         if(fieldNumber == 6)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           obj.pr_desc = source.ReadInt32();
         }
         else
         if(fieldNumber == 7)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           obj.order = source.ReadInt32();
         }
         else
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
           // Unrecognised fields are kept on the object, and Write appends them again after the
           // known fields, so they survive a round trip.
-          source.AppendExtensionData((IExtensible)obj);
+          source.AppendExtensionData(obj);
         }
     }
     // An empty message still yields a new instance rather than null.
-    if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PreviewConfig()), source);
+    if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PreviewConfig(), source);
     return obj;
   }
 
@@ -175,7 +175,7 @@ public sealed partial class mw_serializer0 : TypeModel {
       num = obj.type;
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt32(num, dest);
-      ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+      ProtoWriter.AppendExtensionData(obj, dest);
   }
   /// <summary>
   /// This follows the same loop, lazy creation, last-wins and unknown-field rules as PreviewConfig.
@@ -185,40 +185,40 @@ public sealed partial class mw_serializer0 : TypeModel {
     while((fieldNumber = source.ReadFieldHeader()) > 0) {
       if(fieldNumber == 1)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
           obj.idx = source.ReadInt32();
         }
         else
         if(fieldNumber == 2)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
           obj.name = source.ReadInt32();
         }
         else
         if(fieldNumber == 3)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
           obj.news = source.ReadInt32();
         }
         else
         if(fieldNumber == 4)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
           obj.date = source.ReadInt32();
         }
         else
         if(fieldNumber == 5)
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
           obj.type = source.ReadInt32();
         }
         else
         {
-          if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
-          source.AppendExtensionData((IExtensible)obj);
+          if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
+          source.AppendExtensionData(obj);
         }
     }
-    if(obj == null) ProtoReader.NoteObject((object)(obj = new global::ixtador.PushNotificationConfig()), source);
+    if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.PushNotificationConfig(), source);
     return obj;
   }
 }

@@ -20,12 +20,12 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             // cases here shifts the numbers a reader sees. RAND_SHOP_TYPE_DISCOUNT is written as 5, its
             // declared number, and a reader must use the same table to get it back.
             switch(tmp) {
-                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_SHENGPIN : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_GUILD : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_QUALITY : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_DISCOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_LINGLONG : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_SHENGPIN : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_GUILD : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_QUALITY : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RandShopType.RAND_SHOP_TYPE_DISCOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 // Any value outside the table, such as an integer cast to the enum, throws here.
                 // Field 1's header has already been written, so the bytes written so far end in a
                 // header with no value and are not a complete message.
@@ -53,17 +53,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ixtador.Enums.RewardType tmp = obj.reward_1_idx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 // As with field 1, a refusal here comes after the earlier fields and this header
                 // have already been written.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -112,17 +112,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ixtador.Enums.RewardType tmp = obj.reward_2_idx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
             }
         }
@@ -167,17 +167,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ixtador.Enums.RewardType tmp = obj.reward_3_idx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
             }
         }
@@ -220,17 +220,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ixtador.Enums.RewardType tmp = obj.reward_4_idx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
             }
         }
@@ -273,17 +273,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ixtador.Enums.RewardType tmp = obj.reward_5_idx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
             }
         }
@@ -328,17 +328,17 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
             global::ixtador.Enums.RewardType tmp = obj.reward_6_idx;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Variant, writer);
             switch(tmp) {
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
-                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC : global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM : global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO : global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL : global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET : global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF : global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP : global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE : global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT : global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL : global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
             }
         }
@@ -381,6 +381,6 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         // kept from an earlier read, so a read followed by a write keeps them. They come after
         // field 51. The cast requires RandShopConfig to implement IExtensible and throws if it
         // does not.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

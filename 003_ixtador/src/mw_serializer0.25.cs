@@ -120,7 +120,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				// The enum value is boxed so the exception can report the value that was rejected.
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_1);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_1);
 				break;
 		}
 		// The type, count and range fields are written as stored, with no check against the slot
@@ -176,7 +176,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_2);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_2);
 				break;
 		}
 		num13 = obj.reward_type_2;
@@ -229,7 +229,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_3);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_3);
 				break;
 		}
 		num18 = obj.reward_type_3;
@@ -282,7 +282,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_4);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_4);
 				break;
 		}
 		num23 = obj.reward_type_4;
@@ -335,7 +335,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_5);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_5);
 				break;
 		}
 		num28 = obj.reward_type_5;
@@ -388,7 +388,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_6);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_6);
 				break;
 		}
 		num33 = obj.reward_type_6;
@@ -441,7 +441,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_7);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_7);
 				break;
 		}
 		num38 = obj.reward_type_7;
@@ -495,7 +495,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) obj.reward_idx_8);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.reward_idx_8);
 				break;
 		}
 		num43 = obj.reward_type_8;

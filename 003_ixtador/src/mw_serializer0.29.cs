@@ -14,7 +14,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.SpeInstanceConfig obj, ProtoBuf.ProtoWriter writer) {
         // Only an exact SpeInstanceConfig is accepted. A subclass would have its extra members
         // silently dropped, so any derived type throws here before a single byte is written.
-        if((object)obj.GetType() != (object)typeof(ixtador.SpeInstanceConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SpeInstanceConfig), obj.GetType());
+        if(obj.GetType() != (object)typeof(ixtador.SpeInstanceConfig)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SpeInstanceConfig), obj.GetType());
         
         // Every int field is written even when it is 0; there is no default suppression. An
         // all-zero record therefore still costs 126 bytes. Fields 1–15 take 2 bytes each (one-byte
@@ -34,28 +34,28 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         // switch and the one in Read keep the same pairs.
         switch (enumVal) {
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_MONEY : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_EXP : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_QUALITY : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_SKILL : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_ : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_PET : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_EQUIP : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             case ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_QUALITY : 
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                 break;
             default:
                 // An enum value outside the eight mapped members throws here. The header for field
@@ -239,11 +239,11 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
                 // Any field can arrive first, so every case repeats this lazy creation. When an
                 // instance was passed in, nothing is allocated. NoteObject registers the new
                 // instance with the reader as soon as it exists, before its fields are filled.
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.id = reader.ReadInt32();
                 continue;
             case 2:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 // obj2 is bound after the lazy creation above, so it always refers to the instance
                 // being filled.
                 var obj2 = obj;
@@ -251,28 +251,28 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
                 // on the wire is never cast directly to the enum.
                 int value2 = reader.ReadInt32();
                 switch (value2) {
-                    case (int)0:
+                    case 0:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_MONEY;
                         break;
-                    case (int)1:
+                    case 1:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_EXP;
                         break;
-                    case (int)2:
+                    case 2:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_QUALITY;
                         break;
-                    case (int)3:
+                    case 3:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_SKILL;
                         break;
-                    case (int)4:
+                    case 4:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_;
                         break;
-                    case (int)5:
+                    case 5:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_PET;
                         break;
-                    case (int)6:
+                    case 6:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_EQUIP;
                         break;
-                    case (int)7:
+                    case 7:
                         newObj = ixtador.Enums.SpeInsType.SPE_INS_TYPE_STONE_QUALITY;
                         break;
                     default:
@@ -287,171 +287,171 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
                 obj2.type = (ixtador.Enums.SpeInsType)newObj;
                 continue;
             case 3:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.desc = reader.ReadInt32();
                 continue;
             case 4:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.hard_level_0 = reader.ReadInt32();
                 continue;
             case 5:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name_0 = reader.ReadInt32();
                 continue;
             case 6:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.reward_0 = reader.ReadInt32();
                 continue;
             case 7:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.scene_0 = reader.ReadInt32();
                 continue;
             case 8:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.icon_0 = reader.ReadInt32();
                 continue;
             case 9:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.war_0 = reader.ReadInt32();
                 continue;
             case 10:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.hard_level_1 = reader.ReadInt32();
                 continue;
             case 11:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name_1 = reader.ReadInt32();
                 continue;
             case 12:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.reward_1 = reader.ReadInt32();
                 continue;
             case 13:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.scene_1 = reader.ReadInt32();
                 continue;
             case 14:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.icon_1 = reader.ReadInt32();
                 continue;
             case 15:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.war_1 = reader.ReadInt32();
                 continue;
             case 16:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.hard_level_2 = reader.ReadInt32();
                 continue;
             case 17:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name_2 = reader.ReadInt32();
                 continue;
             case 18:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.reward_2 = reader.ReadInt32();
                 continue;
             case 19:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.scene_2 = reader.ReadInt32();
                 continue;
             case 20:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.icon_2 = reader.ReadInt32();
                 continue;
             case 21:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.war_2 = reader.ReadInt32();
                 continue;
             case 22:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.hard_level_3 = reader.ReadInt32();
                 continue;
             case 23:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name_3 = reader.ReadInt32();
                 continue;
             case 24:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.reward_3 = reader.ReadInt32();
                 continue;
             case 25:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.scene_3 = reader.ReadInt32();
                 continue;
             case 26:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.icon_3 = reader.ReadInt32();
                 continue;
             case 27:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.war_3 = reader.ReadInt32();
                 continue;
             case 28:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.hard_level_4 = reader.ReadInt32();
                 continue;
             case 29:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name_4 = reader.ReadInt32();
                 continue;
             case 30:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.reward_4 = reader.ReadInt32();
                 continue;
             case 31:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.scene_4 = reader.ReadInt32();
                 continue;
             case 32:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.icon_4 = reader.ReadInt32();
                 continue;
             case 33:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.war_4 = reader.ReadInt32();
                 continue;
             case 34:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.hard_level_5 = reader.ReadInt32();
                 continue;
             case 35:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name_5 = reader.ReadInt32();
                 continue;
             case 36:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.reward_5 = reader.ReadInt32();
                 continue;
             case 37:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.scene_5 = reader.ReadInt32();
                 continue;
             case 38:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.icon_5 = reader.ReadInt32();
                 continue;
             case 39:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.war_5 = reader.ReadInt32();
                 continue;
             case 40:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.name = reader.ReadInt32();
                 continue;
             case 41:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.type_limit = reader.ReadInt32();
                 continue;
             case 42:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.text = reader.ReadInt32();
                 continue;
             case 43:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.function = reader.ReadInt32();
                 continue;
             case 44:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 // obj45 is bound after the lazy creation above, so the string lands on the
                 // instance being returned.
                 var obj45 = obj;
@@ -461,32 +461,32 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
                 if(value45 != null) obj45.suggest_text = value45;
                 continue;
             case 45:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.activity = reader.ReadInt32();
                 continue;
             case 46:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.ex_activity = reader.ReadInt32();
                 continue;
             case 47:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.count = reader.ReadInt32();
                 continue;
             case 48:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 obj.clean_cost = reader.ReadInt32();
                 continue;
             // Field numbers with no case of their own are kept as extension data rather than
             // skipped. Write then re-emits them after field 48, so a record round-trips even when
             // it holds fields this class does not know.
             default:
-                if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+                if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
                 reader.AppendExtensionData(obj);
                 continue;
         } }
         // An input with no fields still yields a fresh default instance, so this method never
         // returns null.
-        if((object)obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
+        if(obj == null) { ixtador.SpeInstanceConfig __newObj = new ixtador.SpeInstanceConfig(); global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader); obj = __newObj; }
         return obj;
     }
 }

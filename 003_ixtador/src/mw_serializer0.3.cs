@@ -21,20 +21,20 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           // The object is created only when the first field arrives, and only if the caller passed
           // none. A caller-supplied instance is updated in place rather than replaced. NoteObject
           // registers the new object with the reader before any field is stored into it.
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.id = source.ReadInt32();
           continue;
         case 2:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           // Unlike the per-slot kinds, this reward field is stored as a plain int with no range
           // check.
           instance.reward = source.ReadInt32();
           continue;
         case 3:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig1 = instance;
           rewardValue = source.ReadInt32();
           // A reward kind must be 0 through 10. Anything else, including a negative number, throws
@@ -46,18 +46,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig1.collect_idx_0 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 4:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_0 = source.ReadInt32();
           continue;
         case 5:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_0 = source.ReadInt32();
           continue;
         case 6:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig2 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -65,18 +65,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig2.collect_idx_1 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 7:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_1 = source.ReadInt32();
           continue;
         case 8:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_1 = source.ReadInt32();
           continue;
         case 9:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig3 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -84,18 +84,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig3.collect_idx_2 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 10:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_2 = source.ReadInt32();
           continue;
         case 11:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_2 = source.ReadInt32();
           continue;
         case 12:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig4 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -103,18 +103,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig4.collect_idx_3 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 13:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_3 = source.ReadInt32();
           continue;
         case 14:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_3 = source.ReadInt32();
           continue;
         case 15:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig5 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -122,18 +122,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig5.collect_idx_4 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 16:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_4 = source.ReadInt32();
           continue;
         case 17:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_4 = source.ReadInt32();
           continue;
         case 18:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig6 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -141,18 +141,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig6.collect_idx_5 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 19:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_5 = source.ReadInt32();
           continue;
         case 20:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_5 = source.ReadInt32();
           continue;
         case 21:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig7 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -160,18 +160,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig7.collect_idx_6 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 22:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_6 = source.ReadInt32();
           continue;
         case 23:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_6 = source.ReadInt32();
           continue;
         case 24:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig8 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -179,18 +179,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig8.collect_idx_7 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 25:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_7 = source.ReadInt32();
           continue;
         case 26:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_7 = source.ReadInt32();
           continue;
         case 27:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig9 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -198,18 +198,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig9.collect_idx_8 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 28:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_8 = source.ReadInt32();
           continue;
         case 29:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_8 = source.ReadInt32();
           continue;
         case 30:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig10 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -217,18 +217,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig10.collect_idx_9 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 31:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_9 = source.ReadInt32();
           continue;
         case 32:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_9 = source.ReadInt32();
           continue;
         case 33:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig11 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -236,18 +236,18 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig11.collect_idx_10 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 34:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_10 = source.ReadInt32();
           continue;
         case 35:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_10 = source.ReadInt32();
           continue;
         case 36:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           global::ixtador.CollectConfig collectConfig12 = instance;
           rewardValue = source.ReadInt32();
           if (rewardValue < 0 || rewardValue > 10)
@@ -255,42 +255,42 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
           collectConfig12.collect_idx_11 = (global::ixtador.Enums.RewardType) rewardValue;
           continue;
         case 37:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_type_11 = source.ReadInt32();
           continue;
         case 38:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.collect_count_11 = source.ReadInt32();
           continue;
         case 39:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           // name and desc are read as Int32 values, the same as the numeric fields.
           instance.name = source.ReadInt32();
           continue;
         case 40:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.desc = source.ReadInt32();
           continue;
         case 41:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
           instance.level = source.ReadInt32();
           continue;
         // Unknown field numbers, including anything above 41, are not dropped. They are kept as
         // extension data on the instance so that a later write can carry them along.
         default:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     // An empty message still yields a fresh object, so this method never returns null.
-    if ((object) instance == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CollectConfig()), source);
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CollectConfig(), source);
     return instance;
   }
 
@@ -314,7 +314,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
     global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
     // Unknown fields that Read kept are appended after the known ones, so a read-then-write round
     // trip preserves them.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -329,23 +329,23 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
       switch (num)
       {
         case 1:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CommonConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CommonConfig(), source);
           instance.idx = source.ReadInt32();
           continue;
         case 2:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CommonConfig()), source);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CommonConfig(), source);
           instance.val = source.ReadInt32();
           continue;
         default:
-          if ((object) instance == null)
-            global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CommonConfig()), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+          if (instance == null)
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CommonConfig(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
-    if ((object) instance == null)
-      global::ProtoBuf.ProtoReader.NoteObject((object) (instance = new global::ixtador.CommonConfig()), source);
+    if (instance == null)
+      global::ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.CommonConfig(), source);
     return instance;
   }
 }

@@ -89,7 +89,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   private static void Write(ixtador.TalkConfig value, ProtoWriter writer) {
     // Only the exact type is accepted. A subclass would be written as these four fields alone, and
     // its own members would be lost.
-    if ((object)value.GetType() != (object)typeof(ixtador.TalkConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TalkConfig), value.GetType());
+    if (value.GetType() != (object)typeof(ixtador.TalkConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TalkConfig), value.GetType());
     int id = value.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
@@ -147,7 +147,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// Apart from icon (field 19), all fields are written unconditionally.
   /// </summary>
   private static void Write(ixtador.TaskConfig value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(ixtador.TaskConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskConfig), value.GetType());
+    if (value.GetType() != (object)typeof(ixtador.TaskConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskConfig), value.GetType());
     int id = value.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
@@ -334,7 +334,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// The taskype field shares TaskType and its 0 to 7 range with TaskConfig.type.
   /// </summary>
   private static void Write(ixtador.TaskRankConfig value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(ixtador.TaskRankConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskRankConfig), value.GetType());
+    if (value.GetType() != (object)typeof(ixtador.TaskRankConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskRankConfig), value.GetType());
     int id = value.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);
@@ -392,7 +392,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// is written.
   /// </summary>
   private static void Write(ixtador.TeamScoreConfig value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(ixtador.TeamScoreConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TeamScoreConfig), value.GetType());
+    if (value.GetType() != (object)typeof(ixtador.TeamScoreConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TeamScoreConfig), value.GetType());
     int id = value.id;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(id, writer);

@@ -47,7 +47,7 @@ public sealed partial class mw_serializer0 : TypeModel
             // A value that is not one of the three named members, such as an integer cast to the
             // enum, throws rather than writing an unknown number.
             default:
-                ProtoWriter.ThrowEnumException(writer, (object) typeValue);
+                ProtoWriter.ThrowEnumException(writer, typeValue);
                 break;
         }
         int activeItemType = value.active_item_type;
@@ -117,7 +117,7 @@ public sealed partial class mw_serializer0 : TypeModel
         }
         // Unknown fields kept by Read are written after the known ones. This lets a record pass
         // through this code without losing fields it does not map.
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -145,7 +145,7 @@ public sealed partial class mw_serializer0 : TypeModel
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
                         // The new instance is registered with the reader before any field is
                         // assigned, so the reader knows about it while its fields are being read.
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.id = reader.ReadInt32();
@@ -154,7 +154,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.rank = reader.ReadInt32();
@@ -163,7 +163,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.name = reader.ReadInt32();
@@ -172,7 +172,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TitleBuffConfig typeTarget = value;
@@ -200,7 +200,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.active_item_type = reader.ReadInt32();
@@ -209,7 +209,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.active_item_count = reader.ReadInt32();
@@ -218,7 +218,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.active_tick = reader.ReadInt32();
@@ -227,7 +227,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.speed_up = reader.ReadInt32();
@@ -236,7 +236,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.math = reader.ReadInt32();
@@ -245,7 +245,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.modelID = reader.ReadInt32();
@@ -254,7 +254,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.heroID = reader.ReadInt32();
@@ -263,7 +263,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.CommonShopID = reader.ReadInt32();
@@ -272,7 +272,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TitleBuffConfig iconTarget = value;
@@ -288,7 +288,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.PosYShop = reader.ReadInt32();
@@ -297,7 +297,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.ScaleShop = reader.ReadInt32();
@@ -306,7 +306,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.PosYShow = reader.ReadInt32();
@@ -315,7 +315,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.ScaleShow = reader.ReadInt32();
@@ -324,7 +324,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.Quality = reader.ReadInt32();
@@ -333,7 +333,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TitleBuffConfig rateTarget = value;
@@ -348,7 +348,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.desc = reader.ReadInt32();
@@ -357,7 +357,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TitleBuffConfig effectTarget = value;
@@ -375,10 +375,10 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((IExtensible) value);
+                    reader.AppendExtensionData(value);
                     continue;
             }
         }
@@ -387,7 +387,7 @@ public sealed partial class mw_serializer0 : TypeModel
         if (value == null)
         {
             ixtador.TitleBuffConfig created = new ixtador.TitleBuffConfig();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -463,7 +463,7 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
             ProtoWriter.WriteString(cityPosition, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -481,7 +481,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.id = reader.ReadInt32();
@@ -490,7 +490,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.level_req = reader.ReadInt32();
@@ -499,7 +499,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.fight_check = reader.ReadInt32();
@@ -508,7 +508,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.reward_fight = reader.ReadInt32();
@@ -517,7 +517,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.reward_common = reader.ReadInt32();
@@ -526,7 +526,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.reward_vip = reader.ReadInt32();
@@ -535,7 +535,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.reward_vip_ex = reader.ReadInt32();
@@ -544,7 +544,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.reward_rob = reader.ReadInt32();
@@ -553,7 +553,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.reward_clean = reader.ReadInt32();
@@ -562,7 +562,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TreasuryConfig iconTarget = value;
@@ -577,7 +577,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.scene = reader.ReadInt32();
@@ -586,7 +586,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.pvpscene = reader.ReadInt32();
@@ -595,7 +595,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.monster_id = reader.ReadInt32();
@@ -604,7 +604,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.cityname = reader.ReadInt32();
@@ -613,7 +613,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TreasuryConfig cityNameIconTarget = value;
@@ -628,7 +628,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.TreasuryConfig cityPositionTarget = value;
@@ -643,10 +643,10 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((IExtensible) value);
+                    reader.AppendExtensionData(value);
                     continue;
             }
         }
@@ -654,7 +654,7 @@ public sealed partial class mw_serializer0 : TypeModel
         if (value == null)
         {
             ixtador.TreasuryConfig created = new ixtador.TreasuryConfig();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -677,7 +677,7 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(desc, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -695,7 +695,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UIDescConfig created = new ixtador.UIDescConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.id = reader.ReadInt32();
@@ -704,7 +704,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UIDescConfig created = new ixtador.UIDescConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.UIDescConfig uiDescConfig = value;
@@ -721,17 +721,17 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UIDescConfig created = new ixtador.UIDescConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((IExtensible) value);
+                    reader.AppendExtensionData(value);
                     continue;
             }
         }
         if (value == null)
         {
             ixtador.UIDescConfig created = new ixtador.UIDescConfig();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -760,7 +760,7 @@ public sealed partial class mw_serializer0 : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(name, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -778,7 +778,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UISoundConfig created = new ixtador.UISoundConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.idx = reader.ReadInt32();
@@ -787,7 +787,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UISoundConfig created = new ixtador.UISoundConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.UISoundConfig descTarget = value;
@@ -802,7 +802,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UISoundConfig created = new ixtador.UISoundConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.UISoundConfig nameTarget = value;
@@ -817,10 +817,10 @@ public sealed partial class mw_serializer0 : TypeModel
                     if (value == null)
                     {
                         ixtador.UISoundConfig created = new ixtador.UISoundConfig();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
-                    reader.AppendExtensionData((IExtensible) value);
+                    reader.AppendExtensionData(value);
                     continue;
             }
         }
@@ -829,7 +829,7 @@ public sealed partial class mw_serializer0 : TypeModel
         if (value == null)
         {
             ixtador.UISoundConfig created = new ixtador.UISoundConfig();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;

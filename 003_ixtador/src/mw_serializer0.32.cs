@@ -12,7 +12,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// is accepted, and a subtype is rejected before any byte is written.
   /// </summary>
   private static void Write(ixtador.VipConfig obj, ProtoWriter writer) 
-  { if((object)obj.GetType() != (object)typeof(global::ixtador.VipConfig)) ThrowUnexpectedSubtype(typeof(global::ixtador.VipConfig), obj.GetType());
+  { if(obj.GetType() != (object)typeof(global::ixtador.VipConfig)) ThrowUnexpectedSubtype(typeof(global::ixtador.VipConfig), obj.GetType());
     int ____id = obj.id;
     // Field numbers 1 to 41 form the wire contract and must match the case labels in Read. If a
     // number changes here but not there, existing data lands in the wrong member or in extension
@@ -210,7 +210,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// only the exact type is accepted.
   /// </summary>
   private static void Write(ixtador.VshundredLvSetConfig obj, ProtoWriter writer) 
-  { if((object)obj.GetType() != (object)typeof(global::ixtador.VshundredLvSetConfig)) ThrowUnexpectedSubtype(typeof(global::ixtador.VshundredLvSetConfig), obj.GetType());
+  { if(obj.GetType() != (object)typeof(global::ixtador.VshundredLvSetConfig)) ThrowUnexpectedSubtype(typeof(global::ixtador.VshundredLvSetConfig), obj.GetType());
     ProtoWriter.AppendExtensionData(obj, writer);
   }
   /// <summary>

@@ -12,7 +12,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
 				// Only the exact type is accepted. A derived instance would lose its extra members
 				// under this fixed layout, so it throws through ThrowUnexpectedSubtype before any
 				// bytes are written.
-				if ((object)obj.GetType() != (object)typeof(global::ixtador.WbossBuffConfig)) ThrowUnexpectedSubtype(typeof(global::ixtador.WbossBuffConfig), obj.GetType());
+				if (obj.GetType() != (object)typeof(global::ixtador.WbossBuffConfig)) ThrowUnexpectedSubtype(typeof(global::ixtador.WbossBuffConfig), obj.GetType());
 				global::System.Int32 tmp;
 				tmp = obj.id;
 				// Int32 fields are always written, zero included, so every record carries all 61
@@ -274,6 +274,6 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
 				// Unknown fields kept from an earlier read are written back after all known
 				// fields, so round-tripping keeps data this layout does not name. The cast
 				// requires the record type to implement IExtensible.
-				ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+				ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 }

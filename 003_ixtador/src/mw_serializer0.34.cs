@@ -405,7 +405,7 @@ public sealed partial class mw_serializer0 : TypeModel {
         // writer emits only YuanfenConfig's own fields and no subtype marker, so a derived
         // object's extra state would be lost silently. The instance must not be null, because
         // GetType is called on it before any other check.
-        if (((object)instance).GetType() != typeof(global::ixtador.YuanfenConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.YuanfenConfig), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::ixtador.YuanfenConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.YuanfenConfig), instance.GetType());
         { int val = instance.id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
         { int val = instance.name; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
         { int val = instance.item_1; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
@@ -492,7 +492,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     {
         // The same exact-type rule applies as for YuanfenConfig: a subclass throws, and a null
         // instance fails on GetType before anything is written.
-        if (((object)instance).GetType() != typeof(global::ixtador.YuanfenMapConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.YuanfenMapConfig), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::ixtador.YuanfenMapConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.YuanfenMapConfig), instance.GetType());
         { int val = instance.id; ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
         { int val = instance.type; ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }
         { int val = instance.heroID; ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(val, dest); }

@@ -208,7 +208,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// when zero; file and config are skipped when null.
   /// </summary>
   private static void Write(ixtador.SceneConfig value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(ixtador.SceneConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SceneConfig), value.GetType());
+    if (value.GetType() != (object)typeof(ixtador.SceneConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SceneConfig), value.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(value.id, writer);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -381,7 +381,7 @@ public sealed partial class mw_serializer0 : TypeModel {
   /// empty apart from any extension data.
   /// </summary>
   private static void Write(ixtador.Enums value, ProtoWriter writer) {
-    if ((object)value.GetType() != (object)typeof(ixtador.Enums)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.Enums), value.GetType());
+    if (value.GetType() != (object)typeof(ixtador.Enums)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.Enums), value.GetType());
     ProtoWriter.AppendExtensionData(value, writer);
   }
   private static ixtador.Enums Read(ixtador.Enums value, ProtoReader reader) {

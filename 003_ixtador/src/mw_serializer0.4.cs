@@ -23,25 +23,25 @@ private static void Write(ixtador.CommonShopConfig obj, ProtoWriter dest)
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (commtype)
     {
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO: ProtoWriter.WriteInt32((Int32)0, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN: ProtoWriter.WriteInt32((Int32)1, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP: ProtoWriter.WriteInt32((Int32)2, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT: ProtoWriter.WriteInt32((Int32)3, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE: ProtoWriter.WriteInt32((Int32)4, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK: ProtoWriter.WriteInt32((Int32)5, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI: ProtoWriter.WriteInt32((Int32)6, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU: ProtoWriter.WriteInt32((Int32)7, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI: ProtoWriter.WriteInt32((Int32)8, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON: ProtoWriter.WriteInt32((Int32)9, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN: ProtoWriter.WriteInt32((Int32)10, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE: ProtoWriter.WriteInt32((Int32)11, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE: ProtoWriter.WriteInt32((Int32)12, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG: ProtoWriter.WriteInt32((Int32)13, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE: ProtoWriter.WriteInt32((Int32)14, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY: ProtoWriter.WriteInt32((Int32)15, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET: ProtoWriter.WriteInt32((Int32)16, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB: ProtoWriter.WriteInt32((Int32)17, dest); break;
-    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP: ProtoWriter.WriteInt32((Int32)18, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YUANBAO: ProtoWriter.WriteInt32(0, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_OPEN: ProtoWriter.WriteInt32(1, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP: ProtoWriter.WriteInt32(2, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_DISCOUNT: ProtoWriter.WriteInt32(3, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_EXCHANGE: ProtoWriter.WriteInt32(4, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_WEEK: ProtoWriter.WriteInt32(5, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_BANGPAI: ProtoWriter.WriteInt32(6, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RONGYU: ProtoWriter.WriteInt32(7, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_YONGQI: ProtoWriter.WriteInt32(8, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_COMMON: ProtoWriter.WriteInt32(9, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_SHENGPIN: ProtoWriter.WriteInt32(10, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_STONE: ProtoWriter.WriteInt32(11, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_PET_STONE: ProtoWriter.WriteInt32(12, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_WEIWANG: ProtoWriter.WriteInt32(13, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_CHALLENGE: ProtoWriter.WriteInt32(14, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_VIP_DIALY: ProtoWriter.WriteInt32(15, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RED_PACKET: ProtoWriter.WriteInt32(16, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_RMB: ProtoWriter.WriteInt32(17, dest); break;
+    case global::ixtador.Enums.CommonShopType.COMMON_SHOP_TYPE_LEVEL_SHOP: ProtoWriter.WriteInt32(18, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, commtype); break;
     }
     // Integer fields are varint-encoded with a header of (field << 3) | 0. For example, index = 5
@@ -126,17 +126,17 @@ private static void Write(ixtador.CommonShopConfig obj, ProtoWriter dest)
     ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
     switch (rewardidx)
     {
-    case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC: ProtoWriter.WriteInt32((Int32)0, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM: ProtoWriter.WriteInt32((Int32)1, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_HERO: ProtoWriter.WriteInt32((Int32)2, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL: ProtoWriter.WriteInt32((Int32)3, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_STONE: ProtoWriter.WriteInt32((Int32)4, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_PET: ProtoWriter.WriteInt32((Int32)5, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF: ProtoWriter.WriteInt32((Int32)6, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP: ProtoWriter.WriteInt32((Int32)7, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE: ProtoWriter.WriteInt32((Int32)8, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT: ProtoWriter.WriteInt32((Int32)9, dest); break;
-    case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL: ProtoWriter.WriteInt32((Int32)10, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_ECONOMIC: ProtoWriter.WriteInt32(0, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_ITEM: ProtoWriter.WriteInt32(1, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_HERO: ProtoWriter.WriteInt32(2, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_HERO_SOUL: ProtoWriter.WriteInt32(3, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_STONE: ProtoWriter.WriteInt32(4, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_PET: ProtoWriter.WriteInt32(5, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_BUFF: ProtoWriter.WriteInt32(6, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_EQUIP: ProtoWriter.WriteInt32(7, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_PET_STONE: ProtoWriter.WriteInt32(8, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT: ProtoWriter.WriteInt32(9, dest); break;
+    case global::ixtador.Enums.RewardType.RWD_TYPE_MOUNT_CL: ProtoWriter.WriteInt32(10, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, rewardidx); break;
     }
     Int32 rewardtype = obj.reward_type;
@@ -169,14 +169,14 @@ private static void Write(ixtador.CommonShopConfig obj, ProtoWriter dest)
     ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
     switch (achievetype)
     {
-    case global::ixtador.Enums.TaskType.TASK_TYPE_COMMON: ProtoWriter.WriteInt32((Int32)0, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_DAILY: ProtoWriter.WriteInt32((Int32)1, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE: ProtoWriter.WriteInt32((Int32)2, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_MAIN: ProtoWriter.WriteInt32((Int32)3, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_SIGN: ProtoWriter.WriteInt32((Int32)4, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_GUILD: ProtoWriter.WriteInt32((Int32)5, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_WEEK: ProtoWriter.WriteInt32((Int32)6, dest); break;
-    case global::ixtador.Enums.TaskType.TASK_TYPE_MYSTIC: ProtoWriter.WriteInt32((Int32)7, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_COMMON: ProtoWriter.WriteInt32(0, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_DAILY: ProtoWriter.WriteInt32(1, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_ACHIEVE: ProtoWriter.WriteInt32(2, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_MAIN: ProtoWriter.WriteInt32(3, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_SIGN: ProtoWriter.WriteInt32(4, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_GUILD: ProtoWriter.WriteInt32(5, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_WEEK: ProtoWriter.WriteInt32(6, dest); break;
+    case global::ixtador.Enums.TaskType.TASK_TYPE_MYSTIC: ProtoWriter.WriteInt32(7, dest); break;
     default: ProtoWriter.ThrowEnumException(dest, achievetype); break;
     }
     Int32 achieveid = obj.achieve_id;

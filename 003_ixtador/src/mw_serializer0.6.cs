@@ -72,7 +72,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            val = (ixtador.Enums.EffectType)0;
+                            val = 0;
                             break;
                         }
                         case 1:

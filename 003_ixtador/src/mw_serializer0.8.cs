@@ -19,219 +19,219 @@ public sealed partial class mw_serializer0 : TypeModel {
                 // The object is created only when the first field arrives, and NoteObject
                 // registers it with the reader before any of its fields are set. Every case
                 // repeats this check because any tag may come first on the wire.
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 // Tags 1 to 50 map to the fields in the order below. These numbers are the wire
                 // contract and must match whatever writes ExpConfig, so renumbering a case breaks
                 // existing data.
                 instance.level = source.ReadInt32();
             break;
     case 2:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.level_set = source.ReadInt32();
             break;
     case 3:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.AP = source.ReadInt32();
             break;
     case 4:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.exp = source.ReadInt32();
             break;
     case 5:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_exp = source.ReadInt32();
             break;
     case 6:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_all_exp = source.ReadInt32();
             break;
     case 7:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.pet_exp = source.ReadInt32();
             break;
     case 8:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.equip_exp = source.ReadInt32();
             break;
     case 9:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.equip_all_exp = source.ReadInt32();
             break;
     case 10:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.equip_ratio = source.ReadInt32();
             break;
     case 11:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_exp_yang = source.ReadInt32();
             break;
     case 12:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_all_exp_yang = source.ReadInt32();
             break;
     case 13:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_all_exp_yang_client = source.ReadInt32();
             break;
     case 14:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_ratio_yang = source.ReadInt32();
             break;
     case 15:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_exp_yin = source.ReadInt32();
             break;
     case 16:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_all_exp_yin = source.ReadInt32();
             break;
     case 17:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_all_exp_yin_client = source.ReadInt32();
             break;
     case 18:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_ratio_yin = source.ReadInt32();
             break;
     case 19:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.skill_item_count = source.ReadInt32();
             break;
     case 20:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.skill_item_all = source.ReadInt32();
             break;
     case 21:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_stone_yin_0 = source.ReadInt32();
             break;
     case 22:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_stone_yin_1 = source.ReadInt32();
             break;
     case 23:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_stone_yin_2 = source.ReadInt32();
             break;
     case 24:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_stone_yang_0 = source.ReadInt32();
             break;
     case 25:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_stone_yang_1 = source.ReadInt32();
             break;
     case 26:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_equip = source.ReadInt32();
             break;
     case 27:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_equip_2 = source.ReadInt32();
             break;
     case 28:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.quality_equip_money = source.ReadInt32();
             break;
     case 29:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.soulex_exp = source.ReadInt32();
             break;
     case 30:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.soulex_money = source.ReadInt32();
             break;
     case 31:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_pet_exp = source.ReadInt32();
             break;
     case 32:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_pet_all_exp = source.ReadInt32();
             break;
     case 33:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_pet_quality = source.ReadInt32();
             break;
     case 34:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_pet_quality_all = source.ReadInt32();
             break;
     case 35:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_pet_quality_money = source.ReadInt32();
             break;
     case 36:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.stone_pet_quality_money_all = source.ReadInt32();
             break;
     case 37:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.herocolor_item_count = source.ReadInt32();
             break;
     case 38:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.herocolor_item_count_all = source.ReadInt32();
             break;
     case 39:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.herocolor_levelreq = source.ReadInt32();
             break;
     case 40:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.fightstonecolor_yuanbao = source.ReadInt32();
             break;
     case 41:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_0 = source.ReadInt32();
             break;
     case 42:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_1 = source.ReadInt32();
             break;
     case 43:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_2 = source.ReadInt32();
             break;
     case 44:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_3 = source.ReadInt32();
             break;
     case 45:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_all_0 = source.ReadInt32();
             break;
     case 46:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_all_1 = source.ReadInt32();
             break;
     case 47:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_all_2 = source.ReadInt32();
             break;
     case 48:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.hero_soulex_count_all_3 = source.ReadInt32();
             break;
     case 49:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.mount_exp = source.ReadInt32();
             break;
     case 50:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 instance.mount_all_exp = source.ReadInt32();
             break;
             // Unknown tags are not skipped. They are stored on the instance as extension data, so
             // a later write can emit them again unchanged.
             default:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
                 source.AppendExtensionData(instance);
             break;
             }
         }
         // This covers an empty message. With no fields the loop body never runs, and this line
         // still returns a fresh instance rather than null.
-        if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
+        if(instance == null) ProtoReader.NoteObject(instance = new ixtador.ExpConfig(), source);
         return instance;
     }
     /// <summary>
@@ -241,7 +241,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     private static void Write(ixtador.FightCheckConfig instance, ProtoWriter dest) {
     	// Only the exact type is accepted. A subclass could carry members this writer does not
     	// know, so it throws instead of writing a partial message.
-    	if(((object)instance).GetType() != typeof(ixtador.FightCheckConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightCheckConfig), ((object)instance).GetType());
+    	if(instance.GetType() != typeof(ixtador.FightCheckConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightCheckConfig), instance.GetType());
     	{
     		int value = instance.id;
     	    // The field is written even when id is zero, so a zero still appears on the wire. The
@@ -263,17 +263,17 @@ public sealed partial class mw_serializer0 : TypeModel {
         while((tag = source.ReadFieldHeader()) > 0) {
             switch(tag) {
     case 1:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightCheckConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightCheckConfig(), source);
                 instance.id = source.ReadInt32();
             break;
             default:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightCheckConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightCheckConfig(), source);
                 source.AppendExtensionData(instance);
             break;
             }
         }
         // Guarantees a non-null result when the message carries no fields at all.
-        if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightCheckConfig(), source);
+        if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightCheckConfig(), source);
         return instance;
     }
     /// <summary>
@@ -281,7 +281,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     /// seven fields are always present in the output, zeros included.
     /// </summary>
     private static void Write(ixtador.FightExPosConfig instance, ProtoWriter dest) {
-    	if(((object)instance).GetType() != typeof(ixtador.FightExPosConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightExPosConfig), ((object)instance).GetType());
+    	if(instance.GetType() != typeof(ixtador.FightExPosConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightExPosConfig), instance.GetType());
     	{
     		int value = instance.id;
     	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -328,40 +328,40 @@ public sealed partial class mw_serializer0 : TypeModel {
         while((tag = source.ReadFieldHeader()) > 0) {
             switch(tag) {
     case 1:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.id = source.ReadInt32();
             break;
     case 2:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.level_req = source.ReadInt32();
             break;
     case 3:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.vip_req = source.ReadInt32();
             break;
     case 4:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.item_count_base = source.ReadInt32();
             break;
     case 5:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.att_extern_type = source.ReadInt32();
             break;
     case 6:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.att_extern_val_base = source.ReadInt32();
             break;
     case 7:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 instance.desc = source.ReadInt32();
             break;
             default:
-                if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+                if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
                 source.AppendExtensionData(instance);
             break;
             }
         }
-        if(((object)instance) == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
+        if(instance == null) ProtoReader.NoteObject(instance = new ixtador.FightExPosConfig(), source);
         return instance;
     }
     /// <summary>
@@ -369,7 +369,7 @@ public sealed partial class mw_serializer0 : TypeModel {
     /// unknown fields. The exact-type check below applies here as in the other writers.
     /// </summary>
     private static void Write(ixtador.FightInfoConfig instance, ProtoWriter dest) {
-    	if(((object)instance).GetType() != typeof(ixtador.FightInfoConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightInfoConfig), ((object)instance).GetType());
+    	if(instance.GetType() != typeof(ixtador.FightInfoConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightInfoConfig), instance.GetType());
     	{
     		int value = instance.id;
     	    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -206,7 +206,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					// Field numbers without a case are kept rather than skipped, so a record
 					// written with extra fields survives a read and write unchanged. The cast
 					// throws InvalidCastException unless FightInfoConfig implements IExtensible.
-					memoryStream.AppendExtensionData((global::ProtoBuf.IExtensible)object_instance);
+					memoryStream.AppendExtensionData(object_instance);
 					break;
 				}
 			}
@@ -293,7 +293,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(from, dest);
 		// Unknown fields collected on read are written back after the known ones. Field order does
 		// not matter on the wire, because each Read method dispatches on the field number.
-		ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	
 	/// <summary>
@@ -462,7 +462,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					}
 					// The cast requires FightStoneConfig to implement IExtensible, or any
 					// unmatched field number throws here.
-					memoryStream.AppendExtensionData((global::ProtoBuf.IExtensible)object_instance);
+					memoryStream.AppendExtensionData(object_instance);
 					break;
 				}
 			}
@@ -550,7 +550,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(bigrank, dest);
 		// Extension data read into this object is written back last, so unknown fields survive a
 		// round trip.
-		ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	
 	/// <summary>
@@ -740,7 +740,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(functionConfig18, memoryStream);
 						object_instance = functionConfig18;
 					}
-					memoryStream.AppendExtensionData((global::ProtoBuf.IExtensible)object_instance);
+					memoryStream.AppendExtensionData(object_instance);
 					break;
 				}
 			}

@@ -13,7 +13,7 @@ using ixtador;
         static void Write(mw.StageConfig obj, ProtoWriter writer)
         {
             // mw.StageConfig
-            if ((object)obj.GetType() != (object)typeof(mw.StageConfig))
+            if (obj.GetType() != (object)typeof(mw.StageConfig))
             {
                 // Only the exact type is accepted. A subclass instance raises an error here
                 // instead of being written as a plain StageConfig, which would drop its extra

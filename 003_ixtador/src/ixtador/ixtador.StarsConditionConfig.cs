@@ -11,7 +11,7 @@ using ixtador;
         static void Write(mw.StarsConditionConfig obj, ProtoWriter writer)
         {
             // mw.StarsConditionConfig
-            if ((object)obj.GetType() != (object)typeof(mw.StarsConditionConfig))
+            if (obj.GetType() != (object)typeof(mw.StarsConditionConfig))
             {
                 // A subclass instance raises an error instead of being written as its base type.
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(mw.StarsConditionConfig), obj.GetType());

@@ -13,7 +13,7 @@ using ixtador;
         static void Write(mw.StoneConfig obj, ProtoWriter writer)
         {
             // mw.StoneConfig
-            if ((object)obj.GetType() != (object)typeof(mw.StoneConfig))
+            if (obj.GetType() != (object)typeof(mw.StoneConfig))
             {
                 // Only the exact type is written. A subclass raises an error instead of losing its
                 // extra members without notice.

@@ -13,7 +13,7 @@ using ixtador;
         static void Write(mw.SysNtfConfig obj, ProtoWriter writer)
         {
             // mw.SysNtfConfig
-            if ((object)obj.GetType() != (object)typeof(mw.SysNtfConfig))
+            if (obj.GetType() != (object)typeof(mw.SysNtfConfig))
             {
                 // A subclass instance raises an error instead of being written as a plain
                 // SysNtfConfig.

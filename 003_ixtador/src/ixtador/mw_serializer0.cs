@@ -14,7 +14,7 @@ using ProtoBuf.Meta;
 			// Compares the Type objects by reference, so only the exact CollectConfig type passes.
 			// An instance of a derived type throws before anything is written, instead of being
 			// written as its base with its extra data dropped.
-			if ((object)obj.GetType() != (object)typeof(ixtador.CollectConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.CollectConfig), obj.GetType());
+			if (obj.GetType() != (object)typeof(ixtador.CollectConfig)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.CollectConfig), obj.GetType());
 			int id = obj.id;
 			// Tags for fields 1 to 15 fit in one byte; field 1 with the varint wire type is tag
 			// 1<<3|0 = 8.
@@ -605,7 +605,7 @@ using ProtoBuf.Meta;
 			// Writes any extension data held by obj after field 41, so unknown fields kept from an
 			// earlier read follow the known ones. The explicit cast throws at run time if obj does
 			// not implement IExtensible.
-			ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
 
