@@ -166,8 +166,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(skipGoods, dest);
         // Unknown fields captured by Read are appended after all known fields. This keeps data
-        // from a newer schema intact through a read and write cycle. It requires ItemConfig to
-        // implement IExtensible, since the cast would otherwise fail at run time.
+        // from a newer schema intact through a read and write cycle.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 

@@ -379,8 +379,7 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
         }
         // Writes back any fields the object carries that this method does not know, such as ones
         // kept from an earlier read, so a read followed by a write keeps them. They come after
-        // field 51. The cast requires RandShopConfig to implement IExtensible and throws if it
-        // does not.
+        // field 51.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -369,8 +369,7 @@ public sealed partial class mw_serializer0 : TypeModel
                     }
                     continue;
                 // Field numbers not listed above are stored in the instance's extension data
-                // instead of being dropped. Write emits them again. The cast requires the type to
-                // implement IExtensible; otherwise it throws InvalidCastException.
+                // instead of being dropped. Write emits them again.
                 default:
                     if (value == null)
                     {

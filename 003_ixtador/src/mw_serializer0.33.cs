@@ -272,8 +272,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(61, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
 				// Unknown fields kept from an earlier read are written back after all known
-				// fields, so round-tripping keeps data this layout does not name. The cast
-				// requires the record type to implement IExtensible.
+				// fields, so round-tripping keeps data this layout does not name.
 				ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 			}
 }

@@ -204,8 +204,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 						object_instance = fightInfoConfig20;
 					}
 					// Field numbers without a case are kept rather than skipped, so a record
-					// written with extra fields survives a read and write unchanged. The cast
-					// throws InvalidCastException unless FightInfoConfig implements IExtensible.
+					// written with extra fields survives a read and write unchanged.
 					memoryStream.AppendExtensionData(object_instance);
 					break;
 				}
@@ -460,8 +459,6 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig16, memoryStream);
 						object_instance = fightStoneConfig16;
 					}
-					// The cast requires FightStoneConfig to implement IExtensible, or any
-					// unmatched field number throws here.
 					memoryStream.AppendExtensionData(object_instance);
 					break;
 				}
@@ -732,8 +729,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 					object_instance.bigrank = memoryStream.ReadInt32();
 					break;
 				}
-				// Field numbers outside 1 to 18 are kept as extension data. FunctionConfig must
-				// implement IExtensible or this cast throws.
+				// Field numbers outside 1 to 18 are kept as extension data.
 				default: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig18 = new global::ixtador.FunctionConfig();

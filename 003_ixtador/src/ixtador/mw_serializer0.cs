@@ -603,8 +603,7 @@ using ProtoBuf.Meta;
 			ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 			// Writes any extension data held by obj after field 41, so unknown fields kept from an
-			// earlier read follow the known ones. The explicit cast throws at run time if obj does
-			// not implement IExtensible.
+			// earlier read follow the known ones.
 			ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
