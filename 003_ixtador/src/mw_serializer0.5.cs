@@ -513,30 +513,30 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 	/// Serialises one DirtyConfig as field 1, then field 2, then any retained unknown fields. This
 	/// matches the field numbers the reader below expects.
 	/// </summary>
-	static void Write(ixtador.DirtyConfig a, global::ProtoBuf.ProtoWriter b) {
+	static void Write(ixtador.DirtyConfig obj, global::ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A derived instance throws, because its extra members
 		// would otherwise be silently lost.
-		if(a.GetType() != typeof(ixtador.DirtyConfig)){
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.DirtyConfig), a.GetType());
+		if(obj.GetType() != typeof(ixtador.DirtyConfig)){
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.DirtyConfig), obj.GetType());
 		}
-		var tmp0 = a.id;
+		var tmp0 = obj.id;
 		// id is always written, even when it is 0. The header byte for field 1 as a varint is (1
 		// << 3) | 0 = 0x08, and an id of 300 then follows as the two bytes 0xAC 0x02.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, writer);
 		// Negative ids are written as ten-byte varints, because Int32 is sign-extended to 64 bits
 		// on the wire.
-		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, b);
-		var val = a.desc;
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, writer);
+		var val = obj.desc;
 		// A null desc writes nothing, so after a round trip desc keeps whatever the reader's
 		// target already held. An empty string is written as a header plus a zero length.
 		if(val != null) {
 			// The header byte for field 2, length-delimited, is (2 << 3) | 2 = 0x12.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString (val, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.String, writer);
+			global::ProtoBuf.ProtoWriter.WriteString (val, writer);
 		}
 		// Retained unknown fields go last, after all known fields, so that a reader sees the known
 		// fields first.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Same lazy-creation and overwrite rules as the CommonShopConfig reader. Field 1 fills id,
@@ -591,75 +591,75 @@ public sealed partial class mw_serializer0 : global::ProtoBuf.Meta.TypeModel {
 	/// Serialises one EffectConfig as fields 1 to 5 in order. id, cutscene, wait and type are
 	/// always written, and param is written only when it is non-null.
 	/// </summary>
-	static void Write(ixtador.EffectConfig a, global::ProtoBuf.ProtoWriter b) {
-		if(a.GetType() != typeof(ixtador.EffectConfig)){
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.EffectConfig), a.GetType());
+	static void Write(ixtador.EffectConfig obj, global::ProtoBuf.ProtoWriter writer) {
+		if(obj.GetType() != typeof(ixtador.EffectConfig)){
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.EffectConfig), obj.GetType());
 		}
-		var tmp0 = a.id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, b);
+		var tmp0 = obj.id;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (1, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp0, writer);
 		// cutscene and wait are written unconditionally, so a value of 0 still costs two bytes
 		// each (header plus a single zero byte).
-		var tmp1 = a.cutscene;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp1, b);
-		var tmp2 = a.wait;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp2, b);
-		var x = a.type;
+		var tmp1 = obj.cutscene;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (2, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp1, writer);
+		var tmp2 = obj.wait;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (3, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32 (tmp2, writer);
+		var x = obj.type;
 		// The field 4 header is written before the enum value is checked. The header byte is (4 <<
 		// 3) | 0 = 0x20.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader (4, global::ProtoBuf.WireType.Variant, writer);
 		// Each EffectType member maps to a fixed number from 0 to 33. Reordering the enum does not
 		// change the stored numbers, but a new member needs a case here to be writable.
 		switch(x) {
-		case ixtador.Enums.EffectType.EffectType_Invalid: global::ProtoBuf.ProtoWriter.WriteInt32 (0, b); break;
-		case ixtador.Enums.EffectType.EffectType_Wait: global::ProtoBuf.ProtoWriter.WriteInt32 (1, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraAnimation: global::ProtoBuf.ProtoWriter.WriteInt32 (2, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraShake: global::ProtoBuf.ProtoWriter.WriteInt32 (3, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraMove: global::ProtoBuf.ProtoWriter.WriteInt32 (4, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraPauseResume: global::ProtoBuf.ProtoWriter.WriteInt32 (5, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraReset: global::ProtoBuf.ProtoWriter.WriteInt32 (6, b); break;
-		case ixtador.Enums.EffectType.EffectType_FadeIn: global::ProtoBuf.ProtoWriter.WriteInt32 (7, b); break;
-		case ixtador.Enums.EffectType.EffectType_FadeOut: global::ProtoBuf.ProtoWriter.WriteInt32 (8, b); break;
-		case ixtador.Enums.EffectType.EffectType_FadeText: global::ProtoBuf.ProtoWriter.WriteInt32 (9, b); break;
-		case ixtador.Enums.EffectType.EffectType_Talk: global::ProtoBuf.ProtoWriter.WriteInt32 (10, b); break;
-		case ixtador.Enums.EffectType.EffectType_ChangeScene: global::ProtoBuf.ProtoWriter.WriteInt32 (11, b); break;
-		case ixtador.Enums.EffectType.EffectType_Teleport: global::ProtoBuf.ProtoWriter.WriteInt32 (12, b); break;
-		case ixtador.Enums.EffectType.EffectType_TriggerState: global::ProtoBuf.ProtoWriter.WriteInt32 (13, b); break;
-		case ixtador.Enums.EffectType.EffectType_TriggerGate: global::ProtoBuf.ProtoWriter.WriteInt32 (14, b); break;
-		case ixtador.Enums.EffectType.EffectType_TriggerVisible: global::ProtoBuf.ProtoWriter.WriteInt32 (15, b); break;
-		case ixtador.Enums.EffectType.EffectType_PlayBgm: global::ProtoBuf.ProtoWriter.WriteInt32 (16, b); break;
-		case ixtador.Enums.EffectType.EffectType_StopBgm: global::ProtoBuf.ProtoWriter.WriteInt32 (17, b); break;
-		case ixtador.Enums.EffectType.EffectType_PlayAudio: global::ProtoBuf.ProtoWriter.WriteInt32 (18, b); break;
-		case ixtador.Enums.EffectType.EffectType_SpawnCharacter: global::ProtoBuf.ProtoWriter.WriteInt32 (19, b); break;
-		case ixtador.Enums.EffectType.EffectType_RemoveCharacter: global::ProtoBuf.ProtoWriter.WriteInt32 (20, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterMove: global::ProtoBuf.ProtoWriter.WriteInt32 (21, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterAction: global::ProtoBuf.ProtoWriter.WriteInt32 (22, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterPaoPao: global::ProtoBuf.ProtoWriter.WriteInt32 (23, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterBuff: global::ProtoBuf.ProtoWriter.WriteInt32 (24, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterAI: global::ProtoBuf.ProtoWriter.WriteInt32 (25, b); break;
-		case ixtador.Enums.EffectType.EffectType_SpawnSceneMonster: global::ProtoBuf.ProtoWriter.WriteInt32 (26, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterRandomBuff: global::ProtoBuf.ProtoWriter.WriteInt32 (27, b); break;
-		case ixtador.Enums.EffectType.EffectType_NewbieGuide: global::ProtoBuf.ProtoWriter.WriteInt32 (28, b); break;
-		case ixtador.Enums.EffectType.EffectType_RemoveGroup: global::ProtoBuf.ProtoWriter.WriteInt32 (29, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraFov: global::ProtoBuf.ProtoWriter.WriteInt32 (30, b); break;
-		case ixtador.Enums.EffectType.EffectType_CharacterFX: global::ProtoBuf.ProtoWriter.WriteInt32 (31, b); break;
-		case ixtador.Enums.EffectType.EffectType_CameraMoveToTarget: global::ProtoBuf.ProtoWriter.WriteInt32 (32, b); break;
-		case ixtador.Enums.EffectType.EffectType_SceneFixEffect: global::ProtoBuf.ProtoWriter.WriteInt32 (33, b); break;
+		case ixtador.Enums.EffectType.EffectType_Invalid: global::ProtoBuf.ProtoWriter.WriteInt32 (0, writer); break;
+		case ixtador.Enums.EffectType.EffectType_Wait: global::ProtoBuf.ProtoWriter.WriteInt32 (1, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraAnimation: global::ProtoBuf.ProtoWriter.WriteInt32 (2, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraShake: global::ProtoBuf.ProtoWriter.WriteInt32 (3, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraMove: global::ProtoBuf.ProtoWriter.WriteInt32 (4, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraPauseResume: global::ProtoBuf.ProtoWriter.WriteInt32 (5, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraReset: global::ProtoBuf.ProtoWriter.WriteInt32 (6, writer); break;
+		case ixtador.Enums.EffectType.EffectType_FadeIn: global::ProtoBuf.ProtoWriter.WriteInt32 (7, writer); break;
+		case ixtador.Enums.EffectType.EffectType_FadeOut: global::ProtoBuf.ProtoWriter.WriteInt32 (8, writer); break;
+		case ixtador.Enums.EffectType.EffectType_FadeText: global::ProtoBuf.ProtoWriter.WriteInt32 (9, writer); break;
+		case ixtador.Enums.EffectType.EffectType_Talk: global::ProtoBuf.ProtoWriter.WriteInt32 (10, writer); break;
+		case ixtador.Enums.EffectType.EffectType_ChangeScene: global::ProtoBuf.ProtoWriter.WriteInt32 (11, writer); break;
+		case ixtador.Enums.EffectType.EffectType_Teleport: global::ProtoBuf.ProtoWriter.WriteInt32 (12, writer); break;
+		case ixtador.Enums.EffectType.EffectType_TriggerState: global::ProtoBuf.ProtoWriter.WriteInt32 (13, writer); break;
+		case ixtador.Enums.EffectType.EffectType_TriggerGate: global::ProtoBuf.ProtoWriter.WriteInt32 (14, writer); break;
+		case ixtador.Enums.EffectType.EffectType_TriggerVisible: global::ProtoBuf.ProtoWriter.WriteInt32 (15, writer); break;
+		case ixtador.Enums.EffectType.EffectType_PlayBgm: global::ProtoBuf.ProtoWriter.WriteInt32 (16, writer); break;
+		case ixtador.Enums.EffectType.EffectType_StopBgm: global::ProtoBuf.ProtoWriter.WriteInt32 (17, writer); break;
+		case ixtador.Enums.EffectType.EffectType_PlayAudio: global::ProtoBuf.ProtoWriter.WriteInt32 (18, writer); break;
+		case ixtador.Enums.EffectType.EffectType_SpawnCharacter: global::ProtoBuf.ProtoWriter.WriteInt32 (19, writer); break;
+		case ixtador.Enums.EffectType.EffectType_RemoveCharacter: global::ProtoBuf.ProtoWriter.WriteInt32 (20, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterMove: global::ProtoBuf.ProtoWriter.WriteInt32 (21, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterAction: global::ProtoBuf.ProtoWriter.WriteInt32 (22, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterPaoPao: global::ProtoBuf.ProtoWriter.WriteInt32 (23, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterBuff: global::ProtoBuf.ProtoWriter.WriteInt32 (24, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterAI: global::ProtoBuf.ProtoWriter.WriteInt32 (25, writer); break;
+		case ixtador.Enums.EffectType.EffectType_SpawnSceneMonster: global::ProtoBuf.ProtoWriter.WriteInt32 (26, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterRandomBuff: global::ProtoBuf.ProtoWriter.WriteInt32 (27, writer); break;
+		case ixtador.Enums.EffectType.EffectType_NewbieGuide: global::ProtoBuf.ProtoWriter.WriteInt32 (28, writer); break;
+		case ixtador.Enums.EffectType.EffectType_RemoveGroup: global::ProtoBuf.ProtoWriter.WriteInt32 (29, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraFov: global::ProtoBuf.ProtoWriter.WriteInt32 (30, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CharacterFX: global::ProtoBuf.ProtoWriter.WriteInt32 (31, writer); break;
+		case ixtador.Enums.EffectType.EffectType_CameraMoveToTarget: global::ProtoBuf.ProtoWriter.WriteInt32 (32, writer); break;
+		case ixtador.Enums.EffectType.EffectType_SceneFixEffect: global::ProtoBuf.ProtoWriter.WriteInt32 (33, writer); break;
 		// An unmapped value throws after the field 4 header has already gone out. Output written
 		// up to that point is incomplete and cannot be read back as a whole message.
-		default: global::ProtoBuf.ProtoWriter.ThrowEnumException (b, x); break;
+		default: global::ProtoBuf.ProtoWriter.ThrowEnumException (writer, x); break;
 		}
-		var val = a.param;
+		var val = obj.param;
 		// param is skipped when null. When it is present, the header byte for field 5,
 		// length-delimited, is (5 << 3) | 2 = 0x2A.
 		if(val != null) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader (5, global::ProtoBuf.WireType.String, b);
-			global::ProtoBuf.ProtoWriter.WriteString (val, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader (5, global::ProtoBuf.WireType.String, writer);
+			global::ProtoBuf.ProtoWriter.WriteString (val, writer);
 		}
 		// Extension data collected when the object was read is written back here unchanged, after
 		// the five known fields.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }
