@@ -4,7 +4,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// The x argument is never read. Its type only selects this overload among the per-enum Read
     /// methods.
     /// </summary>
-    private static ixtador.Enums.ItemType Read(ixtador.Enums.ItemType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.ItemType Read(ixtador.Enums.ItemType value, ProtoBuf.ProtoReader source)
     {
         // The compiler cannot see that ThrowEnumException never returns, so result needs a
         // definite value here. A known number always overwrites it, and an unknown one throws
@@ -74,7 +74,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// Pet_TYPE_SHENSHOU, or the read throws. A peer must therefore number these three members exactly as this
     /// side does.
     /// </summary>
-    private static ixtador.Enums.PetType Read(ixtador.Enums.PetType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.PetType Read(ixtador.Enums.PetType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.PetType result = default(ixtador.Enums.PetType);
         int tmp = source.ReadInt32();
@@ -114,7 +114,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// The accepted numbers are exactly the eleven RewardType members named in Write, so the two
     /// switches must change together.
     /// </summary>
-    private static ixtador.Enums.RewardType Read(ixtador.Enums.RewardType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.RewardType Read(ixtador.Enums.RewardType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.RewardType result = default(ixtador.Enums.RewardType);
         int tmp = source.ReadInt32();
@@ -149,7 +149,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.SysNtfType Read(ixtador.Enums.SysNtfType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.SysNtfType Read(ixtador.Enums.SysNtfType value, ProtoBuf.ProtoReader source)
     {
         // If neither SysNtfType member has the number zero, this default is a value the method can
         // never return, because the switch either overwrites it or throws.
@@ -187,7 +187,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// A TaskType number outside the eight listed members fails the whole read instead of mapping
     /// to a fallback.
     /// </summary>
-    private static ixtador.Enums.TaskType Read(ixtador.Enums.TaskType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.TaskType Read(ixtador.Enums.TaskType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.TaskType result = default(ixtador.Enums.TaskType);
         int tmp = source.ReadInt32();
@@ -220,7 +220,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.TaskConditionType Read(ixtador.Enums.TaskConditionType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.TaskConditionType Read(ixtador.Enums.TaskConditionType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.TaskConditionType result = default(ixtador.Enums.TaskConditionType);
         int tmp = source.ReadInt32();
@@ -255,7 +255,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// The six cases must stay in step with the Write above, or a value this side writes would be
     /// refused when this side reads it back.
     /// </summary>
-    private static ixtador.Enums.RandShopType Read(ixtador.Enums.RandShopType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.RandShopType Read(ixtador.Enums.RandShopType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.RandShopType result = default(ixtador.Enums.RandShopType);
         int tmp = source.ReadInt32();
@@ -306,7 +306,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// The SYS_NTF_LINK members are decoded by number like every other member, so their order in
     /// the enum has no effect here; only their values count.
     /// </summary>
-    private static ixtador.Enums.CommonShopType Read(ixtador.Enums.CommonShopType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.CommonShopType Read(ixtador.Enums.CommonShopType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.CommonShopType result = default(ixtador.Enums.CommonShopType);
         int tmp = source.ReadInt32();
@@ -352,7 +352,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Only the three TitleBuffType numbers are accepted, and any other int stops the read.
     /// </summary>
-    private static ixtador.Enums.TitleBuffType Read(ixtador.Enums.TitleBuffType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.TitleBuffType Read(ixtador.Enums.TitleBuffType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.TitleBuffType result = default(ixtador.Enums.TitleBuffType);
         int tmp = source.ReadInt32();
@@ -389,7 +389,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
     /// MONOPOLYTYPE_RETURN (11) and MONOPOLYTYPE_STEP (12) are accepted alongside members 0 to 5. All eight need distinct
     /// numbers for these case labels to compile.
     /// </summary>
-    private static ixtador.Enums.MonopolyType Read(ixtador.Enums.MonopolyType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.MonopolyType Read(ixtador.Enums.MonopolyType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.MonopolyType result = default(ixtador.Enums.MonopolyType);
         int tmp = source.ReadInt32();

@@ -15,7 +15,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.AttrType Read(ixtador.Enums.AttrType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.AttrType Read(ixtador.Enums.AttrType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.AttrType result = default(ixtador.Enums.AttrType);
         int tmp = source.ReadInt32();
@@ -40,7 +40,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.InsType Read(ixtador.Enums.InsType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.InsType Read(ixtador.Enums.InsType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.InsType result = default(ixtador.Enums.InsType);
         int tmp = source.ReadInt32();
@@ -71,7 +71,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.SpeInsType Read(ixtador.Enums.SpeInsType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.SpeInsType Read(ixtador.Enums.SpeInsType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.SpeInsType result = default(ixtador.Enums.SpeInsType);
         int tmp = source.ReadInt32();
@@ -99,7 +99,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.GroupInsType Read(ixtador.Enums.GroupInsType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.GroupInsType Read(ixtador.Enums.GroupInsType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.GroupInsType result = default(ixtador.Enums.GroupInsType);
         int tmp = source.ReadInt32();
@@ -122,7 +122,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.CityType Read(ixtador.Enums.CityType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.CityType Read(ixtador.Enums.CityType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.CityType result = default(ixtador.Enums.CityType);
         int tmp = source.ReadInt32();
@@ -148,7 +148,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel
             default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
-    private static ixtador.Enums.SignType Read(ixtador.Enums.SignType x, ProtoBuf.ProtoReader source)
+    private static ixtador.Enums.SignType Read(ixtador.Enums.SignType value, ProtoBuf.ProtoReader source)
     {
         ixtador.Enums.SignType result = default(ixtador.Enums.SignType);
         int tmp = source.ReadInt32();
