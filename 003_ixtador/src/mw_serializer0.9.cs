@@ -3,11 +3,11 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 	/// Reads a FightInfoConfig message field by field, in whatever order the fields arrive. Numbers
 	/// 1 to 20 map to fixed members, and any other number is kept as extension data.
 	/// </summary>
-	private static ixtador.FightInfoConfig Read(ixtador.FightInfoConfig object_instance, ProtoBuf.ProtoReader memoryStream) {
+	private static ixtador.FightInfoConfig Read(ixtador.FightInfoConfig object_instance, ProtoBuf.ProtoReader source) {
 		int fieldHeader;
 		// ReadFieldHeader returns 0 at the end of this message, which ends the loop. Any positive
 		// value is a field number.
-		while ((fieldHeader = memoryStream.ReadFieldHeader()) > 0) {
+		while ((fieldHeader = source.ReadFieldHeader()) > 0) {
 			switch (fieldHeader) {
 				case 1: {
 					// The instance is created only when the first field arrives. A caller-supplied
@@ -18,194 +18,194 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 						// The instance is registered with the reader as soon as it exists and
 						// before any field is applied, so the reader can track it while the rest
 						// of the message is read.
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig, source);
 						object_instance = fightInfoConfig;
 					}
 					// A repeated field number overwrites the earlier value, so the last occurrence
 					// wins.
-					object_instance.id = memoryStream.ReadInt32();
+					object_instance.id = source.ReadInt32();
 					break;
 				}
 				case 2: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig1 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig1, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig1, source);
 						object_instance = fightInfoConfig1;
 					}
-					object_instance.hp_val = memoryStream.ReadInt32();
+					object_instance.hp_val = source.ReadInt32();
 					break;
 				}
 				case 3: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig2 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig2, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig2, source);
 						object_instance = fightInfoConfig2;
 					}
-					object_instance.phyatt_val = memoryStream.ReadInt32();
+					object_instance.phyatt_val = source.ReadInt32();
 					break;
 				}
 				case 4: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig3 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig3, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig3, source);
 						object_instance = fightInfoConfig3;
 					}
-					object_instance.magatt_val = memoryStream.ReadInt32();
+					object_instance.magatt_val = source.ReadInt32();
 					break;
 				}
 				case 5: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig4 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig4, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig4, source);
 						object_instance = fightInfoConfig4;
 					}
-					object_instance.phydef_val = memoryStream.ReadInt32();
+					object_instance.phydef_val = source.ReadInt32();
 					break;
 				}
 				case 6: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig5 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig5, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig5, source);
 						object_instance = fightInfoConfig5;
 					}
-					object_instance.magdef_val = memoryStream.ReadInt32();
+					object_instance.magdef_val = source.ReadInt32();
 					break;
 				}
 				case 7: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig6 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig6, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig6, source);
 						object_instance = fightInfoConfig6;
 					}
-					object_instance.crit = memoryStream.ReadInt32();
+					object_instance.crit = source.ReadInt32();
 					break;
 				}
 				case 8: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig7 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig7, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig7, source);
 						object_instance = fightInfoConfig7;
 					}
-					object_instance.un_crit = memoryStream.ReadInt32();
+					object_instance.un_crit = source.ReadInt32();
 					break;
 				}
 				case 9: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig8 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig8, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig8, source);
 						object_instance = fightInfoConfig8;
 					}
-					object_instance.crithurt = memoryStream.ReadInt32();
+					object_instance.crithurt = source.ReadInt32();
 					break;
 				}
 				case 10: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig9 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig9, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig9, source);
 						object_instance = fightInfoConfig9;
 					}
-					object_instance.block = memoryStream.ReadInt32();
+					object_instance.block = source.ReadInt32();
 					break;
 				}
 				case 11: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig10 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig10, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig10, source);
 						object_instance = fightInfoConfig10;
 					}
-					object_instance.un_block = memoryStream.ReadInt32();
+					object_instance.un_block = source.ReadInt32();
 					break;
 				}
 				case 12: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig11 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig11, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig11, source);
 						object_instance = fightInfoConfig11;
 					}
-					object_instance.blockhurt = memoryStream.ReadInt32();
+					object_instance.blockhurt = source.ReadInt32();
 					break;
 				}
 				case 13: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig12 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig12, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig12, source);
 						object_instance = fightInfoConfig12;
 					}
-					object_instance.doge = memoryStream.ReadInt32();
+					object_instance.doge = source.ReadInt32();
 					break;
 				}
 				case 14: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig13 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig13, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig13, source);
 						object_instance = fightInfoConfig13;
 					}
-					object_instance.hit = memoryStream.ReadInt32();
+					object_instance.hit = source.ReadInt32();
 					break;
 				}
 				case 15: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig14 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig14, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig14, source);
 						object_instance = fightInfoConfig14;
 					}
-					object_instance.wu = memoryStream.ReadInt32();
+					object_instance.wu = source.ReadInt32();
 					break;
 				}
 				case 16: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig15 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig15, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig15, source);
 						object_instance = fightInfoConfig15;
 					}
-					object_instance.tian = memoryStream.ReadInt32();
+					object_instance.tian = source.ReadInt32();
 					break;
 				}
 				case 17: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig16 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig16, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig16, source);
 						object_instance = fightInfoConfig16;
 					}
-					object_instance.di = memoryStream.ReadInt32();
+					object_instance.di = source.ReadInt32();
 					break;
 				}
 				case 18: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig17 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig17, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig17, source);
 						object_instance = fightInfoConfig17;
 					}
-					object_instance.ren = memoryStream.ReadInt32();
+					object_instance.ren = source.ReadInt32();
 					break;
 				}
 				case 19: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig18 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig18, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig18, source);
 						object_instance = fightInfoConfig18;
 					}
-					object_instance.att_speed = memoryStream.ReadInt32();
+					object_instance.att_speed = source.ReadInt32();
 					break;
 				}
 				case 20: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig19 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig19, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig19, source);
 						object_instance = fightInfoConfig19;
 					}
-					object_instance.move_speed = memoryStream.ReadInt32();
+					object_instance.move_speed = source.ReadInt32();
 					break;
 				}
 				default: {
 					if (object_instance == null) {
 						global::ixtador.FightInfoConfig fightInfoConfig20 = new global::ixtador.FightInfoConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig20, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightInfoConfig20, source);
 						object_instance = fightInfoConfig20;
 					}
 					// Field numbers without a case are kept rather than skipped, so a record
 					// written with extra fields survives a read and write unchanged.
-					memoryStream.AppendExtensionData(object_instance);
+					source.AppendExtensionData(object_instance);
 					break;
 				}
 			}
@@ -214,7 +214,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		// instance, so the method never returns null.
 		if (object_instance == null) {
 			global::ixtador.FightInfoConfig fightInfoConfig21 = new global::ixtador.FightInfoConfig();
-			ProtoBuf.ProtoReader.NoteObject(fightInfoConfig21, memoryStream);
+			ProtoBuf.ProtoReader.NoteObject(fightInfoConfig21, source);
 			object_instance = fightInfoConfig21;
 		}
 		return object_instance;
@@ -300,37 +300,37 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 	/// instance is created lazily, registered with the reader, the last duplicate wins, unknown
 	/// numbers go to extension data, and an empty message gives a default instance.
 	/// </summary>
-	private static global::ixtador.FightStoneConfig Read(global::ixtador.FightStoneConfig object_instance, ProtoBuf.ProtoReader memoryStream) {
+	private static global::ixtador.FightStoneConfig Read(global::ixtador.FightStoneConfig object_instance, ProtoBuf.ProtoReader source) {
 		int fieldHeader;
-		while ((fieldHeader = memoryStream.ReadFieldHeader()) > 0) {
+		while ((fieldHeader = source.ReadFieldHeader()) > 0) {
 			switch (fieldHeader) {
 				case 1: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig, source);
 						object_instance = fightStoneConfig;
 					}
-					object_instance.id = memoryStream.ReadInt32();
+					object_instance.id = source.ReadInt32();
 					break;
 				}
 				case 2: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig1 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig1, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig1, source);
 						object_instance = fightStoneConfig1;
 					}
-					object_instance.name = memoryStream.ReadInt32();
+					object_instance.name = source.ReadInt32();
 					break;
 				}
 				case 3: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig2 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig2, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig2, source);
 						object_instance = fightStoneConfig2;
 					}
 					// Only a non-null result replaces the member, so a null from the reader leaves
 					// the current icon as it was.
-					string icon = memoryStream.ReadString();
+					string icon = source.ReadString();
 					if (icon != null) {
 						object_instance.icon = icon;
 					}
@@ -339,127 +339,127 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				case 4: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig3 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig3, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig3, source);
 						object_instance = fightStoneConfig3;
 					}
-					object_instance.color = memoryStream.ReadInt32();
+					object_instance.color = source.ReadInt32();
 					break;
 				}
 				case 5: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig4 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig4, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig4, source);
 						object_instance = fightStoneConfig4;
 					}
-					object_instance.level_max = memoryStream.ReadInt32();
+					object_instance.level_max = source.ReadInt32();
 					break;
 				}
 				case 6: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig5 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig5, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig5, source);
 						object_instance = fightStoneConfig5;
 					}
-					object_instance.qualty_item_type_0 = memoryStream.ReadInt32();
+					object_instance.qualty_item_type_0 = source.ReadInt32();
 					break;
 				}
 				case 7: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig6 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig6, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig6, source);
 						object_instance = fightStoneConfig6;
 					}
-					object_instance.qualty_item_count_0 = memoryStream.ReadInt32();
+					object_instance.qualty_item_count_0 = source.ReadInt32();
 					break;
 				}
 				case 8: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig7 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig7, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig7, source);
 						object_instance = fightStoneConfig7;
 					}
-					object_instance.qualty_item_type_1 = memoryStream.ReadInt32();
+					object_instance.qualty_item_type_1 = source.ReadInt32();
 					break;
 				}
 				case 9: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig8 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig8, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig8, source);
 						object_instance = fightStoneConfig8;
 					}
-					object_instance.qualty_item_count_1 = memoryStream.ReadInt32();
+					object_instance.qualty_item_count_1 = source.ReadInt32();
 					break;
 				}
 				case 10: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig9 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig9, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig9, source);
 						object_instance = fightStoneConfig9;
 					}
-					object_instance.qualty_item_type_2 = memoryStream.ReadInt32();
+					object_instance.qualty_item_type_2 = source.ReadInt32();
 					break;
 				}
 				case 11: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig10 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig10, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig10, source);
 						object_instance = fightStoneConfig10;
 					}
-					object_instance.qualty_item_count_2 = memoryStream.ReadInt32();
+					object_instance.qualty_item_count_2 = source.ReadInt32();
 					break;
 				}
 				case 12: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig11 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig11, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig11, source);
 						object_instance = fightStoneConfig11;
 					}
-					object_instance.qualty_item_type_3 = memoryStream.ReadInt32();
+					object_instance.qualty_item_type_3 = source.ReadInt32();
 					break;
 				}
 				case 13: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig12 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig12, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig12, source);
 						object_instance = fightStoneConfig12;
 					}
-					object_instance.qualty_item_count_3 = memoryStream.ReadInt32();
+					object_instance.qualty_item_count_3 = source.ReadInt32();
 					break;
 				}
 				case 14: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig13 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig13, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig13, source);
 						object_instance = fightStoneConfig13;
 					}
-					object_instance.math = memoryStream.ReadInt32();
+					object_instance.math = source.ReadInt32();
 					break;
 				}
 				case 15: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig14 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig14, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig14, source);
 						object_instance = fightStoneConfig14;
 					}
-					object_instance.desc = memoryStream.ReadInt32();
+					object_instance.desc = source.ReadInt32();
 					break;
 				}
 				case 16: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig15 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig15, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig15, source);
 						object_instance = fightStoneConfig15;
 					}
-					object_instance.from = memoryStream.ReadInt32();
+					object_instance.from = source.ReadInt32();
 					break;
 				}
 				default: {
 					if (object_instance == null) {
 						global::ixtador.FightStoneConfig fightStoneConfig16 = new global::ixtador.FightStoneConfig();
-						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig16, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(fightStoneConfig16, source);
 						object_instance = fightStoneConfig16;
 					}
-					memoryStream.AppendExtensionData(object_instance);
+					source.AppendExtensionData(object_instance);
 					break;
 				}
 			}
@@ -467,7 +467,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		// Returns a registered default instance when the message has no fields, never null.
 		if (object_instance == null) {
 			global::ixtador.FightStoneConfig fightStoneConfig17 = new global::ixtador.FightStoneConfig();
-			ProtoBuf.ProtoReader.NoteObject(fightStoneConfig17, memoryStream);
+			ProtoBuf.ProtoReader.NoteObject(fightStoneConfig17, source);
 			object_instance = fightStoneConfig17;
 		}
 		return object_instance;
@@ -554,127 +554,127 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 	/// Reads a FunctionConfig. It creates the instance only when the first field arrives and fills
 	/// a caller-supplied instance in place, leaving absent fields unchanged.
 	/// </summary>
-	private static global::ixtador.FunctionConfig Read(global::ixtador.FunctionConfig object_instance, ProtoBuf.ProtoReader memoryStream) {
+	private static global::ixtador.FunctionConfig Read(global::ixtador.FunctionConfig object_instance, ProtoBuf.ProtoReader source) {
 		int fieldHeader;
-		while ((fieldHeader = memoryStream.ReadFieldHeader()) > 0) {
+		while ((fieldHeader = source.ReadFieldHeader()) > 0) {
 			switch (fieldHeader) {
 				case 1: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig, source);
 						object_instance = functionConfig;
 					}
-					object_instance.id = memoryStream.ReadInt32();
+					object_instance.id = source.ReadInt32();
 					break;
 				}
 				case 2: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig1 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig1, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig1, source);
 						object_instance = functionConfig1;
 					}
-					object_instance.rank = memoryStream.ReadInt32();
+					object_instance.rank = source.ReadInt32();
 					break;
 				}
 				case 3: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig2 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig2, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig2, source);
 						object_instance = functionConfig2;
 					}
-					object_instance.type = memoryStream.ReadInt32();
+					object_instance.type = source.ReadInt32();
 					break;
 				}
 				case 4: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig3 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig3, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig3, source);
 						object_instance = functionConfig3;
 					}
-					object_instance.level = memoryStream.ReadInt32();
+					object_instance.level = source.ReadInt32();
 					break;
 				}
 				case 5: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig4 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig4, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig4, source);
 						object_instance = functionConfig4;
 					}
-					object_instance.value = memoryStream.ReadInt32();
+					object_instance.value = source.ReadInt32();
 					break;
 				}
 				case 6: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig5 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig5, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig5, source);
 						object_instance = functionConfig5;
 					}
-					object_instance.castrated = memoryStream.ReadInt32();
+					object_instance.castrated = source.ReadInt32();
 					break;
 				}
 				case 7: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig6 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig6, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig6, source);
 						object_instance = functionConfig6;
 					}
-					object_instance.name = memoryStream.ReadInt32();
+					object_instance.name = source.ReadInt32();
 					break;
 				}
 				case 8: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig7 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig7, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig7, source);
 						object_instance = functionConfig7;
 					}
-					object_instance.desc = memoryStream.ReadInt32();
+					object_instance.desc = source.ReadInt32();
 					break;
 				}
 				case 9: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig8 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig8, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig8, source);
 						object_instance = functionConfig8;
 					}
-					object_instance.desc1 = memoryStream.ReadInt32();
+					object_instance.desc1 = source.ReadInt32();
 					break;
 				}
 				case 10: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig9 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig9, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig9, source);
 						object_instance = functionConfig9;
 					}
-					object_instance.funtiondesc = memoryStream.ReadInt32();
+					object_instance.funtiondesc = source.ReadInt32();
 					break;
 				}
 				case 11: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig10 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig10, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig10, source);
 						object_instance = functionConfig10;
 					}
-					object_instance.iconShow = memoryStream.ReadInt32();
+					object_instance.iconShow = source.ReadInt32();
 					break;
 				}
 				case 12: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig11 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig11, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig11, source);
 						object_instance = functionConfig11;
 					}
-					object_instance.iconteamShow = memoryStream.ReadInt32();
+					object_instance.iconteamShow = source.ReadInt32();
 					break;
 				}
 				case 13: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig12 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig12, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig12, source);
 						object_instance = functionConfig12;
 					}
 					// The null check keeps an existing icon when the reader yields null. An empty
 					// string still replaces it.
-					string icon = memoryStream.ReadString();
+					string icon = source.ReadString();
 					if (icon != null) {
 						object_instance.icon = icon;
 					}
@@ -683,11 +683,11 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				case 14: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig13 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig13, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig13, source);
 						object_instance = functionConfig13;
 					}
 					// Same rule for icon1: only a non-null result is assigned.
-					string icon1 = memoryStream.ReadString();
+					string icon1 = source.ReadString();
 					if (icon1 != null) {
 						object_instance.icon1 = icon1;
 					}
@@ -696,47 +696,47 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 				case 15: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig14 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig14, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig14, source);
 						object_instance = functionConfig14;
 					}
-					object_instance.rewarddesc = memoryStream.ReadInt32();
+					object_instance.rewarddesc = source.ReadInt32();
 					break;
 				}
 				case 16: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig15 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig15, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig15, source);
 						object_instance = functionConfig15;
 					}
-					object_instance.achievelook = memoryStream.ReadInt32();
+					object_instance.achievelook = source.ReadInt32();
 					break;
 				}
 				case 17: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig16 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig16, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig16, source);
 						object_instance = functionConfig16;
 					}
-					object_instance.achieve = memoryStream.ReadInt32();
+					object_instance.achieve = source.ReadInt32();
 					break;
 				}
 				case 18: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig17 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig17, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig17, source);
 						object_instance = functionConfig17;
 					}
-					object_instance.bigrank = memoryStream.ReadInt32();
+					object_instance.bigrank = source.ReadInt32();
 					break;
 				}
 				// Field numbers outside 1 to 18 are kept as extension data.
 				default: {
 					if (object_instance == null) {
 						global::ixtador.FunctionConfig functionConfig18 = new global::ixtador.FunctionConfig();
-						ProtoBuf.ProtoReader.NoteObject(functionConfig18, memoryStream);
+						ProtoBuf.ProtoReader.NoteObject(functionConfig18, source);
 						object_instance = functionConfig18;
 					}
-					memoryStream.AppendExtensionData(object_instance);
+					source.AppendExtensionData(object_instance);
 					break;
 				}
 			}
@@ -745,7 +745,7 @@ public sealed partial class mw_serializer0 : ProtoBuf.Meta.TypeModel {
 		// callers never get null.
 		if (object_instance == null) {
 			global::ixtador.FunctionConfig functionConfig19 = new global::ixtador.FunctionConfig();
-			ProtoBuf.ProtoReader.NoteObject(functionConfig19, memoryStream);
+			ProtoBuf.ProtoReader.NoteObject(functionConfig19, source);
 			object_instance = functionConfig19;
 		}
 		return object_instance;
