@@ -1,4 +1,3 @@
-using mw = global::ixtador;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -10,15 +9,15 @@ using ixtador;
         /// kept from an earlier read. Each field number here must match its case in Read below.
         /// Renumbering one side alone moves values into the wrong member or into extension data.
         /// </summary>
-        static void Write(mw.StageConfig obj, ProtoWriter writer)
+        static void Write(StageConfig obj, ProtoWriter writer)
         {
-            // mw.StageConfig
-            if (obj.GetType() != (object)typeof(mw.StageConfig))
+            // StageConfig
+            if (obj.GetType() != (object)typeof(StageConfig))
             {
                 // Only the exact type is accepted. A subclass instance raises an error here
                 // instead of being written as a plain StageConfig, which would drop its extra
                 // members without notice.
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(mw.StageConfig), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StageConfig), obj.GetType());
             }
             {
                 // Integer fields have no default check, so zero is still written. For example, id
@@ -42,11 +41,11 @@ using ixtador;
                 switch ((int)(obj.type))
                 {
 #pragma warning disable 1720, 0219
-                    case (int)mw.Enums.InsType.INS_TYPE_COMM: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_COMM, writer); break;
-                    case (int)mw.Enums.InsType.INS_TYPE_HARD: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_HARD, writer); break;
-                    case (int)mw.Enums.InsType.INS_TYPE_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_EQUIP, writer); break;
-                    case (int)mw.Enums.InsType.INS_TYPE_YIGU: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_YIGU, writer); break;
-                    case (int)mw.Enums.InsType.INS_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.InsType.INS_TYPE_GUILD, writer); break;
+                    case (int)Enums.InsType.INS_TYPE_COMM: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.InsType.INS_TYPE_COMM, writer); break;
+                    case (int)Enums.InsType.INS_TYPE_HARD: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.InsType.INS_TYPE_HARD, writer); break;
+                    case (int)Enums.InsType.INS_TYPE_EQUIP: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.InsType.INS_TYPE_EQUIP, writer); break;
+                    case (int)Enums.InsType.INS_TYPE_YIGU: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.InsType.INS_TYPE_YIGU, writer); break;
+                    case (int)Enums.InsType.INS_TYPE_GUILD: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.InsType.INS_TYPE_GUILD, writer); break;
 #pragma warning restore 1720, 0219
                     // Any InsType value not listed above ends here and raises an error, including
                     // a number cast straight to the enum. A new enum member needs a matching case
@@ -201,7 +200,7 @@ using ixtador;
         /// Fields missing from the stream keep obj's current values. A field that appears more than
         /// once ends with its last value.
         /// </summary>
-        static mw.StageConfig Read(mw.StageConfig obj, ProtoReader reader)
+        static StageConfig Read(StageConfig obj, ProtoReader reader)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message, which ends the loop. A field
@@ -216,7 +215,7 @@ using ixtador;
                     // below repeats this so that any field may come first.
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.id = reader.ReadInt32();
@@ -224,7 +223,7 @@ using ixtador;
                     case 2:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.chapterID = reader.ReadInt32();
@@ -232,32 +231,32 @@ using ixtador;
                     case 3:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         {
                             // obj.type
-                            mw.Enums.InsType __value;
+                            Enums.InsType __value;
                             // The raw number is read first so that an unlisted value can be
                             // reported as it appeared in the stream.
                             int __raw = reader.ReadInt32();
                             switch (__raw)
                             {
 #pragma warning disable 1720, 0219
-                                case (int)mw.Enums.InsType.INS_TYPE_COMM: __value = mw.Enums.InsType.INS_TYPE_COMM; break;
-                                case (int)mw.Enums.InsType.INS_TYPE_HARD: __value = mw.Enums.InsType.INS_TYPE_HARD; break;
-                                case (int)mw.Enums.InsType.INS_TYPE_EQUIP: __value = mw.Enums.InsType.INS_TYPE_EQUIP; break;
-                                case (int)mw.Enums.InsType.INS_TYPE_YIGU: __value = mw.Enums.InsType.INS_TYPE_YIGU; break;
-                                case (int)mw.Enums.InsType.INS_TYPE_GUILD: __value = mw.Enums.InsType.INS_TYPE_GUILD; break;
+                                case (int)Enums.InsType.INS_TYPE_COMM: __value = Enums.InsType.INS_TYPE_COMM; break;
+                                case (int)Enums.InsType.INS_TYPE_HARD: __value = Enums.InsType.INS_TYPE_HARD; break;
+                                case (int)Enums.InsType.INS_TYPE_EQUIP: __value = Enums.InsType.INS_TYPE_EQUIP; break;
+                                case (int)Enums.InsType.INS_TYPE_YIGU: __value = Enums.InsType.INS_TYPE_YIGU; break;
+                                case (int)Enums.InsType.INS_TYPE_GUILD: __value = Enums.InsType.INS_TYPE_GUILD; break;
 #pragma warning restore 1720, 0219
                                 default:
                                     // A number outside InsType raises an error rather than being
                                     // stored as an unnamed enum value.
-                                    reader.ThrowEnumException(typeof(mw.Enums.InsType), __raw);
+                                    reader.ThrowEnumException(typeof(Enums.InsType), __raw);
                                     // This assignment only matters if the call above returns. It
                                     // gives __value a definite value so the assignment below
                                     // compiles.
-                                    __value = mw.Enums.InsType.INS_TYPE_COMM;
+                                    __value = Enums.InsType.INS_TYPE_COMM;
                                     break;
                             }
                             obj.type = __value;
@@ -266,7 +265,7 @@ using ixtador;
                     case 4:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.pre_stage = reader.ReadInt32();
@@ -274,7 +273,7 @@ using ixtador;
                     case 5:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.name = reader.ReadInt32();
@@ -282,7 +281,7 @@ using ixtador;
                     case 6:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         {
@@ -298,7 +297,7 @@ using ixtador;
                     case 7:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.desc = reader.ReadInt32();
@@ -306,7 +305,7 @@ using ixtador;
                     case 8:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.sceneID = reader.ReadInt32();
@@ -314,7 +313,7 @@ using ixtador;
                     case 9:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.explain = reader.ReadInt32();
@@ -322,7 +321,7 @@ using ixtador;
                     case 10:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.reward_ex = reader.ReadInt32();
@@ -330,7 +329,7 @@ using ixtador;
                     case 11:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.reward = reader.ReadInt32();
@@ -338,7 +337,7 @@ using ixtador;
                     case 12:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.reward_ex_Client = reader.ReadInt32();
@@ -346,7 +345,7 @@ using ixtador;
                     case 13:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.reward_Client = reader.ReadInt32();
@@ -354,7 +353,7 @@ using ixtador;
                     case 14:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.cleanflag = reader.ReadInt32();
@@ -362,7 +361,7 @@ using ixtador;
                     case 15:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.fight_check = reader.ReadInt32();
@@ -370,7 +369,7 @@ using ixtador;
                     case 16:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster1 = reader.ReadInt32();
@@ -378,7 +377,7 @@ using ixtador;
                     case 17:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster2 = reader.ReadInt32();
@@ -386,7 +385,7 @@ using ixtador;
                     case 18:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster3 = reader.ReadInt32();
@@ -394,7 +393,7 @@ using ixtador;
                     case 19:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster4 = reader.ReadInt32();
@@ -402,7 +401,7 @@ using ixtador;
                     case 20:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster5 = reader.ReadInt32();
@@ -410,7 +409,7 @@ using ixtador;
                     case 21:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster1_hard = reader.ReadInt32();
@@ -418,7 +417,7 @@ using ixtador;
                     case 22:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster2_hard = reader.ReadInt32();
@@ -426,7 +425,7 @@ using ixtador;
                     case 23:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster3_hard = reader.ReadInt32();
@@ -434,7 +433,7 @@ using ixtador;
                     case 24:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster4_hard = reader.ReadInt32();
@@ -442,7 +441,7 @@ using ixtador;
                     case 25:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.monster5_hard = reader.ReadInt32();
@@ -450,7 +449,7 @@ using ixtador;
                     case 26:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.dropHP_common = reader.ReadInt32();
@@ -458,7 +457,7 @@ using ixtador;
                     case 27:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.dropHP_hard = reader.ReadInt32();
@@ -466,7 +465,7 @@ using ixtador;
                     case 28:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.start_talk = reader.ReadInt32();
@@ -474,7 +473,7 @@ using ixtador;
                     case 29:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StageConfig();
+                        var __note = obj = new StageConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         {
@@ -491,7 +490,7 @@ using ixtador;
                     default:
                         if(obj == null)
                         {
-                            var __note = obj = new mw.StageConfig();
+                            var __note = obj = new StageConfig();
                             ProtoBuf.ProtoReader.NoteObject(__note, reader);
                         }
                         reader.AppendExtensionData(obj);
@@ -502,7 +501,7 @@ using ixtador;
             // instance, so Read never returns null.
             if(obj == null)
             {
-                var __note = obj = new mw.StageConfig();
+                var __note = obj = new StageConfig();
                 ProtoBuf.ProtoReader.NoteObject(__note, reader);
             }
             return obj;

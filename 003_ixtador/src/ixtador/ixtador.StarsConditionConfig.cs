@@ -1,4 +1,3 @@
-using mw = global::ixtador;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ixtador;
@@ -8,13 +7,13 @@ using ixtador;
         /// Writes idx as field 1 and desc as field 2, always, even when zero, then any kept unknown
         /// fields. These numbers must match the cases in Read.
         /// </summary>
-        static void Write(mw.StarsConditionConfig obj, ProtoWriter writer)
+        static void Write(StarsConditionConfig obj, ProtoWriter writer)
         {
-            // mw.StarsConditionConfig
-            if (obj.GetType() != (object)typeof(mw.StarsConditionConfig))
+            // StarsConditionConfig
+            if (obj.GetType() != (object)typeof(StarsConditionConfig))
             {
                 // A subclass instance raises an error instead of being written as its base type.
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(mw.StarsConditionConfig), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StarsConditionConfig), obj.GetType());
             }
             {
                 int value = obj.idx;
@@ -34,7 +33,7 @@ using ixtador;
         /// current values. An empty message still yields a new instance, so the result is never
         /// null.
         /// </summary>
-        static mw.StarsConditionConfig Read(mw.StarsConditionConfig obj, ProtoReader reader)
+        static StarsConditionConfig Read(StarsConditionConfig obj, ProtoReader reader)
         {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0)
@@ -44,7 +43,7 @@ using ixtador;
                     case 1:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StarsConditionConfig();
+                        var __note = obj = new StarsConditionConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.idx = reader.ReadInt32();
@@ -52,7 +51,7 @@ using ixtador;
                     case 2:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StarsConditionConfig();
+                        var __note = obj = new StarsConditionConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.desc = reader.ReadInt32();
@@ -62,7 +61,7 @@ using ixtador;
                     default:
                         if(obj == null)
                         {
-                            var __note = obj = new mw.StarsConditionConfig();
+                            var __note = obj = new StarsConditionConfig();
                             ProtoBuf.ProtoReader.NoteObject(__note, reader);
                         }
                         reader.AppendExtensionData(obj);
@@ -71,7 +70,7 @@ using ixtador;
             }
             if(obj == null)
             {
-                var __note = obj = new mw.StarsConditionConfig();
+                var __note = obj = new StarsConditionConfig();
                 ProtoBuf.ProtoReader.NoteObject(__note, reader);
             }
             return obj;

@@ -1,4 +1,3 @@
-using mw = global::ixtador;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -10,14 +9,14 @@ using ixtador;
         /// read. Each number must match its case in Read below, or values end up in the wrong
         /// member or in extension data.
         /// </summary>
-        static void Write(mw.StoneConfig obj, ProtoWriter writer)
+        static void Write(StoneConfig obj, ProtoWriter writer)
         {
-            // mw.StoneConfig
-            if (obj.GetType() != (object)typeof(mw.StoneConfig))
+            // StoneConfig
+            if (obj.GetType() != (object)typeof(StoneConfig))
             {
                 // Only the exact type is written. A subclass raises an error instead of losing its
                 // extra members without notice.
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(mw.StoneConfig), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(StoneConfig), obj.GetType());
             }
             {
                 // Integers are written even when zero, so each one costs at least two bytes. A
@@ -108,7 +107,7 @@ using ixtador;
         /// Merges the stream into obj, or into a new StoneConfig when obj is null. Absent fields
         /// keep their current values. For a repeated field, the last occurrence wins.
         /// </summary>
-        static mw.StoneConfig Read(mw.StoneConfig obj, ProtoReader reader)
+        static StoneConfig Read(StoneConfig obj, ProtoReader reader)
         {
             int num;
             // A header of 0 marks the end of the message.
@@ -122,7 +121,7 @@ using ixtador;
                     // arrive first.
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.id = reader.ReadInt32();
@@ -130,7 +129,7 @@ using ixtador;
                     case 2:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.name = reader.ReadInt32();
@@ -138,7 +137,7 @@ using ixtador;
                     case 3:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.color = reader.ReadInt32();
@@ -146,7 +145,7 @@ using ixtador;
                     case 4:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         {
@@ -161,7 +160,7 @@ using ixtador;
                     case 5:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.mix_item_type = reader.ReadInt32();
@@ -169,7 +168,7 @@ using ixtador;
                     case 6:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.mix_item_count = reader.ReadInt32();
@@ -177,7 +176,7 @@ using ixtador;
                     case 7:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.mix_stone_color = reader.ReadInt32();
@@ -185,7 +184,7 @@ using ixtador;
                     case 8:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.mix_stone_count = reader.ReadInt32();
@@ -193,7 +192,7 @@ using ixtador;
                     case 9:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.sale_item_type = reader.ReadInt32();
@@ -201,7 +200,7 @@ using ixtador;
                     case 10:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.sale_item_count = reader.ReadInt32();
@@ -209,7 +208,7 @@ using ixtador;
                     case 11:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.equip_level = reader.ReadInt32();
@@ -217,7 +216,7 @@ using ixtador;
                     case 12:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.stone_on_idx = reader.ReadInt32();
@@ -225,7 +224,7 @@ using ixtador;
                     case 13:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.math = reader.ReadInt32();
@@ -233,7 +232,7 @@ using ixtador;
                     case 14:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.desc = reader.ReadInt32();
@@ -241,7 +240,7 @@ using ixtador;
                     case 15:
                     if(obj == null)
                     {
-                        var __note = obj = new mw.StoneConfig();
+                        var __note = obj = new StoneConfig();
                         ProtoBuf.ProtoReader.NoteObject(__note, reader);
                     }
                         obj.from = reader.ReadInt32();
@@ -251,7 +250,7 @@ using ixtador;
                     default:
                         if(obj == null)
                         {
-                            var __note = obj = new mw.StoneConfig();
+                            var __note = obj = new StoneConfig();
                             ProtoBuf.ProtoReader.NoteObject(__note, reader);
                         }
                         reader.AppendExtensionData(obj);
@@ -261,7 +260,7 @@ using ixtador;
             // An empty message still yields a registered new instance, so Read never returns null.
             if(obj == null)
             {
-                var __note = obj = new mw.StoneConfig();
+                var __note = obj = new StoneConfig();
                 ProtoBuf.ProtoReader.NoteObject(__note, reader);
             }
             return obj;

@@ -1,4 +1,3 @@
-using mw = global::ixtador;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -10,14 +9,14 @@ using ixtador;
         /// title_str, icon1, icon2 and details_str are written only when not null. Kept unknown
         /// fields follow at the end.
         /// </summary>
-        static void Write(mw.SysNtfConfig obj, ProtoWriter writer)
+        static void Write(SysNtfConfig obj, ProtoWriter writer)
         {
-            // mw.SysNtfConfig
-            if (obj.GetType() != (object)typeof(mw.SysNtfConfig))
+            // SysNtfConfig
+            if (obj.GetType() != (object)typeof(SysNtfConfig))
             {
                 // A subclass instance raises an error instead of being written as a plain
                 // SysNtfConfig.
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(mw.SysNtfConfig), obj.GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SysNtfConfig), obj.GetType());
             }
             {
                 int value = obj.id;
@@ -33,8 +32,8 @@ using ixtador;
                 switch ((int)(obj.type))
                 {
 #pragma warning disable 1720, 0219
-                    case (int)mw.Enums.SysNtfType.SYS_NTF_TYPE_COMMON: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.SysNtfType.SYS_NTF_TYPE_COMMON, writer); break;
-                    case (int)mw.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN: ProtoBuf.ProtoWriter.WriteInt32((int)mw.Enums.SysNtfType.SYS_NTF_TYPE_LOGIN, writer); break;
+                    case (int)Enums.SysNtfType.SYS_NTF_TYPE_COMMON: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.SysNtfType.SYS_NTF_TYPE_COMMON, writer); break;
+                    case (int)Enums.SysNtfType.SYS_NTF_TYPE_LOGIN: ProtoBuf.ProtoWriter.WriteInt32((int)Enums.SysNtfType.SYS_NTF_TYPE_LOGIN, writer); break;
 #pragma warning restore 1720, 0219
                     // A new SysNtfType member needs its own case here, or writing it raises an
                     // error.
