@@ -60,7 +60,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		}
 		// Unknown fields kept from an earlier read are written back after the known fields. A
 		// message passed through this model keeps fields added by newer peers.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.AUTH_LoginReq Read(ixtador.AUTH_LoginReq obj, ProtoBuf.ProtoReader source)
@@ -175,7 +175,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					object created = obj = new ixtador.AUTH_LoginReq();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -244,7 +244,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(ac_id, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.AUTH_LoginAck Read(ixtador.AUTH_LoginAck obj, ProtoBuf.ProtoReader source)
@@ -373,7 +373,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					object created = obj = new ixtador.AUTH_LoginAck();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -468,7 +468,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(ac_id, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.AUTH_ReceiptData Read(ixtador.AUTH_ReceiptData obj, ProtoBuf.ProtoReader source)
@@ -658,7 +658,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					object created = obj = new ixtador.AUTH_ReceiptData();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -678,7 +678,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		}
 		// This message has no fields of its own, so its whole body is whatever unknown data was
 		// kept when it was read. A freshly built instance writes zero bytes.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -695,7 +695,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 				object created = obj = new ixtador.AUTH_ReceiptPushData();
 				ProtoBuf.ProtoReader.NoteObject(created, source);
 			}
-			source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+			source.AppendExtensionData(obj);
 		}
 		if (obj == null)
 		{
@@ -732,7 +732,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			Write(receiptPushInfo, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.AUTH_ReceiptNtf Read(ixtador.AUTH_ReceiptNtf obj, ProtoBuf.ProtoReader source)
@@ -788,7 +788,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					object created = obj = new ixtador.AUTH_ReceiptNtf();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -828,7 +828,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(ios, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.AUTH_ReceiptRpt Read(ixtador.AUTH_ReceiptRpt obj, ProtoBuf.ProtoReader source)
@@ -889,7 +889,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 					object created = obj = new ixtador.AUTH_ReceiptRpt();
 					ProtoBuf.ProtoReader.NoteObject(created, source);
 				}
-				source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				source.AppendExtensionData(obj);
 				break;
 			}
 		}
@@ -918,6 +918,6 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(gm_msg, dest);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

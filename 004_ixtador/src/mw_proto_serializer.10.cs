@@ -22,7 +22,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 // repeats in every case because any field may be the first to arrive.
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_AccountBindReq(), proto);
-                ixtador.C2S_AccountBindReq c1 = a as ixtador.C2S_AccountBindReq;
+                ixtador.C2S_AccountBindReq c1 = a;
                 int cLoginType = proto.ReadInt32();
                 switch(cLoginType)
                 {
@@ -41,7 +41,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 2:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_AccountBindReq(), proto);
-                ixtador.C2S_AccountBindReq c2 = a as ixtador.C2S_AccountBindReq;
+                ixtador.C2S_AccountBindReq c2 = a;
                 c2.valiDataInfo = proto.ReadString();
                 break;
             // Field numbers this method does not handle are copied into the object's extension
@@ -66,7 +66,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // knows only the fields declared on S2C_AccountBindAck.
         if(a.GetType() != typeof(ixtador.S2C_AccountBindAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_AccountBindAck), a.GetType());
-        ixtador.S2C_AccountBindAck c = a as ixtador.S2C_AccountBindAck;
+        ixtador.S2C_AccountBindAck c = a;
         int cErrCode = c.errCode;
         // errCode is always written, even when it is 0, so the receiver always gets field 1.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
@@ -123,7 +123,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 2:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.S2C_AccountBindAck(), proto);
-                ixtador.S2C_AccountBindAck c2 = a as ixtador.S2C_AccountBindAck;
+                ixtador.S2C_AccountBindAck c2 = a;
                 int cLoginType = proto.ReadInt32();
                 switch(cLoginType)
                 {
@@ -142,7 +142,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 3:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.S2C_AccountBindAck(), proto);
-                ixtador.S2C_AccountBindAck c3 = a as ixtador.S2C_AccountBindAck;
+                ixtador.S2C_AccountBindAck c3 = a;
                 c3.valiDataInfo = proto.ReadString();
                 break;
             default:
@@ -160,7 +160,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     {
         if(a.GetType() != typeof(ixtador.C2S_BindKeyReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_BindKeyReq), a.GetType());
-        ixtador.C2S_BindKeyReq c = a as ixtador.C2S_BindKeyReq;
+        ixtador.C2S_BindKeyReq c = a;
         // This message declares no fields of its own. Only the preserved unknown fields are
         // written, so a fresh instance serializes to zero bytes.
         ProtoWriter.AppendExtensionData(c, proto);
@@ -186,7 +186,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     {
         if(a.GetType() != typeof(ixtador.S2C_BindKeyAck))
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_BindKeyAck), a.GetType());
-        ixtador.S2C_BindKeyAck c = a as ixtador.S2C_BindKeyAck;
+        ixtador.S2C_BindKeyAck c = a;
         int cErrCode = c.errCode;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
         ProtoWriter.WriteInt32(cErrCode, proto);
@@ -221,7 +221,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 2:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.S2C_BindKeyAck(), proto);
-                ixtador.S2C_BindKeyAck c2 = a as ixtador.S2C_BindKeyAck;
+                ixtador.S2C_BindKeyAck c2 = a;
                 c2.bind_key = proto.ReadString();
                 break;
             case 3:
@@ -244,7 +244,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     {
         if(a.GetType() != typeof(ixtador.C2S_LoginReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_LoginReq), a.GetType());
-        ixtador.C2S_LoginReq c = a as ixtador.C2S_LoginReq;
+        ixtador.C2S_LoginReq c = a;
         string cSessionID = c.sessionID;
         // Unlike the optional strings further down, fields 1, 2, 4, 5 and 7 are skipped only when
         // null. An empty string is still sent as a zero-length field, so "" and null stay distinct
@@ -352,13 +352,13 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 1:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c1 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c1 = a;
                 c1.sessionID = proto.ReadString();
                 break;
             case 2:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c2 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c2 = a;
                 c2.valiDataInfo = proto.ReadString();
                 break;
             case 3:
@@ -369,13 +369,13 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 4:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c4 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c4 = a;
                 c4.version = proto.ReadString();
                 break;
             case 5:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c5 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c5 = a;
                 c5.channelID = proto.ReadString();
                 break;
             case 6:
@@ -386,19 +386,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 7:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c7 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c7 = a;
                 c7.sdkversion = proto.ReadString();
                 break;
             case 8:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c8 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c8 = a;
                 c8.cliServerID = proto.ReadString();
                 break;
             case 9:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c9 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c9 = a;
                 c9.opt = proto.ReadString();
                 break;
             case 10:
@@ -409,19 +409,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 11:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c11 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c11 = a;
                 c11.product_code = proto.ReadString();
                 break;
             case 12:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c12 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c12 = a;
                 c12.app_id = proto.ReadString();
                 break;
             case 13:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_LoginReq(), proto);
-                ixtador.C2S_LoginReq c13 = a as ixtador.C2S_LoginReq;
+                ixtador.C2S_LoginReq c13 = a;
                 int cLoginType = proto.ReadInt32();
                 // Unlike unknown field numbers, an unknown login-type value is not preserved. It
                 // aborts the whole read.
@@ -454,7 +454,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     {
         if(a.GetType() != typeof(ixtador.C2S_ReLoginReq))
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ReLoginReq), a.GetType());
-        ixtador.C2S_ReLoginReq c = a as ixtador.C2S_ReLoginReq;
+        ixtador.C2S_ReLoginReq c = a;
         int cUid = c.uid;
         // uid and flag are always written. Like the other strings in this method, check_key is
         // skipped only when null, so an empty check_key is still sent.
@@ -530,7 +530,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 2:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_ReLoginReq(), proto);
-                ixtador.C2S_ReLoginReq c2 = a as ixtador.C2S_ReLoginReq;
+                ixtador.C2S_ReLoginReq c2 = a;
                 c2.check_key = proto.ReadString();
                 break;
             case 3:
@@ -541,13 +541,13 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 4:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_ReLoginReq(), proto);
-                ixtador.C2S_ReLoginReq c4 = a as ixtador.C2S_ReLoginReq;
+                ixtador.C2S_ReLoginReq c4 = a;
                 c4.version = proto.ReadString();
                 break;
             case 5:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_ReLoginReq(), proto);
-                ixtador.C2S_ReLoginReq c5 = a as ixtador.C2S_ReLoginReq;
+                ixtador.C2S_ReLoginReq c5 = a;
                 c5.channelID = proto.ReadString();
                 break;
             case 6:
@@ -558,19 +558,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             case 7:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_ReLoginReq(), proto);
-                ixtador.C2S_ReLoginReq c7 = a as ixtador.C2S_ReLoginReq;
+                ixtador.C2S_ReLoginReq c7 = a;
                 c7.sdkversion = proto.ReadString();
                 break;
             case 8:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_ReLoginReq(), proto);
-                ixtador.C2S_ReLoginReq c8 = a as ixtador.C2S_ReLoginReq;
+                ixtador.C2S_ReLoginReq c8 = a;
                 c8.deviceID = proto.ReadString();
                 break;
             case 9:
                 if(a == null)
                     ProtoReader.NoteObject(a = new ixtador.C2S_ReLoginReq(), proto);
-                ixtador.C2S_ReLoginReq c9 = a as ixtador.C2S_ReLoginReq;
+                ixtador.C2S_ReLoginReq c9 = a;
                 c9.cliServerID = proto.ReadString();
                 break;
             case 10:

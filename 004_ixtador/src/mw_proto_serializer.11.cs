@@ -64,20 +64,20 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     // Subtypes are rejected so that no unmapped members are lost.
     if(instance.GetType() != typeof(ixtador.S2C_LoginAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_LoginAck), instance.GetType());
     int field1 = instance.errCode;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
     // Header and value go out as a pair; the wire type must match the int32 varint that follows.
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
     }
     int field2 = instance.serverTime;
-    if(field2 != (int)0)
+    if(field2 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
     }
     int field3 = instance.uid;
-    if(field3 != (int)0)
+    if(field3 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
@@ -95,19 +95,19 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field5, writer);
     }
     int field6 = instance.serverid;
-    if(field6 != (int)0)
+    if(field6 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field6, writer);
     }
     int field7 = instance.signTime;
-    if(field7 != (int)0)
+    if(field7 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field7, writer);
     }
     int field8 = instance.openTime;
-    if(field8 != (int)0)
+    if(field8 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field8, writer);
@@ -115,25 +115,25 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     int field9 = instance.createTime;
     // From here on, zero values are omitted to save space; the reader then leaves the instance
     // default, which is also zero on a new instance.
-    if(field9 != (int)0)
+    if(field9 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field9, writer);
     }
     int field10 = instance.heroIndex;
-    if(field10 != (int)0)
+    if(field10 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field10, writer);
     }
     int field11 = instance.eggIndex;
-    if(field11 != (int)0)
+    if(field11 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field11, writer);
     }
     int field12 = instance.rankIndex;
-    if(field12 != (int)0)
+    if(field12 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field12, writer);
@@ -295,7 +295,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.S2C_ActiveAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ActiveAck), instance.GetType());
     int field1 = instance.error;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
@@ -379,19 +379,19 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.S2C_CreateAck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_CreateAck), instance.GetType());
     int field1 = instance.errCode;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
     }
     int field2 = instance.uid;
-    if(field2 != (int)0)
+    if(field2 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
     }
     int field3 = instance.createTime;
-    if(field3 != (int)0)
+    if(field3 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
@@ -443,7 +443,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.C2S_ReceiptRpt)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ReceiptRpt), instance.GetType());
     int field1 = instance.error;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
@@ -455,7 +455,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field2, writer);
     }
     int field3 = instance.goodsRegisterID;
-    if(field3 != (int)0)
+    if(field3 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field3, writer);
@@ -518,7 +518,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field1, writer);
     }
     int field2 = instance.goodsNumber;
-    if(field2 != (int)0)
+    if(field2 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field2, writer);
@@ -584,7 +584,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.S2C_ReceiptStartNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ReceiptStartNtf), instance.GetType());
     int field1 = instance.error;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
@@ -602,7 +602,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteString(field3, writer);
     }
     int field4 = instance.goodsNumber;
-    if(field4 != (int)0)
+    if(field4 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field4, writer);
@@ -668,7 +668,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.C2S_ReceiptEndRpt)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_ReceiptEndRpt), instance.GetType());
     int field1 = instance.error;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);
@@ -724,7 +724,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
   {
     if(instance.GetType() != typeof(ixtador.S2C_ReceiptEndNtf)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_ReceiptEndNtf), instance.GetType());
     int field1 = instance.error;
-    if(field1 != (int)0)
+    if(field1 != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(field1, writer);

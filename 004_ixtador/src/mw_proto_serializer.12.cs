@@ -46,7 +46,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 						// Field numbers other than 1 and 2 are kept as extension data instead of
 						// being dropped, so a later Write can send them out again. The cast throws
 						// InvalidCastException if the message type does not implement IExtensible.
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 			}
@@ -83,7 +83,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		}
 		// Extension data goes last, so unknown fields kept from an earlier read follow fields 1
 		// and 2.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)typed_obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(typed_obj, writer);
 	}
 	/// <summary>
 	/// Follows the same merge rules as the receipt-end reader. Fields present on the wire
@@ -122,7 +122,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(typed_obj, reader);
 							obj = typed_obj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 			}
@@ -280,7 +280,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		case global::ixtador.EErrorNo.ERR_ESCORT_REATTACK: ProtoBuf.ProtoWriter.WriteInt32((int)global::ixtador.EErrorNo.ERR_ESCORT_REATTACK, writer); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, expectedValue); break;
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)typed_obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(typed_obj, writer);
 	}
 	/// <summary>
 	/// Reads a common error with the same merge rules as the other readers. If field 1 is absent,
@@ -399,7 +399,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(typed_obj, reader);
 							obj = typed_obj;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 			}

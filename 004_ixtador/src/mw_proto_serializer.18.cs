@@ -90,31 +90,31 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightStoneInfo), obj.GetType());
 		}
-		int num = (int)obj.level;
+		int num = obj.level;
 		// level is left out only when it equals 1, not 0, so the reader must get 1 from the
 		// default of FightStoneInfo.level; a level of 0 is still written.
 		if (num != 1)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.quality;
+		num = obj.quality;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.levelex;
+		num = obj.levelex;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.color;
+		num = obj.color;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		// Unknown fields kept from an earlier Read are written after the known ones, so field
 		// order on the wire is not strictly ascending.
@@ -187,19 +187,19 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.EquipInfo), obj.GetType());
 		}
-		int num = (int)obj.level;
+		int num = obj.level;
 		// EquipInfo.level is skipped at 0, unlike FightStoneInfo and HeroInfo, whose level is
 		// skipped at 1.
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.levelex;
+		num = obj.levelex;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -252,11 +252,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.HeroSoulExInfo), obj.GetType());
 		}
-		int num = (int)obj.level;
+		int num = obj.level;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -301,9 +301,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.StarArrayInfo), obj.GetType());
 		}
 		// star_count has no default check and is always written, even when 0.
-		int num = (int)obj.star_count;
+		int num = obj.star_count;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32((int)num, writer);
+		ProtoWriter.WriteInt32(num, writer);
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.StarArrayInfo Read(ixtador.StarArrayInfo obj, ProtoReader reader)
@@ -347,34 +347,34 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.HeroInfo), obj.GetType());
 		}
 		// index is written even when it is 0, so every HeroInfo record carries field 1.
-		int num = (int)obj.index;
+		int num = obj.index;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32((int)num, writer);
-		num = (int)obj.soul_count;
+		ProtoWriter.WriteInt32(num, writer);
+		num = obj.soul_count;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.star;
+		num = obj.star;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.exp;
+		num = obj.exp;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.level;
+		num = obj.level;
 		// HeroInfo.level is skipped only at 1, the same rule as FightStoneInfo.level; 0 is still
 		// written.
 		if (num != 1)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		ixtador.LevelExInfo levelexInfo = obj.levelexInfo;
 		// A null levelexInfo writes nothing, and Read then leaves the target's levelexInfo
@@ -420,23 +420,23 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		num = (int)obj.fashion;
+		num = obj.fashion;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.yf_active_flag;
+		num = obj.yf_active_flag;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.color;
+		num = obj.color;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		if (obj.soulexInfos != null)
 		{
@@ -448,11 +448,11 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		num = (int)obj.star_cl;
+		num = obj.star_cl;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -514,7 +514,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 					ProtoReader.NoteObject(__newObjInsteadOfNull, reader);
 					obj = __newObjInsteadOfNull;
 				}
-				ixtador.HeroInfo z = (ixtador.HeroInfo)obj;
+				ixtador.HeroInfo z = obj;
 				ixtador.LevelExInfo levelexInfo = obj.levelexInfo;
 				// The sub-message is merged into the existing levelexInfo when there is one, so a
 				// repeated field 6 updates the same object instead of replacing it.
@@ -686,19 +686,19 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightInfo), obj.GetType());
 		}
-		int num = (int)obj.heroIdx;
+		int num = obj.heroIdx;
 		// heroIdx uses -1 as its skipped default, so 0 is always written; a reader that starts
 		// from 0 instead of -1 would turn a missing field into a real index.
 		if (num != -1)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.petIdx;
+		num = obj.petIdx;
 		if (num != -1)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		if (obj.stoneIdxs != null)
 		{
@@ -707,7 +707,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 			foreach (int item in obj.stoneIdxs)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-				ProtoWriter.WriteInt32((int)item, writer);
+				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
 		if (obj.fightStones != null)
@@ -834,9 +834,9 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 			TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TeamInfo), obj.GetType());
 		}
 		// leader is always written, with no default check.
-		int num = (int)obj.leader;
+		int num = obj.leader;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32((int)num, writer);
+		ProtoWriter.WriteInt32(num, writer);
 		if (obj.fightInfos != null)
 		{
 			foreach (ixtador.FightInfo item in obj.fightInfos)
@@ -847,31 +847,31 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		num = (int)obj.title;
+		num = obj.title;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.ride;
+		num = obj.ride;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.group_hero;
+		num = obj.group_hero;
 		// group_hero is skipped at -1, unlike title, ride and default_ride, which are skipped at
 		// 0.
 		if (num != -1)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		num = (int)obj.default_ride;
+		num = obj.default_ride;
 		if (num != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32((int)num, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -150,162 +150,162 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     // -1 as well. Zero is written like any other number. Skipping -1 also saves space: protobuf
     // encodes a negative int32 as a 10-byte varint, so leaving it out saves 11 bytes (1 header
     // byte plus 10 value bytes).
-    if (instance.gm_level != (global::System.Int32)(-1))
+    if (instance.gm_level != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.gm_level, dest);
     }
-    if (instance.vip_level != (global::System.Int32)(-1))
+    if (instance.vip_level != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.vip_level, dest);
     }
-    if (instance.money != (global::System.Int32)(-1))
+    if (instance.money != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.money, dest);
     }
-    if (instance.yuanbao != (global::System.Int32)(-1))
+    if (instance.yuanbao != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.yuanbao, dest);
     }
-    if (instance.energy != (global::System.Int32)(-1))
+    if (instance.energy != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.energy, dest);
     }
-    if (instance.redpacket != (global::System.Int32)(-1))
+    if (instance.redpacket != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.redpacket, dest);
     }
-    if (instance.pet_stone != (global::System.Int32)(-1))
+    if (instance.pet_stone != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.pet_stone, dest);
     }
-    if (instance.active_pt != (global::System.Int32)(-1))
+    if (instance.active_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.active_pt, dest);
     }
-    if (instance.smelt_pt != (global::System.Int32)(-1))
+    if (instance.smelt_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.smelt_pt, dest);
     }
-    if (instance.honor_pt != (global::System.Int32)(-1))
+    if (instance.honor_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.honor_pt, dest);
     }
-    if (instance.energy_time != (global::System.Int32)(-1))
+    if (instance.energy_time != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.energy_time, dest);
     }
-    if (instance.yuanbao_rmb != (global::System.Int32)(-1))
+    if (instance.yuanbao_rmb != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.yuanbao_rmb, dest);
     }
-    if (instance.online_time != (global::System.Int32)(-1))
+    if (instance.online_time != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.online_time, dest);
     }
-    if (instance.yuanbao_cost != (global::System.Int32)(-1))
+    if (instance.yuanbao_cost != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.yuanbao_cost, dest);
     }
-    if (instance.s_month_time != (global::System.Int32)(-1))
+    if (instance.s_month_time != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.s_month_time, dest);
     }
-    if (instance.b_month_time != (global::System.Int32)(-1))
+    if (instance.b_month_time != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.b_month_time, dest);
     }
-    if (instance.devote != (global::System.Int32)(-1))
+    if (instance.devote != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.devote, dest);
     }
-    if (instance.xiayi_pt != (global::System.Int32)(-1))
+    if (instance.xiayi_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.xiayi_pt, dest);
     }
-    if (instance.wboss_pt != (global::System.Int32)(-1))
+    if (instance.wboss_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.wboss_pt, dest);
     }
-    if (instance.vshun_pt != (global::System.Int32)(-1))
+    if (instance.vshun_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.vshun_pt, dest);
     }
-    if (instance.crystal != (global::System.Int32)(-1))
+    if (instance.crystal != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.crystal, dest);
     }
-    if (instance.stone_yang != (global::System.Int32)(-1))
+    if (instance.stone_yang != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.stone_yang, dest);
     }
-    if (instance.hero_soul_ex != (global::System.Int32)(-1))
+    if (instance.hero_soul_ex != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.hero_soul_ex, dest);
     }
-    if (instance.equip_soul_pt != (global::System.Int32)(-1))
+    if (instance.equip_soul_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.equip_soul_pt, dest);
     }
-    if (instance.pet_stone_chip != (global::System.Int32)(-1))
+    if (instance.pet_stone_chip != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.pet_stone_chip, dest);
     }
-    if (instance.box_pt != (global::System.Int32)(-1))
+    if (instance.box_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.box_pt, dest);
     }
-    if (instance.vip_exp != (global::System.Int32)(-1))
+    if (instance.vip_exp != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.vip_exp, dest);
     }
-    if (instance.monopoly_pt != (global::System.Int32)(-1))
+    if (instance.monopoly_pt != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.monopoly_pt, dest);
     }
-    if (instance.monopoly_time != (global::System.Int32)(-1))
+    if (instance.monopoly_time != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.monopoly_time, dest);
     }
-    if (instance.ex_month_time != (global::System.Int32)(-1))
+    if (instance.ex_month_time != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.ex_month_time, dest);
     }
-    if (instance.yuanbao_unbind != (global::System.Int32)(-1))
+    if (instance.yuanbao_unbind != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.yuanbao_unbind, dest);
     }
-    if (instance.yuanbao_credit != (global::System.Int32)(-1))
+    if (instance.yuanbao_credit != -1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.yuanbao_credit, dest);
@@ -717,19 +717,19 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     global::ProtoBuf.ProtoWriter.WriteInt32(instance.index, dest);
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(instance.id, dest);
-    if (instance.exp != (global::System.Int32)0)
+    if (instance.exp != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.exp, dest);
     }
     // The default for level is 1, not 0. A level of 0 is written explicitly, and a level of 1 is
     // written as nothing.
-    if (instance.level != (global::System.Int32)1)
+    if (instance.level != 1)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.level, dest);
     }
-    if (instance.levelex != (global::System.Int32)0)
+    if (instance.levelex != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.levelex, dest);
@@ -851,7 +851,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
       }
     }
     // slot_flag is left out when it is 0.
-    if (instance.slot_flag != (global::System.Int32)0)
+    if (instance.slot_flag != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(instance.slot_flag, dest);

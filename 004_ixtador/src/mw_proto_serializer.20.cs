@@ -53,7 +53,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         instance = __new__temp4_1;}
                     // Unknown field numbers are stored on the instance, not dropped, so a message
                     // from a peer with a newer schema passes back out intact through Write.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };
@@ -72,7 +72,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws, so members this serializer does not
         // know are never dropped without notice.
-        if((object)(instance.GetType()) != (object)(typeof(ixtador.GiftPerInfo)))
+        if(instance.GetType() != (object)(typeof(ixtador.GiftPerInfo)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.GiftPerInfo), instance.GetType());
         }
@@ -90,7 +90,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(_tick_lcl1, dest);
         // Extension data kept from an earlier read is appended after the known fields. Readers
         // match fields by number, not position, so this order is harmless.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a GiftPerInfo. Field 1 fills gift_id, field 2 fills tick, and any other field goes to
@@ -122,7 +122,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if(instance == null) {ixtador.GiftPerInfo __new__temp3_1 = new ixtador.GiftPerInfo();
                         ProtoBuf.ProtoReader.NoteObject(__new__temp3_1, source);
                         instance = __new__temp3_1;}
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };
@@ -137,7 +137,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.GiftInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)(instance.GetType()) != (object)(typeof(ixtador.GiftInfo)))
+        if(instance.GetType() != (object)(typeof(ixtador.GiftInfo)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.GiftInfo), instance.GetType());
         }
@@ -165,7 +165,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(_gift_flag_lcl3, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a GiftInfo. Field 1 holds nested GiftPerInfo entries, and field 2 holds int flags in
@@ -241,7 +241,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if(instance == null) {ixtador.GiftInfo __new__temp3_1 = new ixtador.GiftInfo();
                         ProtoBuf.ProtoReader.NoteObject(__new__temp3_1, source);
                         instance = __new__temp3_1;}
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };
@@ -256,7 +256,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.BuffInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)(instance.GetType()) != (object)(typeof(ixtador.BuffInfo)))
+        if(instance.GetType() != (object)(typeof(ixtador.BuffInfo)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.BuffInfo), instance.GetType());
         }
@@ -278,7 +278,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_opt_val_lcl2, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a BuffInfo. Field 1 fills buff_id, field 2 last_time, field 3 opt_val, and any other
@@ -319,7 +319,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if(instance == null) {ixtador.BuffInfo __new__temp4_1 = new ixtador.BuffInfo();
                         ProtoBuf.ProtoReader.NoteObject(__new__temp4_1, source);
                         instance = __new__temp4_1;}
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };
@@ -334,7 +334,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.MountInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)(instance.GetType()) != (object)(typeof(ixtador.MountInfo)))
+        if(instance.GetType() != (object)(typeof(ixtador.MountInfo)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.MountInfo), instance.GetType());
         }
@@ -375,7 +375,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(_exp_lcl4, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a MountInfo. Field numbers 1 to 5 fill id, lv, star, cl_count and exp. Any field that
@@ -431,7 +431,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if(instance == null) {ixtador.MountInfo __new__temp6_1 = new ixtador.MountInfo();
                         ProtoBuf.ProtoReader.NoteObject(__new__temp6_1, source);
                         instance = __new__temp6_1;}
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };
@@ -447,7 +447,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.TaskInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)(instance.GetType()) != (object)(typeof(ixtador.TaskInfo)))
+        if(instance.GetType() != (object)(typeof(ixtador.TaskInfo)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.TaskInfo), instance.GetType());
         }
@@ -529,7 +529,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(_weekReward_lcl9, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads a TaskInfo. Every list case from 2 to 10 follows the same pattern: it appends to the
@@ -770,7 +770,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if(instance == null) {ixtador.TaskInfo __new__temp11_1 = new ixtador.TaskInfo();
                         ProtoBuf.ProtoReader.NoteObject(__new__temp11_1, source);
                         instance = __new__temp11_1;}
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };
@@ -785,7 +785,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.InsCountInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)(instance.GetType()) != (object)(typeof(ixtador.InsCountInfo)))
+        if(instance.GetType() != (object)(typeof(ixtador.InsCountInfo)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.InsCountInfo), instance.GetType());
         }
@@ -801,7 +801,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         _reset_count_lcl2 = instance.reset_count;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(_reset_count_lcl2, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads an InsCountInfo. Field 1 fills instance, field 2 fight_count, field 3 reset_count, and
@@ -841,7 +841,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if(instance == null) {ixtador.InsCountInfo __new__temp4_1 = new ixtador.InsCountInfo();
                         ProtoBuf.ProtoReader.NoteObject(__new__temp4_1, source);
                         instance = __new__temp4_1;}
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
                 }
         };

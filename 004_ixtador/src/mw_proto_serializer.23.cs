@@ -103,9 +103,9 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	private static void Write(ShopInfo obj, ProtoWriter dest) {
 		// Only the exact type is supported. A derived type would lose its extra members, so it
 		// throws instead.
-		if (((object)obj).GetType() != typeof(ShopInfo))
+		if (obj.GetType() != typeof(ShopInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ShopInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ShopInfo), obj.GetType());
 		}
 		{
 			List<RandShopInfo> randShopInfos = obj.randShopInfos;
@@ -317,9 +317,9 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	/// emitted in ascending number order.
 	/// </summary>
 	private static void Write(Role4Friend obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(Role4Friend))
+		if (obj.GetType() != typeof(Role4Friend))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(Role4Friend), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(Role4Friend), obj.GetType());
 		}
 		{
 			// uid has no default check, so it is always written, even when it is 0.
@@ -561,9 +561,9 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	/// is skipped when it is 0.
 	/// </summary>
 	private static void Write(InteractionInfo obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(InteractionInfo))
+		if (obj.GetType() != typeof(InteractionInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(InteractionInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(InteractionInfo), obj.GetType());
 		}
 		{
 			EInteractionType type = obj.type;
@@ -771,9 +771,9 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	/// position in its list is its order on the wire.
 	/// </summary>
 	private static void Write(FriendInfo obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(FriendInfo))
+		if (obj.GetType() != typeof(FriendInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(FriendInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(FriendInfo), obj.GetType());
 		}
 		{
 			List<Role4Friend> wait_infos = obj.wait_infos;
@@ -982,9 +982,9 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	/// Writes a ChallengeInfo. All fields are skipped at 0 except curr_shop_index.
 	/// </summary>
 	private static void Write(ChallengeInfo obj, ProtoWriter dest) {
-		if (((object)obj).GetType() != typeof(ChallengeInfo))
+		if (obj.GetType() != typeof(ChallengeInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeInfo), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ChallengeInfo), obj.GetType());
 		}
 		{
 			int num = obj.curr_level;

@@ -44,7 +44,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         // Unknown fields kept from an earlier read are written back after the known ones. This
         // lets data from a newer schema pass through unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -75,19 +75,19 @@ public sealed partial class mw_proto_serializer : TypeModel
                                     // The new object is registered with the reader before its
                                     // fields are filled in. This keeps reference tracking
                                     // consistent for an object under construction.
-                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     value = created;
                                 }
                                 // A field number this method does not know is stored on the object
                                 // instead of being dropped, so Write can send it out again.
-                                reader.AppendExtensionData((IExtensible) value);
+                                reader.AppendExtensionData(value);
                             }
                             else
                             {
                                 if (value == null)
                                 {
                                     ixtador.TopRankInfo created = new ixtador.TopRankInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     value = created;
                                 }
                                 value.zdl_all_rank = reader.ReadInt32();
@@ -98,7 +98,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             if (value == null)
                             {
                                 ixtador.TopRankInfo created = new ixtador.TopRankInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             value.zdl_rank = reader.ReadInt32();
@@ -109,7 +109,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.TopRankInfo created = new ixtador.TopRankInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         value.jjc_rank = reader.ReadInt32();
@@ -120,7 +120,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.TopRankInfo created = new ixtador.TopRankInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.wboss_rank = reader.ReadInt32();
@@ -131,7 +131,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.TopRankInfo created = new ixtador.TopRankInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 value.challenge_rank = reader.ReadInt32();
@@ -142,7 +142,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.TopRankInfo created = new ixtador.TopRankInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -172,7 +172,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(state, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -195,18 +195,18 @@ public sealed partial class mw_proto_serializer : TypeModel
                             if (value == null)
                             {
                                 ixtador.BiaoCheInfo created = new ixtador.BiaoCheInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             // Unknown field numbers are kept for the next write.
-                            reader.AppendExtensionData((IExtensible) value);
+                            reader.AppendExtensionData(value);
                         }
                         else
                         {
                             if (value == null)
                             {
                                 ixtador.BiaoCheInfo created = new ixtador.BiaoCheInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             value.state = reader.ReadInt32();
@@ -217,7 +217,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.BiaoCheInfo created = new ixtador.BiaoCheInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         value.curr_yabiao = reader.ReadInt32();
@@ -228,7 +228,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.BiaoCheInfo created = new ixtador.BiaoCheInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.jiebiao_count = reader.ReadInt32();
@@ -239,7 +239,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.BiaoCheInfo created = new ixtador.BiaoCheInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 value.yabiao_count = reader.ReadInt32();
@@ -249,7 +249,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.BiaoCheInfo created = new ixtador.BiaoCheInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -289,7 +289,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(param, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -312,18 +312,18 @@ public sealed partial class mw_proto_serializer : TypeModel
                             if (value == null)
                             {
                                 ixtador.MonopolyInfo created = new ixtador.MonopolyInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             // Unknown fields are kept for the next write.
-                            reader.AppendExtensionData((IExtensible) value);
+                            reader.AppendExtensionData(value);
                         }
                         else
                         {
                             if (value == null)
                             {
                                 ixtador.MonopolyInfo created = new ixtador.MonopolyInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             value.param = reader.ReadInt32();
@@ -334,7 +334,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.MonopolyInfo created = new ixtador.MonopolyInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         value.flag = reader.ReadInt32();
@@ -345,7 +345,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.MonopolyInfo created = new ixtador.MonopolyInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.tick = reader.ReadInt32();
@@ -356,7 +356,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.MonopolyInfo created = new ixtador.MonopolyInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 value.level = reader.ReadInt32();
@@ -366,7 +366,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.MonopolyInfo created = new ixtador.MonopolyInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -419,7 +419,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 ProtoWriter.WriteInt32(flagHi, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -445,17 +445,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                                 if (value == null)
                                 {
                                     ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     value = created;
                                 }
-                                reader.AppendExtensionData((IExtensible) value);
+                                reader.AppendExtensionData(value);
                             }
                             else
                             {
                                 if (value == null)
                                 {
                                     ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     value = created;
                                 }
                                 List<int> values = value.flag_hi;
@@ -493,7 +493,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             if (value == null)
                             {
                                 ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             List<int> values = value.flag;
@@ -523,7 +523,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         value.finished = reader.ReadInt32();
@@ -534,7 +534,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     List<int> values = value.tasks_ids;
@@ -564,7 +564,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 value.taked_idx = reader.ReadInt32();
@@ -574,7 +574,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.GuildRoleTaskInfo created = new ixtador.GuildRoleTaskInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -599,7 +599,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int itemUsedCount = value.item_used_count;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(itemUsedCount, writer);
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -620,18 +620,18 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.GuildRolePrayInfo created = new ixtador.GuildRolePrayInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         // Unknown fields are kept for the next write.
-                        reader.AppendExtensionData((IExtensible) value);
+                        reader.AppendExtensionData(value);
                     }
                     else
                     {
                         if (value == null)
                         {
                             ixtador.GuildRolePrayInfo created = new ixtador.GuildRolePrayInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         value.item_used_count = reader.ReadInt32();
@@ -642,7 +642,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.GuildRolePrayInfo created = new ixtador.GuildRolePrayInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     value.progress = reader.ReadInt32();
@@ -653,7 +653,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.GuildRolePrayInfo created = new ixtador.GuildRolePrayInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 value.last_start_time = reader.ReadInt32();
@@ -663,7 +663,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.GuildRolePrayInfo created = new ixtador.GuildRolePrayInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -735,7 +735,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(waitCount, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -768,17 +768,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                 if (value == null)
                                                 {
                                                     ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                     value = created;
                                                 }
-                                                reader.AppendExtensionData((IExtensible) value);
+                                                reader.AppendExtensionData(value);
                                             }
                                             else
                                             {
                                                 if (value == null)
                                                 {
                                                     ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                     value = created;
                                                 }
                                                 value.wait_count = reader.ReadInt32();
@@ -789,7 +789,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                             if (value == null)
                                             {
                                                 ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                                 value = created;
                                             }
                                             value.war_count = reader.ReadInt32();
@@ -800,7 +800,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                         if (value == null)
                                         {
                                             ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                                             value = created;
                                         }
                                         value.devote_count = reader.ReadInt32();
@@ -811,7 +811,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                     if (value == null)
                                     {
                                         ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                                         value = created;
                                     }
                                     value.active = reader.ReadInt32();
@@ -822,7 +822,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                 if (value == null)
                                 {
                                     ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                                     value = created;
                                 }
                                 value.leave_time = reader.ReadInt32();
@@ -833,7 +833,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             if (value == null)
                             {
                                 ixtador.GuildInfo created = new ixtador.GuildInfo();
-                                ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                                ProtoBuf.ProtoReader.NoteObject(created, reader);
                                 value = created;
                             }
                             value.enter_time = reader.ReadInt32();
@@ -844,7 +844,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.GuildInfo created = new ixtador.GuildInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         value.job = reader.ReadInt32();
@@ -855,7 +855,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.GuildInfo created = new ixtador.GuildInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.GuildInfo owner = value;
@@ -871,7 +871,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.GuildInfo created = new ixtador.GuildInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 value.id = reader.ReadInt32();
@@ -881,7 +881,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.GuildInfo created = new ixtador.GuildInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;
@@ -901,7 +901,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             // The token must be passed to EndSubItem in order before the next header is written.
             // Otherwise the length prefixes of nested items go wrong.
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) prayInfo, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(prayInfo, writer);
             mw_proto_serializer.Write(prayInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -909,7 +909,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (taskInfo != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) taskInfo, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(taskInfo, writer);
             mw_proto_serializer.Write(taskInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -923,13 +923,13 @@ public sealed partial class mw_proto_serializer : TypeModel
             foreach (ixtador.GuildSkill skill in skillInfos)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) skill, writer);
+                ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(skill, writer);
                 mw_proto_serializer.Write(skill, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Unknown fields come last, after all nested messages.
-        ProtoWriter.AppendExtensionData((IExtensible) value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
@@ -950,17 +950,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                         if (value == null)
                         {
                             ixtador.GuildRoleOtherInfo created = new ixtador.GuildRoleOtherInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        reader.AppendExtensionData((IExtensible) value);
+                        reader.AppendExtensionData(value);
                     }
                     else
                     {
                         if (value == null)
                         {
                             ixtador.GuildRoleOtherInfo created = new ixtador.GuildRoleOtherInfo();
-                            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
                         List<ixtador.GuildSkill> skills = value.skill_infos;
@@ -987,7 +987,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     if (value == null)
                     {
                         ixtador.GuildRoleOtherInfo created = new ixtador.GuildRoleOtherInfo();
-                        ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
                         value = created;
                     }
                     ixtador.GuildRoleOtherInfo owner = value;
@@ -1008,7 +1008,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 if (value == null)
                 {
                     ixtador.GuildRoleOtherInfo created = new ixtador.GuildRoleOtherInfo();
-                    ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
                     value = created;
                 }
                 ixtador.GuildRoleOtherInfo owner = value;
@@ -1026,7 +1026,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         if (value == null)
         {
             ixtador.GuildRoleOtherInfo created = new ixtador.GuildRoleOtherInfo();
-            ProtoBuf.ProtoReader.NoteObject((object) created, reader);
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created;
         }
         return value;

@@ -52,7 +52,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		}
 		// Fields that were read but are not known to this layout are written back after the known
 		// ones, so data from newer schemas is carried through a read-and-write round trip.
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	/// <summary>
@@ -161,7 +161,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(reg, source);
 					obj = reg;
 				}
-				source.AppendExtensionData((IExtensible) obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		// An empty message (no fields at all) still yields a registered default instance, so
@@ -194,7 +194,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoWriter.WriteInt32(current, dest);
 				}
 			}
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.SampleInfo Read(ixtador.SampleInfo obj, ProtoReader source)
@@ -246,7 +246,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(reg, source);
 					obj = reg;
 				}
-				source.AppendExtensionData((IExtensible) obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
@@ -356,7 +356,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			num = obj.alici_flag;
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.RoleExInfo Read(ixtador.RoleExInfo obj, ProtoReader source)
@@ -584,7 +584,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(reg, source);
 					obj = reg;
 				}
-				source.AppendExtensionData((IExtensible) obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
@@ -617,7 +617,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			num = obj.rage_percent;
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.VHHeroInfo Read(ixtador.VHHeroInfo obj, ProtoReader source)
@@ -663,7 +663,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(reg, source);
 					obj = reg;
 				}
-				source.AppendExtensionData((IExtensible) obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
@@ -703,7 +703,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			Write(obj.roleInfo, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.VHTargetInfo Read(ixtador.VHTargetInfo obj, ProtoReader source)
@@ -766,7 +766,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(reg, source);
 					obj = reg;
 				}
-				source.AppendExtensionData((IExtensible) obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)
@@ -824,7 +824,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			num = obj.vh_max_index;
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 
 	private static ixtador.VsHundredInfo Read(ixtador.VsHundredInfo obj, ProtoReader source)
@@ -917,7 +917,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(reg, source);
 					obj = reg;
 				}
-				source.AppendExtensionData((IExtensible) obj);
+				source.AppendExtensionData(obj);
 			}
 		}
 		if (obj == null)

@@ -15,7 +15,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // The layout below covers only RoleDateVer's own four fields, so a subclass instance is
         // rejected with an exception rather than written without its extra members. a must not be
         // null, because a.GetType() is called before anything else.
-        if (((object) a.GetType()) != ((object) typeof(ixtador.RoleDateVer)))
+        if (a.GetType() != ((object) typeof(ixtador.RoleDateVer)))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RoleDateVer), a.GetType());
         }
@@ -47,7 +47,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         // Unknown fields captured by Read are written back after the known ones. A message that
         // passes through this code therefore keeps fields it has no member for.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -69,7 +69,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 // The instance is created only when the first field arrives. It is registered with
                 // the reader through NoteObject before any member is set. The cast to object makes
                 // this a reference comparison that bypasses any == overload on the type.
-                if (((object) a) == null)
+                if (a == null)
                 {
                     ixtador.RoleDateVer v = new ixtador.RoleDateVer();
                     ProtoReader.NoteObject(v, b);
@@ -82,7 +82,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 bool flag2 = num != 2;
                 if (!flag2)
                 {
-                    if (((object) a) == null)
+                    if (a == null)
                     {
                         ixtador.RoleDateVer v2 = new ixtador.RoleDateVer();
                         ProtoReader.NoteObject(v2, b);
@@ -95,7 +95,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     bool flag3 = num != 3;
                     if (!flag3)
                     {
-                        if (((object) a) == null)
+                        if (a == null)
                         {
                             ixtador.RoleDateVer v3 = new ixtador.RoleDateVer();
                             ProtoReader.NoteObject(v3, b);
@@ -108,7 +108,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         bool flag4 = num != 4;
                         if (!flag4)
                         {
-                            if (((object) a) == null)
+                            if (a == null)
                             {
                                 ixtador.RoleDateVer v4 = new ixtador.RoleDateVer();
                                 ProtoReader.NoteObject(v4, b);
@@ -120,13 +120,13 @@ public sealed partial class mw_proto_serializer : TypeModel
                         {
                             // Any other field number is stored as extension data on the instance
                             // instead of being skipped. This is what lets Write emit it again.
-                            if (((object) a) == null)
+                            if (a == null)
                             {
                                 ixtador.RoleDateVer v5 = new ixtador.RoleDateVer();
                                 ProtoReader.NoteObject(v5, b);
                                 a = v5;
                             }
-                            b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                            b.AppendExtensionData(a);
                         }
                     }
                 }
@@ -134,7 +134,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         // This point is reached with a null instance only when the stream held no fields at all.
         // An empty message still yields an instance.
-        if (((object) a) == null)
+        if (a == null)
         {
             ixtador.RoleDateVer v6 = new ixtador.RoleDateVer();
             ProtoReader.NoteObject(v6, b);
@@ -150,7 +150,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// </summary>
     private static void Write(ixtador.FightCheckInfo a, ProtoWriter b)
     {
-        if (((object) a.GetType()) != ((object) typeof(ixtador.FightCheckInfo)))
+        if (a.GetType() != ((object) typeof(ixtador.FightCheckInfo)))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightCheckInfo), a.GetType());
         }
@@ -220,7 +220,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int num20 = a.ren;
         ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
         ProtoWriter.WriteInt32(num20, b);
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -236,7 +236,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             bool flag = num != 1;
             if (!flag)
             {
-                if (((object) a) == null)
+                if (a == null)
                 {
                     ixtador.FightCheckInfo v = new ixtador.FightCheckInfo();
                     ProtoReader.NoteObject(v, b);
@@ -249,7 +249,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 bool flag2 = num != 2;
                 if (!flag2)
                 {
-                    if (((object) a) == null)
+                    if (a == null)
                     {
                         ixtador.FightCheckInfo v2 = new ixtador.FightCheckInfo();
                         ProtoReader.NoteObject(v2, b);
@@ -262,7 +262,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     bool flag3 = num != 3;
                     if (!flag3)
                     {
-                        if (((object) a) == null)
+                        if (a == null)
                         {
                             ixtador.FightCheckInfo v3 = new ixtador.FightCheckInfo();
                             ProtoReader.NoteObject(v3, b);
@@ -275,7 +275,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         bool flag4 = num != 4;
                         if (!flag4)
                         {
-                            if (((object) a) == null)
+                            if (a == null)
                             {
                                 ixtador.FightCheckInfo v4 = new ixtador.FightCheckInfo();
                                 ProtoReader.NoteObject(v4, b);
@@ -290,7 +290,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             bool flag5 = num != 6;
                             if (!flag5)
                             {
-                                if (((object) a) == null)
+                                if (a == null)
                                 {
                                     ixtador.FightCheckInfo v5 = new ixtador.FightCheckInfo();
                                     ProtoReader.NoteObject(v5, b);
@@ -303,7 +303,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                 bool flag6 = num != 7;
                                 if (!flag6)
                                 {
-                                    if (((object) a) == null)
+                                    if (a == null)
                                     {
                                         ixtador.FightCheckInfo v6 = new ixtador.FightCheckInfo();
                                         ProtoReader.NoteObject(v6, b);
@@ -316,7 +316,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                     bool flag7 = num != 8;
                                     if (!flag7)
                                     {
-                                        if (((object) a) == null)
+                                        if (a == null)
                                         {
                                             ixtador.FightCheckInfo v7 = new ixtador.FightCheckInfo();
                                             ProtoReader.NoteObject(v7, b);
@@ -329,7 +329,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                         bool flag8 = num != 9;
                                         if (!flag8)
                                         {
-                                            if (((object) a) == null)
+                                            if (a == null)
                                             {
                                                 ixtador.FightCheckInfo v8 = new ixtador.FightCheckInfo();
                                                 ProtoReader.NoteObject(v8, b);
@@ -342,7 +342,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                             bool flag9 = num != 10;
                                             if (!flag9)
                                             {
-                                                if (((object) a) == null)
+                                                if (a == null)
                                                 {
                                                     ixtador.FightCheckInfo v9 = new ixtador.FightCheckInfo();
                                                     ProtoReader.NoteObject(v9, b);
@@ -355,7 +355,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                 bool flag10 = num != 11;
                                                 if (!flag10)
                                                 {
-                                                    if (((object) a) == null)
+                                                    if (a == null)
                                                     {
                                                         ixtador.FightCheckInfo v10 = new ixtador.FightCheckInfo();
                                                         ProtoReader.NoteObject(v10, b);
@@ -368,7 +368,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                     bool flag11 = num != 12;
                                                     if (!flag11)
                                                     {
-                                                        if (((object) a) == null)
+                                                        if (a == null)
                                                         {
                                                             ixtador.FightCheckInfo v11 = new ixtador.FightCheckInfo();
                                                             ProtoReader.NoteObject(v11, b);
@@ -381,7 +381,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                         bool flag12 = num != 13;
                                                         if (!flag12)
                                                         {
-                                                            if (((object) a) == null)
+                                                            if (a == null)
                                                             {
                                                                 ixtador.FightCheckInfo v12 = new ixtador.FightCheckInfo();
                                                                 ProtoReader.NoteObject(v12, b);
@@ -394,7 +394,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                             bool flag13 = num != 14;
                                                             if (!flag13)
                                                             {
-                                                                if (((object) a) == null)
+                                                                if (a == null)
                                                                 {
                                                                     ixtador.FightCheckInfo v13 = new ixtador.FightCheckInfo();
                                                                     ProtoReader.NoteObject(v13, b);
@@ -407,7 +407,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                 bool flag14 = num != 15;
                                                                 if (!flag14)
                                                                 {
-                                                                    if (((object) a) == null)
+                                                                    if (a == null)
                                                                     {
                                                                         ixtador.FightCheckInfo v14 = new ixtador.FightCheckInfo();
                                                                         ProtoReader.NoteObject(v14, b);
@@ -420,7 +420,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                     bool flag15 = num != 16;
                                                                     if (!flag15)
                                                                     {
-                                                                        if (((object) a) == null)
+                                                                        if (a == null)
                                                                         {
                                                                             ixtador.FightCheckInfo v15 = new ixtador.FightCheckInfo();
                                                                             ProtoReader.NoteObject(v15, b);
@@ -433,7 +433,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                         bool flag16 = num != 17;
                                                                         if (!flag16)
                                                                         {
-                                                                            if (((object) a) == null)
+                                                                            if (a == null)
                                                                             {
                                                                                 ixtador.FightCheckInfo v16 = new ixtador.FightCheckInfo();
                                                                                 ProtoReader.NoteObject(v16, b);
@@ -446,7 +446,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                             bool flag17 = num != 18;
                                                                             if (!flag17)
                                                                             {
-                                                                                if (((object) a) == null)
+                                                                                if (a == null)
                                                                                 {
                                                                                     ixtador.FightCheckInfo v17 = new ixtador.FightCheckInfo();
                                                                                     ProtoReader.NoteObject(v17, b);
@@ -459,7 +459,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                                 bool flag18 = num != 19;
                                                                                 if (!flag18)
                                                                                 {
-                                                                                    if (((object) a) == null)
+                                                                                    if (a == null)
                                                                                     {
                                                                                         ixtador.FightCheckInfo v18 = new ixtador.FightCheckInfo();
                                                                                         ProtoReader.NoteObject(v18, b);
@@ -472,7 +472,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                                     bool flag19 = num != 20;
                                                                                     if (!flag19)
                                                                                     {
-                                                                                        if (((object) a) == null)
+                                                                                        if (a == null)
                                                                                         {
                                                                                             ixtador.FightCheckInfo v19 = new ixtador.FightCheckInfo();
                                                                                             ProtoReader.NoteObject(v19, b);
@@ -485,7 +485,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                                         bool flag20 = num != 21;
                                                                                         if (!flag20)
                                                                                         {
-                                                                                            if (((object) a) == null)
+                                                                                            if (a == null)
                                                                                             {
                                                                                                 ixtador.FightCheckInfo v20 = new ixtador.FightCheckInfo();
                                                                                                 ProtoReader.NoteObject(v20, b);
@@ -497,13 +497,13 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                                                         {
                                                                                             // Field numbers 5, 22 and up, and any other
                                                                                             // unmatched number all end here.
-                                                                                            if (((object) a) == null)
+                                                                                            if (a == null)
                                                                                             {
                                                                                                 ixtador.FightCheckInfo v21 = new ixtador.FightCheckInfo();
                                                                                                 ProtoReader.NoteObject(v21, b);
                                                                                                 a = v21;
                                                                                             }
-                                                                                            b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                                                                                            b.AppendExtensionData(a);
                                                                                         }
                                                                                     }
                                                                                 }
@@ -526,7 +526,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
         }
         // An empty message, with no header before the end, still produces an instance.
-        if (((object) a) == null)
+        if (a == null)
         {
             ixtador.FightCheckInfo v22 = new ixtador.FightCheckInfo();
             ProtoReader.NoteObject(v22, b);
@@ -543,7 +543,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// </summary>
     private static void Write(ixtador.HeroLookInfo a, ProtoWriter b)
     {
-        if (((object) a.GetType()) != ((object) typeof(ixtador.HeroLookInfo)))
+        if (a.GetType() != ((object) typeof(ixtador.HeroLookInfo)))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.HeroLookInfo), a.GetType());
         }
@@ -644,7 +644,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
             ProtoWriter.WriteInt32(fight_stone_rlvex, b);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -660,7 +660,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             bool flag = num != 1;
             if (!flag)
             {
-                if (((object) a) == null)
+                if (a == null)
                 {
                     ixtador.HeroLookInfo v = new ixtador.HeroLookInfo();
                     ProtoReader.NoteObject(v, b);
@@ -673,7 +673,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 bool flag2 = num != 2;
                 if (!flag2)
                 {
-                    if (((object) a) == null)
+                    if (a == null)
                     {
                         ixtador.HeroLookInfo v2 = new ixtador.HeroLookInfo();
                         ProtoReader.NoteObject(v2, b);
@@ -686,7 +686,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     bool flag3 = num != 3;
                     if (!flag3)
                     {
-                        if (((object) a) == null)
+                        if (a == null)
                         {
                             ixtador.HeroLookInfo v3 = new ixtador.HeroLookInfo();
                             ProtoReader.NoteObject(v3, b);
@@ -699,7 +699,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                         bool flag4 = num != 4;
                         if (!flag4)
                         {
-                            if (((object) a) == null)
+                            if (a == null)
                             {
                                 ixtador.HeroLookInfo v4 = new ixtador.HeroLookInfo();
                                 ProtoReader.NoteObject(v4, b);
@@ -712,7 +712,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                             bool flag5 = num != 5;
                             if (!flag5)
                             {
-                                if (((object) a) == null)
+                                if (a == null)
                                 {
                                     ixtador.HeroLookInfo v5 = new ixtador.HeroLookInfo();
                                     ProtoReader.NoteObject(v5, b);
@@ -725,7 +725,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                 bool flag6 = num != 6;
                                 if (!flag6)
                                 {
-                                    if (((object) a) == null)
+                                    if (a == null)
                                     {
                                         ixtador.HeroLookInfo v6 = new ixtador.HeroLookInfo();
                                         ProtoReader.NoteObject(v6, b);
@@ -738,7 +738,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                     bool flag7 = num != 7;
                                     if (!flag7)
                                     {
-                                        if (((object) a) == null)
+                                        if (a == null)
                                         {
                                             ixtador.HeroLookInfo v7 = new ixtador.HeroLookInfo();
                                             ProtoReader.NoteObject(v7, b);
@@ -751,7 +751,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                         bool flag8 = num != 8;
                                         if (!flag8)
                                         {
-                                            if (((object) a) == null)
+                                            if (a == null)
                                             {
                                                 ixtador.HeroLookInfo v8 = new ixtador.HeroLookInfo();
                                                 ProtoReader.NoteObject(v8, b);
@@ -764,7 +764,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                             bool flag9 = num != 9;
                                             if (!flag9)
                                             {
-                                                if (((object) a) == null)
+                                                if (a == null)
                                                 {
                                                     ixtador.HeroLookInfo v9 = new ixtador.HeroLookInfo();
                                                     ProtoReader.NoteObject(v9, b);
@@ -817,7 +817,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                 bool flag11 = num != 10;
                                                 if (!flag11)
                                                 {
-                                                    if (((object) a) == null)
+                                                    if (a == null)
                                                     {
                                                         ixtador.HeroLookInfo v11 = new ixtador.HeroLookInfo();
                                                         ProtoReader.NoteObject(v11, b);
@@ -857,7 +857,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                     bool flag13 = num != 11;
                                                     if (!flag13)
                                                     {
-                                                        if (((object) a) == null)
+                                                        if (a == null)
                                                         {
                                                             ixtador.HeroLookInfo v13 = new ixtador.HeroLookInfo();
                                                             ProtoReader.NoteObject(v13, b);
@@ -867,13 +867,13 @@ public sealed partial class mw_proto_serializer : TypeModel
                                                     }
                                                     else
                                                     {
-                                                        if (((object) a) == null)
+                                                        if (a == null)
                                                         {
                                                             ixtador.HeroLookInfo v14 = new ixtador.HeroLookInfo();
                                                             ProtoReader.NoteObject(v14, b);
                                                             a = v14;
                                                         }
-                                                        b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                                                        b.AppendExtensionData(a);
                                                     }
                                                 }
                                             }
@@ -888,7 +888,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }
         // An empty message still yields an instance, with both lists left as the constructor set
         // them.
-        if (((object) a) == null)
+        if (a == null)
         {
             ixtador.HeroLookInfo v15 = new ixtador.HeroLookInfo();
             ProtoReader.NoteObject(v15, b);
@@ -904,7 +904,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// </summary>
     private static void Write(ixtador.HeroFightInfo a, ProtoWriter b)
     {
-        if (((object) a.GetType()) != ((object) typeof(ixtador.HeroFightInfo)))
+        if (a.GetType() != ((object) typeof(ixtador.HeroFightInfo)))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.HeroFightInfo), a.GetType());
         }
@@ -927,7 +927,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             mw_proto_serializer.Write(fightCheck, b);
             ProtoWriter.EndSubItem(v, b);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -942,7 +942,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             bool flag = num != 1;
             if (!flag)
             {
-                if (((object) a) == null)
+                if (a == null)
                 {
                     ixtador.HeroFightInfo v = new ixtador.HeroFightInfo();
                     ProtoReader.NoteObject(v, b);
@@ -957,7 +957,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 ProtoReader.EndSubItem(v2, b);
                 // The member is replaced only by a non-null result. A null from the nested read
                 // leaves the current value in place.
-                bool flag2 = ((object) heroInfo2) != null;
+                bool flag2 = heroInfo2 != null;
                 if (flag2)
                 {
                     heroFightInfo.heroInfo = heroInfo2;
@@ -968,7 +968,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 bool flag3 = num != 2;
                 if (!flag3)
                 {
-                    if (((object) a) == null)
+                    if (a == null)
                     {
                         ixtador.HeroFightInfo v3 = new ixtador.HeroFightInfo();
                         ProtoReader.NoteObject(v3, b);
@@ -982,7 +982,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     // sub-item carries.
                     ixtador.FightCheckInfo fightCheckInfo = mw_proto_serializer.Read(fightCheck, b);
                     ProtoReader.EndSubItem(v4, b);
-                    bool flag4 = ((object) fightCheckInfo) != null;
+                    bool flag4 = fightCheckInfo != null;
                     if (flag4)
                     {
                         heroFightInfo2.fightCheck = fightCheckInfo;
@@ -990,7 +990,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 }
                 else
                 {
-                    if (((object) a) == null)
+                    if (a == null)
                     {
                         ixtador.HeroFightInfo v5 = new ixtador.HeroFightInfo();
                         ProtoReader.NoteObject(v5, b);
@@ -998,11 +998,11 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                     // Unknown fields, including any unmatched length-prefixed blocks, are kept as
                     // extension data.
-                    b.AppendExtensionData((ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                 }
             }
         }
-        if (((object) a) == null)
+        if (a == null)
         {
             ixtador.HeroFightInfo v6 = new ixtador.HeroFightInfo();
             ProtoReader.NoteObject(v6, b);
@@ -1019,7 +1019,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// </summary>
     private static void Write(ixtador.HeroDetailInfo a, ProtoWriter b)
     {
-        if (((object) a.GetType()) != ((object) typeof(ixtador.HeroDetailInfo)))
+        if (a.GetType() != ((object) typeof(ixtador.HeroDetailInfo)))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.HeroDetailInfo), a.GetType());
         }
@@ -1108,6 +1108,6 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
         }
         // Known fields go out in ascending number order, and kept unknown fields follow them.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -24,7 +24,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
                     // Unknown field numbers are kept as extension data instead of being dropped,
                     // so Write can send them out again. The hard cast throws if the type does not
                     // implement IExtensible.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj == null) { obj = new global::ixtador.HeroDetailInfo();
@@ -132,14 +132,14 @@ public sealed partial class mw_proto_serializer : TypeModel {
     {
         // Only the exact type is accepted and a subclass instance throws. A null obj fails here
         // with NullReferenceException, so list elements passed in must be non-null.
-        if(((object)obj).GetType() != typeof(global::ixtador.RoleLookInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RoleLookInfo), ((object)obj).GetType()); }
+        if(obj.GetType() != typeof(global::ixtador.RoleLookInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RoleLookInfo), obj.GetType()); }
         var heroInfos_Value = obj.heroInfos;
         if(heroInfos_Value != null)
         {
             List<global::ixtador.HeroLookInfo> heroInfos_Value_latebound = heroInfos_Value;
             foreach(var item in heroInfos_Value_latebound)
             {
-                ProtoWriter.WriteFieldHeader((int)(1), WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // StartSubItem opens the length-delimited nested message. EndSubItem must close it
                 // in the same nesting order so the length is filled in.
                 SubItemToken sub = ProtoWriter.StartSubItem(item, dest);
@@ -153,7 +153,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // had, so the value on reading matches only if the object starts at -1.
         if(fight_Value != -1)
         {
-            ProtoWriter.WriteFieldHeader((int)(2), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // As in standard protobuf, a negative int32 is sign-extended to a ten-byte varint. For
             // example, fight = -2 takes ten bytes plus the one-byte header.
             ProtoWriter.WriteInt32(fight_Value, dest);
@@ -172,7 +172,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
                     if(obj == null) { obj = new global::ixtador.RoleLookInfo();
                     ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj == null) { obj = new global::ixtador.RoleLookInfo();
@@ -212,7 +212,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
     /// </summary>
     private static void Write(global::ixtador.RoleFightInfo obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.RoleFightInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RoleFightInfo), ((object)obj).GetType()); }
+        if(obj.GetType() != typeof(global::ixtador.RoleFightInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RoleFightInfo), obj.GetType()); }
         var heroFightInfos_Value = obj.heroFightInfos;
         // A null list and an empty list produce the same bytes. Reading those bytes gives an
         // instance whose list was never filled from the wire.
@@ -221,7 +221,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
             List<global::ixtador.HeroFightInfo> heroFightInfos_Value_latebound = heroFightInfos_Value;
             foreach(var item in heroFightInfos_Value_latebound)
             {
-                ProtoWriter.WriteFieldHeader((int)(1), WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken sub = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoWriter.EndSubItem(sub, dest);
@@ -239,7 +239,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
                     if(obj == null) { obj = new global::ixtador.RoleFightInfo();
                     ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj == null) { obj = new global::ixtador.RoleFightInfo();
@@ -268,14 +268,14 @@ public sealed partial class mw_proto_serializer : TypeModel {
     
     private static void Write(global::ixtador.RoleDetailInfo obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.RoleDetailInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RoleDetailInfo), ((object)obj).GetType()); }
+        if(obj.GetType() != typeof(global::ixtador.RoleDetailInfo)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.RoleDetailInfo), obj.GetType()); }
         var heroInfos_Value = obj.heroInfos;
         if(heroInfos_Value != null)
         {
             List<global::ixtador.HeroDetailInfo> heroInfos_Value_latebound = heroInfos_Value;
             foreach(var item in heroInfos_Value_latebound)
             {
-                ProtoWriter.WriteFieldHeader((int)(1), WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 SubItemToken sub = ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoWriter.EndSubItem(sub, dest);
@@ -293,7 +293,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
                     if(obj == null) { obj = new global::ixtador.RoleDetailInfo();
                     ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj == null) { obj = new global::ixtador.RoleDetailInfo();
@@ -326,14 +326,14 @@ public sealed partial class mw_proto_serializer : TypeModel {
     /// </summary>
     private static void Write(global::ixtador.Role3rdData obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.Role3rdData)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.Role3rdData), ((object)obj).GetType()); }
+        if(obj.GetType() != typeof(global::ixtador.Role3rdData)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.Role3rdData), obj.GetType()); }
         // uid has no default check and is always written, even when it is 0. uid = 0 still costs
         // two bytes: one for the header and one for the value.
         var uid_Value_latebound = obj.uid;
         {
             // Fields are written in ascending number order from 1 to 19. Read accepts them in any
             // order.
-            ProtoWriter.WriteFieldHeader((int)(1), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(uid_Value_latebound, dest);
         }
         var name_Value = obj.name;
@@ -344,26 +344,26 @@ public sealed partial class mw_proto_serializer : TypeModel {
             string name_Value_latebound = name_Value;
             if(name_Value_latebound != null)
             {
-                ProtoWriter.WriteFieldHeader((int)(2), WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(name_Value_latebound, dest);
             }
         }}
         var level_Value = obj.level;
         if(level_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(3), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(level_Value, dest);
         }
         // Like uid, currPosInfo is written unconditionally, so a 0 here is present on the wire.
         var currPosInfo_Value_latebound = obj.currPosInfo;
         {
-            ProtoWriter.WriteFieldHeader((int)(4), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(currPosInfo_Value_latebound, dest);
         }
         var lookInfo_Value = obj.lookInfo;
         if(lookInfo_Value != null)
         {
-            ProtoWriter.WriteFieldHeader((int)(5), WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             SubItemToken sub = ProtoWriter.StartSubItem(lookInfo_Value, dest);
             Write(lookInfo_Value, dest);
             ProtoWriter.EndSubItem(sub, dest);
@@ -371,7 +371,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         var fightInfo_Value = obj.fightInfo;
         if(fightInfo_Value != null)
         {
-            ProtoWriter.WriteFieldHeader((int)(6), WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             SubItemToken sub = ProtoWriter.StartSubItem(fightInfo_Value, dest);
             Write(fightInfo_Value, dest);
             ProtoWriter.EndSubItem(sub, dest);
@@ -379,7 +379,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         var detailInfo_Value = obj.detailInfo;
         if(detailInfo_Value != null)
         {
-            ProtoWriter.WriteFieldHeader((int)(7), WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
             SubItemToken sub = ProtoWriter.StartSubItem(detailInfo_Value, dest);
             Write(detailInfo_Value, dest);
             ProtoWriter.EndSubItem(sub, dest);
@@ -387,13 +387,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
         var treasury_flag_Value = obj.treasury_flag;
         if(treasury_flag_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(8), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteInt32(treasury_flag_Value, dest);
         }
         var title_Value = obj.title;
         if(title_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(9), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(title_Value, dest);
         }
         var curr_yabiao_Value = obj.curr_yabiao;
@@ -401,13 +401,13 @@ public sealed partial class mw_proto_serializer : TypeModel {
         // are skipped at 0. For these two fields a 0 is written.
         if(curr_yabiao_Value != -1)
         {
-            ProtoWriter.WriteFieldHeader((int)(10), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(curr_yabiao_Value, dest);
         }
         var biaoche_id_Value = obj.biaoche_id;
         if(biaoche_id_Value != -1)
         {
-            ProtoWriter.WriteFieldHeader((int)(11), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(biaoche_id_Value, dest);
         }
         var guild_name_Value = obj.guild_name;
@@ -416,44 +416,44 @@ public sealed partial class mw_proto_serializer : TypeModel {
             string guild_name_Value_latebound = guild_name_Value;
             if(guild_name_Value_latebound != null)
             {
-                ProtoWriter.WriteFieldHeader((int)(12), WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
                 ProtoWriter.WriteString(guild_name_Value_latebound, dest);
             }
         }}
         var guild_manager_Value = obj.guild_manager;
         if(guild_manager_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(13), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(guild_manager_Value, dest);
         }
         var ride_Value = obj.ride;
         if(ride_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(14), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(ride_Value, dest);
         }
         var vip_level_Value = obj.vip_level;
         if(vip_level_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(15), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(vip_level_Value, dest);
         }
         var group_id_Value = obj.group_id;
         if(group_id_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(16), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(group_id_Value, dest);
         }
         var soulex_level_Value = obj.soulex_level;
         if(soulex_level_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(17), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(soulex_level_Value, dest);
         }
         var mount_info_Value = obj.mount_info;
         if(mount_info_Value != null)
         {
-            ProtoWriter.WriteFieldHeader((int)(18), WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
             SubItemToken sub = ProtoWriter.StartSubItem(mount_info_Value, dest);
             Write(mount_info_Value, dest);
             ProtoWriter.EndSubItem(sub, dest);
@@ -461,7 +461,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
         var last_login_time_Value = obj.last_login_time;
         if(last_login_time_Value != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)(19), WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(last_login_time_Value, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -480,7 +480,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
                     if(obj == null) { obj = new global::ixtador.Role3rdData();
                     ProtoReader.NoteObject(obj, source);
                     }
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                    source.AppendExtensionData(obj);
                     break;
                 case 1:
                     if(obj == null) { obj = new global::ixtador.Role3rdData();

@@ -45,14 +45,14 @@ public sealed partial class mw_proto_serializer : TypeModel {
 	static void Write(global::ixtador.AUTH_GS_Rpt obj, ProtoWriter writer) {
 		// Only the exact type is accepted; a subclass would carry fields this writer does not
 		// know, so it is rejected instead of silently truncated.
-		if ((object)obj.GetType() != (object)typeof(global::ixtador.AUTH_GS_Rpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GS_Rpt), obj.GetType());
+		if (obj.GetType() != (object)typeof(global::ixtador.AUTH_GS_Rpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GS_Rpt), obj.GetType());
 		int var_online_count = obj.online_count;
 		// online_count is always written, zero included.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(var_online_count, writer);
 		// Extension data goes last, after the known fields, so preserved unknown fields are
 		// written back unchanged.
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::ixtador.AUTH_GS_Rpt Read(global::ixtador.AUTH_GS_Rpt obj, ProtoReader reader){
 		int num;
@@ -79,8 +79,8 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		return obj;
 	}
 	static void Write(global::ixtador.AUTH_GIFT_Ntf obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::ixtador.AUTH_GIFT_Ntf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GIFT_Ntf), obj.GetType());
-		var var_uid = (List<int>)obj.uid;
+		if (obj.GetType() != (object)typeof(global::ixtador.AUTH_GIFT_Ntf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GIFT_Ntf), obj.GetType());
+		var var_uid = obj.uid;
 		if (var_uid != null) {
 			// Lists are written unpacked, one header per item; a null list writes nothing, same as
 			// an empty one.
@@ -89,21 +89,21 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				ProtoWriter.WriteInt32(var_uid_item, writer);
 			}
 		}
-		var var_cyuid = (List<string>)obj.cyuid;
+		var var_cyuid = obj.cyuid;
 		if (var_cyuid != null) {
 			foreach (string var_cyuid_item in var_cyuid) {
 				ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 				ProtoWriter.WriteString(var_cyuid_item, writer);
 			}
 		}
-		var var_gift_id = (List<int>)obj.gift_id;
+		var var_gift_id = obj.gift_id;
 		if (var_gift_id != null) {
 			foreach (int var_gift_id_item in var_gift_id) {
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				ProtoWriter.WriteInt32(var_gift_id_item, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::ixtador.AUTH_GIFT_Ntf Read(global::ixtador.AUTH_GIFT_Ntf obj, ProtoReader reader){
 		int num;
@@ -115,7 +115,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 						obj=new global::ixtador.AUTH_GIFT_Ntf();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					var var_uid = (List<int>)obj.uid;
+					var var_uid = obj.uid;
 					if(var_uid == null)var_uid = new List<int>();
 					// Ints arrive either packed (one length-prefixed block of varints, wire type
 					// String) or unpacked (one header per value); both forms must be accepted
@@ -139,7 +139,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 						obj=new global::ixtador.AUTH_GIFT_Ntf();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					var var_cyuid = (List<string>)obj.cyuid;
+					var var_cyuid = obj.cyuid;
 					if(var_cyuid == null)var_cyuid = new List<string>();
 					// Strings cannot be packed, so only the one-header-per-item form is read here.
 					int fieldno = reader.FieldNumber;
@@ -152,7 +152,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 						obj=new global::ixtador.AUTH_GIFT_Ntf();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					var var_gift_id = (List<int>)obj.gift_id;
+					var var_gift_id = obj.gift_id;
 					if(var_gift_id == null)var_gift_id = new List<int>();
 					// Same dual packed/unpacked handling as uid in field 1.
 					if(reader.WireType == WireType.String) {
@@ -179,17 +179,17 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		return obj;
 	}
 	static void Write(global::ixtador.AUTH_GMT_SETTINT_NODE obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::ixtador.AUTH_GMT_SETTINT_NODE)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GMT_SETTINT_NODE), obj.GetType());
+		if (obj.GetType() != (object)typeof(global::ixtador.AUTH_GMT_SETTINT_NODE)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GMT_SETTINT_NODE), obj.GetType());
 		int var_len = obj.len;
 		// len is always written; data only when not null.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(var_len, writer);
-		byte[] var_data = (byte[])obj.data;
+		byte[] var_data = obj.data;
 		if(var_data != null) {
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
 			ProtoWriter.WriteBytes(var_data, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::ixtador.AUTH_GMT_SETTINT_NODE Read(global::ixtador.AUTH_GMT_SETTINT_NODE obj, ProtoReader reader){
 		int num;
@@ -226,8 +226,8 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		return obj;
 	}
 	static void Write(global::ixtador.AUTH_GMT_SETTINT_Ntf obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::ixtador.AUTH_GMT_SETTINT_Ntf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GMT_SETTINT_Ntf), obj.GetType());
-		global::ixtador.EGMTSettintType var_type = (global::ixtador.EGMTSettintType)obj.type;
+		if (obj.GetType() != (object)typeof(global::ixtador.AUTH_GMT_SETTINT_Ntf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_GMT_SETTINT_Ntf), obj.GetType());
+		global::ixtador.EGMTSettintType var_type = obj.type;
 		// The header is written before the value is checked against the known kinds.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// The wire numbers 0 to 6 are fixed here and must match the read switch in the Read for
@@ -262,7 +262,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		// verson is always written, zero included.
 		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteInt32(var_verson, writer);
-		var var_info = (List<global::ixtador.AUTH_GMT_SETTINT_NODE>)obj.info;
+		var var_info = obj.info;
 		if (var_info != null) {
 			foreach (global::ixtador.AUTH_GMT_SETTINT_NODE var_info_item in var_info) {
 				// Each node is written as a length-prefixed sub-message whose length is fixed by
@@ -273,7 +273,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::ixtador.AUTH_GMT_SETTINT_Ntf Read(global::ixtador.AUTH_GMT_SETTINT_Ntf obj, ProtoReader reader){
 		// Holds the decoded kind only while field 1 is being read; obj.type is set from it right
@@ -301,7 +301,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 						case 6: var_type = global::ixtador.EGMTSettintType.E_GMT_SETTINT_NEXT_ACTIVITY; break;
 						default: reader.ThrowEnumException(typeof(global::ixtador.EGMTSettintType), var_type_value); break;
 					}
-					obj.type = (global::ixtador.EGMTSettintType)var_type;
+					obj.type = var_type;
 					continue;
 				case 2:
 					if(obj==null) {
@@ -316,7 +316,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 						obj=new global::ixtador.AUTH_GMT_SETTINT_Ntf();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					var var_info = (List<global::ixtador.AUTH_GMT_SETTINT_NODE>)obj.info;
+					var var_info = obj.info;
 					if(var_info == null)var_info = new List<global::ixtador.AUTH_GMT_SETTINT_NODE>();
 					int fieldno = reader.FieldNumber;
 					// Each node is its own length-prefixed sub-message; StartSubItem and
@@ -346,7 +346,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		return obj;
 	}
 	static void Write(global::ixtador.AUTH_OrderRpt obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::ixtador.AUTH_OrderRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_OrderRpt), obj.GetType());
+		if (obj.GetType() != (object)typeof(global::ixtador.AUTH_OrderRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.AUTH_OrderRpt), obj.GetType());
 		int var_error = obj.error;
 		// error is always written, even when zero.
 		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -370,7 +370,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(var_area_id, writer);
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::ixtador.AUTH_OrderRpt Read(global::ixtador.AUTH_OrderRpt obj, ProtoReader reader){
 		int num;
@@ -537,7 +537,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		}
 	}
 	static void Write(global::ixtador.S2CT_RankRpt obj, ProtoWriter writer) {
-		if ((object)obj.GetType() != (object)typeof(global::ixtador.S2CT_RankRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2CT_RankRpt), obj.GetType());
+		if (obj.GetType() != (object)typeof(global::ixtador.S2CT_RankRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2CT_RankRpt), obj.GetType());
 		int var_tick = obj.tick;
 		// -1 marks an unset tick and is omitted. On read an absent field leaves the constructor's
 		// value, so -1 round-trips only if that is the default.
@@ -552,7 +552,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(var_type, writer);
 		}
-		var var_rankInfos = (List<global::ixtador.RankInfo>)obj.rankInfos;
+		var var_rankInfos = obj.rankInfos;
 		if (var_rankInfos != null) {
 			foreach (global::ixtador.RankInfo var_rankInfos_item in var_rankInfos) {
 				ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
@@ -561,7 +561,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static global::ixtador.S2CT_RankRpt Read(global::ixtador.S2CT_RankRpt obj, ProtoReader reader){
 		int num;
@@ -587,7 +587,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 						obj=new global::ixtador.S2CT_RankRpt();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					var var_rankInfos = (List<global::ixtador.RankInfo>)obj.rankInfos;
+					var var_rankInfos = obj.rankInfos;
 					if(var_rankInfos == null)var_rankInfos = new List<global::ixtador.RankInfo>();
 					// Same consecutive-run handling as the other repeated sub-message lists; each
 					// entry is read as its own RankInfo.

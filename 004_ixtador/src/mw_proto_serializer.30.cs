@@ -9,9 +9,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact type is accepted. A derived type would be written with this layout, which
 		// has no room for its extra members, so it throws instead.
-		if (((object)message).GetType() != typeof(ixtador.RewardInfo))
+		if (message.GetType() != typeof(ixtador.RewardInfo))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RewardInfo), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RewardInfo), message.GetType());
 		}
 		// A sub-message is written as a header with wire type 2 (length-delimited), then its body
 		// between StartSubItem and EndSubItem, which together fix the length prefix. For field 1
@@ -24,7 +24,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			// The same token variable is reused for every sub-item. Each StartSubItem must be
 			// matched by its own EndSubItem before the next one starts, or the length prefixes
 			// nest wrongly.
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)version, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -32,7 +32,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		if (economic_info != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)economic_info, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(economic_info, writer);
 			Write(economic_info, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -50,7 +50,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 					ixtador.HeroInfo current = enumerator.Current;
 					// Tag byte for field 3 with wire type 2 is (3 << 3) | 2 = 26.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -71,7 +71,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.ItemInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -92,7 +92,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.EquipInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -113,7 +113,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.StoneInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -134,7 +134,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.PetInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -155,7 +155,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.PetStoneInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -176,7 +176,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.BuffInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -236,7 +236,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.MountInfo current = enumerator.Current;
 					ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType)2, writer);
-					token = ProtoBuf.ProtoWriter.StartSubItem((object)current, writer);
+					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
@@ -248,7 +248,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		}
 		// Unknown fields captured on read go after all known fields, so a message passes through
 		// this code without losing data it does not understand.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -644,9 +644,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ixtador.C2S_FightHeroChangeReq message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(ixtador.C2S_FightHeroChangeReq))
+		if (message.GetType() != typeof(ixtador.C2S_FightHeroChangeReq))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_FightHeroChangeReq), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_FightHeroChangeReq), message.GetType());
 		}
 		int type = message.type;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
@@ -657,7 +657,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		int fight_out_idx = message.fight_out_idx;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(fight_out_idx, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -727,9 +727,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
 	private static void Write(ixtador.S2C_FightHeroChangeAck message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(ixtador.S2C_FightHeroChangeAck))
+		if (message.GetType() != typeof(ixtador.S2C_FightHeroChangeAck))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_FightHeroChangeAck), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_FightHeroChangeAck), message.GetType());
 		}
 		// error is always written, even when it is zero.
 		int error = message.error;
@@ -748,7 +748,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		if (version != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)version, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
@@ -757,11 +757,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		if (teamInfo != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
-			token = ProtoBuf.ProtoWriter.StartSubItem((object)teamInfo, writer);
+			token = ProtoBuf.ProtoWriter.StartSubItem(teamInfo, writer);
 			Write(teamInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -868,9 +868,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ixtador.C2S_RoleReq message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(ixtador.C2S_RoleReq))
+		if (message.GetType() != typeof(ixtador.C2S_RoleReq))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_RoleReq), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_RoleReq), message.GetType());
 		}
 		int uid = message.uid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
@@ -881,11 +881,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
 			// The token here is local to this block. Start and End must still pair up exactly to
 			// close the length prefix.
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)version, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 
 	/// <summary>
@@ -954,9 +954,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(ixtador.S2C_RoleAck message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(ixtador.S2C_RoleAck))
+		if (message.GetType() != typeof(ixtador.S2C_RoleAck))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_RoleAck), ((object)message).GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_RoleAck), message.GetType());
 		}
 		int uid = message.uid;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
@@ -977,10 +977,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			// Here version is field 3, while in C2S_RoleReq it is field 2. Field numbers are per
 			// message type and must match the reader for this type.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
-			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)version, writer);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

@@ -22,12 +22,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           // Every branch creates the object lazily before touching it, and NoteObject registers it
           // with the reader so reference tracking sees the same instance that is returned.
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_RoleAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_RoleAck(), source);
           instance.uid = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_RoleAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_RoleAck(), source);
           ixtador.S2C_RoleAck s2cRoleAck1 = instance;
           // A null string leaves the existing name untouched, so merging into a prefilled instance
           // does not clear it.
@@ -37,7 +37,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_RoleAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_RoleAck(), source);
           ixtador.S2C_RoleAck s2cRoleAck2 = instance;
           // The existing version object is passed down so a nested message merges into it instead
           // of replacing it; a second field 3 in the stream adds to the first.
@@ -58,15 +58,15 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // keeps those fields when written out again.
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_RoleAck()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_RoleAck(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     // Reached on an empty message or an immediate end of the sub-item; returning null here would
     // lose the difference between an empty message and an absent one.
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_RoleAck()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_RoleAck(), source);
     return instance;
   }
 
@@ -93,12 +93,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       // Nested messages use the length-delimited wire type; StartSubItem reserves the length
       // prefix, and EndSubItem fills it in once the size of the child is known.
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) economicInfo, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(economicInfo, dest);
       mw_proto_serializer.Write(economicInfo, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // Extension data is appended last so unknown fields read earlier travel back out unchanged.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   /// <summary>
@@ -116,17 +116,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_EconomicInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_EconomicInfoNtf(), source);
           instance.version = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_EconomicInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_EconomicInfoNtf(), source);
           instance.flag = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_EconomicInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_EconomicInfoNtf(), source);
           ixtador.S2C_EconomicInfoNtf economicInfoNtf = instance;
           ixtador.RoleEconomic roleEconomic1 = instance.economic_info;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -140,13 +140,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_EconomicInfoNtf()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_EconomicInfoNtf(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_EconomicInfoNtf()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_EconomicInfoNtf(), source);
     return instance;
   }
 
@@ -170,11 +170,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (heroPkg != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) heroPkg, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(heroPkg, dest);
       mw_proto_serializer.Write(heroPkg, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static ixtador.S2C_HeroInfoNtf Read(
@@ -188,17 +188,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_HeroInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_HeroInfoNtf(), source);
           instance.version = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_HeroInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_HeroInfoNtf(), source);
           instance.flag = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_HeroInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_HeroInfoNtf(), source);
           ixtador.S2C_HeroInfoNtf s2cHeroInfoNtf = instance;
           ixtador.HeroPackage heroPkg1 = instance.hero_pkg;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -212,13 +212,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_HeroInfoNtf()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_HeroInfoNtf(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_HeroInfoNtf()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_HeroInfoNtf(), source);
     return instance;
   }
 
@@ -242,11 +242,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (itemPkg != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemPkg, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemPkg, dest);
       mw_proto_serializer.Write(itemPkg, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static ixtador.S2C_ItemInfoNtf Read(
@@ -260,17 +260,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemInfoNtf(), source);
           instance.version = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemInfoNtf(), source);
           instance.flag = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemInfoNtf(), source);
           ixtador.S2C_ItemInfoNtf s2cItemInfoNtf = instance;
           ixtador.ItemPackage itemPkg1 = instance.item_pkg;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -284,13 +284,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemInfoNtf()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemInfoNtf(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemInfoNtf()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemInfoNtf(), source);
     return instance;
   }
 
@@ -314,11 +314,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (otherInfo != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) otherInfo, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(otherInfo, dest);
       mw_proto_serializer.Write(otherInfo, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static ixtador.S2C_OtherInfoNtf Read(
@@ -332,17 +332,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_OtherInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_OtherInfoNtf(), source);
           instance.version = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_OtherInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_OtherInfoNtf(), source);
           instance.flag = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_OtherInfoNtf()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_OtherInfoNtf(), source);
           ixtador.S2C_OtherInfoNtf s2cOtherInfoNtf = instance;
           ixtador.OtherInfo otherInfo1 = instance.other_info;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -356,13 +356,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_OtherInfoNtf()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_OtherInfoNtf(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_OtherInfoNtf()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_OtherInfoNtf(), source);
     return instance;
   }
 
@@ -391,7 +391,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         }
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static ixtador.C2S_ItemMixReq Read(
@@ -405,12 +405,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_ItemMixReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_ItemMixReq(), source);
           instance.tar_item_type = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_ItemMixReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_ItemMixReq(), source);
           // New entries are appended to any existing list, so merging two messages joins their
           // index lists.
           List<int> intList = instance.sor_item_idx;
@@ -441,13 +441,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_ItemMixReq()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_ItemMixReq(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_ItemMixReq()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_ItemMixReq(), source);
     return instance;
   }
 
@@ -462,7 +462,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (version != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) version, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, dest);
       mw_proto_serializer.Write(version, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -486,13 +486,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           // Each ItemInfo is its own length-delimited field-4 entry; a null element in the list is
           // not skipped here.
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, dest);
           mw_proto_serializer.Write(current, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static ixtador.S2C_ItemMixAck Read(
@@ -506,12 +506,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemMixAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemMixAck(), source);
           instance.error = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemMixAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemMixAck(), source);
           ixtador.S2C_ItemMixAck s2cItemMixAck1 = instance;
           ixtador.RoleDateVer roleDateVer1 = instance.version;
           ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -525,12 +525,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemMixAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemMixAck(), source);
           instance.money = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemMixAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemMixAck(), source);
           // Unlike the nested single messages, each list element is read into a fresh ItemInfo
           // (null passed in) and appended, so the elements are never merged into one another.
           List<ixtador.ItemInfo> itemInfoList = instance.itemInfos;
@@ -550,13 +550,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemMixAck()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemMixAck(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.S2C_ItemMixAck()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.S2C_ItemMixAck(), source);
     return instance;
   }
 
@@ -595,7 +595,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         }
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 
   private static ixtador.C2S_StoneMixReq Read(
@@ -609,22 +609,22 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_StoneMixReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_StoneMixReq(), source);
           instance.mix_type = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_StoneMixReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_StoneMixReq(), source);
           instance.tar_stone_type = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_StoneMixReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_StoneMixReq(), source);
           instance.sor_item_idx = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_StoneMixReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_StoneMixReq(), source);
           // Appends to any existing list; accepts both packed and unpacked encodings, as with
           // sor_item_idx in C2S_ItemMixReq.
           List<int> frag = instance.sor_stone_idxs;
@@ -647,13 +647,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (instance == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_StoneMixReq()), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_StoneMixReq(), source);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (instance = new ixtador.C2S_StoneMixReq()), source);
+      ProtoBuf.ProtoReader.NoteObject(instance = new ixtador.C2S_StoneMixReq(), source);
     return instance;
   }
 
@@ -672,7 +672,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (version != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) version, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, dest);
       mw_proto_serializer.Write(version, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -684,7 +684,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (stoneInfo != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) stoneInfo, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(stoneInfo, dest);
       mw_proto_serializer.Write(stoneInfo, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -692,7 +692,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (itemInfo != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) itemInfo, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemInfo, dest);
       mw_proto_serializer.Write(itemInfo, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -714,10 +714,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     if (reward != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) reward, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
       mw_proto_serializer.Write(reward, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
   }
 }

@@ -17,7 +17,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
         case 1: {
             // The object is created lazily in every branch so that a caller-supplied instance is
             // reused, and a new one is made only once.
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 // NoteObject registers the new object with the reader before any nested data is
                 // read. Keep this order so reference tracking sees the parent before its children.
@@ -28,7 +28,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 2: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
@@ -47,13 +47,13 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // Only a non-null result overwrites the field, so a reader that yields nothing leaves
             // the previous value in place.
-            if(((object)(version)) != null)  {
+            if(version != null)  {
                 target.version = version;
             }
         continue;
         }
         case 3: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
@@ -62,7 +62,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 4: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
@@ -72,13 +72,13 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.StoneInfo stoneInfo = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(stoneInfo)) != null)  {
+            if(stoneInfo != null)  {
                 target.stoneInfo = stoneInfo;
             }
         continue;
         }
         case 5: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
@@ -88,13 +88,13 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.ItemInfo itemInfo = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(itemInfo)) != null)  {
+            if(itemInfo != null)  {
                 target.itemInfo = itemInfo;
             }
         continue;
         }
         case 6: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
@@ -127,7 +127,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
         continue;
         }
         case 7: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
@@ -137,7 +137,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.RewardInfo reward = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(reward)) != null)  {
+            if(reward != null)  {
                 target.reward = reward;
             }
         continue;
@@ -145,19 +145,19 @@ while((field = reader.ReadFieldHeader()) > 0) {
         // Unknown field numbers are kept as extension data instead of being dropped. Write sends
         // them back out, so fields from a newer schema survive a read and write round trip.
         default: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_StoneMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_StoneMixAck)(created));
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         continue;
         }
     }
 }
 // An empty message, or one with no fields at all, still yields a non-null object with default
 // field values.
-if(((object)(instance)) == null) {
+if(instance == null) {
     object empty = new ixtador.S2C_StoneMixAck();
     ProtoBuf.ProtoReader.NoteObject(empty, reader);
     instance = ((ixtador.S2C_StoneMixAck)(empty));
@@ -171,8 +171,8 @@ return instance;
     private static void Write(ixtador.C2S_HeroMixReq instance, ProtoBuf.ProtoWriter writer){
 // The type comparison is exact, so a subclass of C2S_HeroMixReq throws instead of being written as
 // its base with its extra data silently lost.
-if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.C2S_HeroMixReq))))  {
-    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroMixReq), ((object)instance).GetType());
+if(instance.GetType() != ((object)(typeof(ixtador.C2S_HeroMixReq))))  {
+    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroMixReq), instance.GetType());
 }
 {
     int heroIdx = instance.hero_idx;
@@ -180,7 +180,7 @@ if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.C2S_Hero
     ProtoBuf.ProtoWriter.WriteInt32(heroIdx, writer);
 }
 // Unknown fields captured on read are written last, after all known fields.
-ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)instance), writer);
+ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 }
     private static ixtador.C2S_HeroMixReq Read(ixtador.C2S_HeroMixReq instance, ProtoBuf.ProtoReader reader){
 int field;
@@ -188,7 +188,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
     object created;
     switch (field) {
         case 1: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroMixReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroMixReq)(created));
@@ -197,17 +197,17 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         default: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroMixReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroMixReq)(created));
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         continue;
         }
     }
 }
-if(((object)(instance)) == null) {
+if(instance == null) {
     object empty = new ixtador.C2S_HeroMixReq();
     ProtoBuf.ProtoReader.NoteObject(empty, reader);
     return ((ixtador.C2S_HeroMixReq)(empty));
@@ -219,8 +219,8 @@ return instance;
     /// written only when non-null.
     /// </summary>
     private static void Write(ixtador.S2C_HeroMixAck instance, ProtoBuf.ProtoWriter writer){
-if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.S2C_HeroMixAck))))  {
-    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroMixAck), ((object)instance).GetType());
+if(instance.GetType() != ((object)(typeof(ixtador.S2C_HeroMixAck))))  {
+    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroMixAck), instance.GetType());
 }
 {
     int error = instance.error;
@@ -243,7 +243,7 @@ if(heroInfo != null) {
     Write(heroInfo, writer);
     ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
 }
-ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)instance), writer);
+ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 }
     /// <summary>
     /// Reads an S2C_HeroMixAck using the same lazy-create and merge rules as the other readers.
@@ -254,7 +254,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
     object created;
     switch (field) {
         case 1: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroMixAck)(created));
@@ -263,7 +263,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 2: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroMixAck)(created));
@@ -273,13 +273,13 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.RoleDateVer version = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(version)) != null)  {
+            if(version != null)  {
                 target.version = version;
             }
         continue;
         }
         case 3: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroMixAck)(created));
@@ -289,23 +289,23 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.HeroInfo heroInfo = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(heroInfo)) != null)  {
+            if(heroInfo != null)  {
                 target.heroInfo = heroInfo;
             }
         continue;
         }
         default: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroMixAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroMixAck)(created));
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         continue;
         }
     }
 }
-if(((object)(instance)) == null) {
+if(instance == null) {
     object empty = new ixtador.S2C_HeroMixAck();
     ProtoBuf.ProtoReader.NoteObject(empty, reader);
     return ((ixtador.S2C_HeroMixAck)(empty));
@@ -317,8 +317,8 @@ return instance;
     /// for each item, then 3 for tar_level.
     /// </summary>
     private static void Write(ixtador.C2S_HeroLvlUpReq instance, ProtoBuf.ProtoWriter writer){
-if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.C2S_HeroLvlUpReq))))  {
-    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroLvlUpReq), ((object)instance).GetType());
+if(instance.GetType() != ((object)(typeof(ixtador.C2S_HeroLvlUpReq))))  {
+    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroLvlUpReq), instance.GetType());
 }
 {
     int heroIdx = instance.hero_idx;
@@ -351,7 +351,7 @@ if(itemInfos != null) {
     ProtoBuf.ProtoWriter.WriteInt32(tar_level, writer);
 }
 {
-    ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)instance), writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     return;
 }
 }
@@ -364,7 +364,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
     object created;
     switch (field) {
         case 1: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroLvlUpReq)(created));
@@ -373,7 +373,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 2: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroLvlUpReq)(created));
@@ -394,7 +394,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
         continue;
         }
         case 3: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroLvlUpReq)(created));
@@ -403,17 +403,17 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         default: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroLvlUpReq)(created));
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         continue;
         }
     }
 }
-if(((object)(instance)) == null) {
+if(instance == null) {
     object empty = new ixtador.C2S_HeroLvlUpReq();
     ProtoBuf.ProtoReader.NoteObject(empty, reader);
     return ((ixtador.C2S_HeroLvlUpReq)(empty));
@@ -425,8 +425,8 @@ return instance;
     /// zero.
     /// </summary>
     private static void Write(ixtador.S2C_HeroLvlUpAck instance, ProtoBuf.ProtoWriter writer){
-if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.S2C_HeroLvlUpAck))))  {
-    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroLvlUpAck), ((object)instance).GetType());
+if(instance.GetType() != ((object)(typeof(ixtador.S2C_HeroLvlUpAck))))  {
+    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroLvlUpAck), instance.GetType());
 }
 {
     int error = instance.error;
@@ -490,7 +490,7 @@ if(yuanbaoUnbind != -1) {
     ProtoBuf.ProtoWriter.WriteInt32(yuanbaoUnbind, writer);
 }
 {
-    ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)instance), writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     return;
 }
 }
@@ -504,7 +504,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
     object created;
     switch (field) {
         case 1: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -513,7 +513,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 2: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -522,7 +522,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 3: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -532,13 +532,13 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.RoleDateVer version = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(version)) != null)  {
+            if(version != null)  {
                 target.version = version;
             }
         continue;
         }
         case 4: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -548,13 +548,13 @@ while((field = reader.ReadFieldHeader()) > 0) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             ixtador.HeroInfo heroInfo = Read(existing, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            if(((object)(heroInfo)) != null)  {
+            if(heroInfo != null)  {
                 target.heroInfo = heroInfo;
             }
         continue;
         }
         case 5: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -574,7 +574,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
         continue;
         }
         case 6: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -584,7 +584,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 7: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -593,7 +593,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 8: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
@@ -602,17 +602,17 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         default: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.S2C_HeroLvlUpAck();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.S2C_HeroLvlUpAck)(created));
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         continue;
         }
     }
 }
-if(((object)(instance)) == null) {
+if(instance == null) {
     object empty = new ixtador.S2C_HeroLvlUpAck();
     ProtoBuf.ProtoReader.NoteObject(empty, reader);
     instance = ((ixtador.S2C_HeroLvlUpAck)(empty));
@@ -624,8 +624,8 @@ return instance;
     /// item_ex_idx is written element by element.
     /// </summary>
     private static void Write(ixtador.C2S_HeroQualityLvlUpReq instance, ProtoBuf.ProtoWriter writer){
-if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.C2S_HeroQualityLvlUpReq))))  {
-    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroQualityLvlUpReq), ((object)instance).GetType());
+if(instance.GetType() != ((object)(typeof(ixtador.C2S_HeroQualityLvlUpReq))))  {
+    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_HeroQualityLvlUpReq), instance.GetType());
 }
 {
     int heroIdx = instance.hero_idx;
@@ -676,7 +676,7 @@ if(item_ex_idx != null) {
     }
 }
 {
-    ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)instance), writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     return;
 }
 }
@@ -690,7 +690,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
     object created;
     switch (field) {
         case 1: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroQualityLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroQualityLvlUpReq)(created));
@@ -699,7 +699,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 2: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroQualityLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroQualityLvlUpReq)(created));
@@ -708,7 +708,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
             continue;
         }
         case 3: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroQualityLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroQualityLvlUpReq)(created));
@@ -735,7 +735,7 @@ while((field = reader.ReadFieldHeader()) > 0) {
         continue;
         }
         case 4: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroQualityLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroQualityLvlUpReq)(created));
@@ -762,17 +762,17 @@ while((field = reader.ReadFieldHeader()) > 0) {
         continue;
         }
         default: {
-            if(((object)(instance)) == null) {
+            if(instance == null) {
                 created = new ixtador.C2S_HeroQualityLvlUpReq();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = ((ixtador.C2S_HeroQualityLvlUpReq)(created));
             }
-            reader.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+            reader.AppendExtensionData(instance);
         continue;
         }
     }
 }
-if(((object)(instance)) == null) {
+if(instance == null) {
     object empty = new ixtador.C2S_HeroQualityLvlUpReq();
     ProtoBuf.ProtoReader.NoteObject(empty, reader);
     return ((ixtador.C2S_HeroQualityLvlUpReq)(empty));
@@ -784,8 +784,8 @@ return instance;
     /// `money`, `yuanbao` and `yuanbao_unbind` follow the -1 rule for leaving a field out.
     /// </summary>
     private static void Write(ixtador.S2C_HeroQualityLvlUpAck instance, ProtoBuf.ProtoWriter writer){
-if(((object)(((object)instance).GetType())) != ((object)(typeof(ixtador.S2C_HeroQualityLvlUpAck))))  {
-    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroQualityLvlUpAck), ((object)instance).GetType());
+if(instance.GetType() != ((object)(typeof(ixtador.S2C_HeroQualityLvlUpAck))))  {
+    TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_HeroQualityLvlUpAck), instance.GetType());
 }
 {
     int error = instance.error;
@@ -861,7 +861,7 @@ if(yuanbaoUnbind != -1) {
     ProtoBuf.ProtoWriter.WriteInt32(yuanbaoUnbind, writer);
 }
 {
-    ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)instance), writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
     return;
 }
 }

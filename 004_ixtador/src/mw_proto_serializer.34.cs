@@ -119,7 +119,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 ProtoReader.EndSubItem(pass32, reader);
                 // The result is assigned only when non-null, so the existing reference is kept if
                 // the nested read returns nothing.
-                if ((object)ivid31 != null) val35.version = ivid31;
+                if (ivid31 != null) val35.version = ivid31;
                 break;
             case 3:
                 if(obj == null){ixtador.S2C_HeroStarResetAck val36 = new ixtador.S2C_HeroStarResetAck();ProtoReader.NoteObject(val36, reader);obj = val36;}
@@ -128,7 +128,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 var pass33 = ProtoReader.StartSubItem(reader);
                 ixtador.HeroInfo ival30 = Read(field3, reader);
                 ProtoReader.EndSubItem(pass33, reader);
-                if ((object)ival30 != null) val37.heroInfos = ival30;
+                if (ival30 != null) val37.heroInfos = ival30;
                 break;
             case 4:
             {
@@ -268,7 +268,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 var pass37 = ProtoReader.StartSubItem(reader);
                 ixtador.RoleDateVer ivid32 = Read(field2, reader);
                 ProtoReader.EndSubItem(pass37, reader);
-                if ((object)ivid32 != null) val50.version = ivid32;
+                if (ivid32 != null) val50.version = ivid32;
                 break;
             // Repeated field 3 is read with the same consecutive-entry loop used for the item
             // lists.
@@ -441,7 +441,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 var sub27 = ProtoReader.StartSubItem(reader);
                 ixtador.RoleDateVer ivid28 = Read(field5, reader);
                 ProtoReader.EndSubItem(sub27, reader);
-                if ((object)ivid28 != null) val62.version = ivid28;
+                if (ivid28 != null) val62.version = ivid28;
                 break;
             case 3:
                 if(obj == null){ixtador.S2C_HeroColorUpAck val63 = new ixtador.S2C_HeroColorUpAck();ProtoReader.NoteObject(val63, reader);obj = val63;}
@@ -450,7 +450,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 var sub28 = ProtoReader.StartSubItem(reader);
                 ixtador.HeroInfo ival26 = Read(field6, reader);
                 ProtoReader.EndSubItem(sub28, reader);
-                if ((object)ival26 != null) val64.heroInfo = ival26;
+                if (ival26 != null) val64.heroInfo = ival26;
                 break;
             case 4:
             {
@@ -595,7 +595,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 var sub30 = ProtoReader.StartSubItem(reader);
                 ixtador.RoleDateVer ivid29 = Read(field4, reader);
                 ProtoReader.EndSubItem(sub30, reader);
-                if ((object)ivid29 != null) val76.version = ivid29;
+                if (ivid29 != null) val76.version = ivid29;
                 break;
             case 3:
                 if(obj == null){ixtador.S2C_HeroColorResetAck val77 = new ixtador.S2C_HeroColorResetAck();ProtoReader.NoteObject(val77, reader);obj = val77;}
@@ -604,7 +604,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 var sub31 = ProtoReader.StartSubItem(reader);
                 ixtador.HeroInfo ival28 = Read(field5, reader);
                 ProtoReader.EndSubItem(sub31, reader);
-                if ((object)ival28 != null) val78.heroInfos = ival28;
+                if (ival28 != null) val78.heroInfos = ival28;
                 break;
             case 4:
             {

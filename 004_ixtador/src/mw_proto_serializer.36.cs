@@ -250,7 +250,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             // A null stoneInfo list writes no field 5 at all.
             if (val != null)
             {
-                foreach (global::ixtador.StoneInfo item in (global::System.Collections.Generic.List<global::ixtador.StoneInfo>)val)
+                foreach (global::ixtador.StoneInfo item in val)
                 {
                     // Every StoneInfo gets its own field-5 header and length prefix; a repeated
                     // message field has no packed form.
@@ -894,7 +894,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             // way.
             if (val != null)
             {
-                foreach (global::System.Int32 item in (global::System.Collections.Generic.List<global::System.Int32>)val)
+                foreach (global::System.Int32 item in val)
                 {
                     // Each element gets its own field-3 header, i.e. the unpacked form. The reader
                     // above takes this form as well as the packed one.

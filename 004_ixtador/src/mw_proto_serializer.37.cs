@@ -12,7 +12,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
     private static void Write(ixtador.S2C_EquipLvlExUpAck obj, ProtoWriter writer) {
         // Only the exact type can be written. A derived instance throws here rather than silently
         // losing the fields of its subtype.
-        if(((ixtador.S2C_EquipLvlExUpAck)obj).GetType() != typeof(ixtador.S2C_EquipLvlExUpAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_EquipLvlExUpAck), ((ixtador.S2C_EquipLvlExUpAck)obj).GetType());
+        if(obj.GetType() != typeof(ixtador.S2C_EquipLvlExUpAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_EquipLvlExUpAck), obj.GetType());
         // The error field is always written, even when zero, so a reader always sees it
         // explicitly.
         int val = obj.error;
@@ -154,7 +154,7 @@ int field = reader.FieldNumber;
     /// </summary>
     private static void Write(ixtador.C2S_EquipLvlExDownReq obj, ProtoWriter writer) {
         // Exact type only. A subtype throws instead of being written as its base.
-        if(((ixtador.C2S_EquipLvlExDownReq)obj).GetType() != typeof(ixtador.C2S_EquipLvlExDownReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_EquipLvlExDownReq), ((ixtador.C2S_EquipLvlExDownReq)obj).GetType());
+        if(obj.GetType() != typeof(ixtador.C2S_EquipLvlExDownReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_EquipLvlExDownReq), obj.GetType());
         int val = obj.hero_idx;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -203,7 +203,7 @@ int field = reader.FieldNumber;
     /// </summary>
     private static void Write(ixtador.S2C_EquipLvExDownAck obj, ProtoWriter writer) {
         // Exact type only. A subtype throws.
-        if(((ixtador.S2C_EquipLvExDownAck)obj).GetType() != typeof(ixtador.S2C_EquipLvExDownAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_EquipLvExDownAck), ((ixtador.S2C_EquipLvExDownAck)obj).GetType());
+        if(obj.GetType() != typeof(ixtador.S2C_EquipLvExDownAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_EquipLvExDownAck), obj.GetType());
         int val = obj.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -354,7 +354,7 @@ int field = reader.FieldNumber;
     /// </summary>
     private static void Write(ixtador.C2S_StoneLvlUpReq obj, ProtoWriter writer) {
         // Exact type only. A subtype throws.
-        if(((ixtador.C2S_StoneLvlUpReq)obj).GetType() != typeof(ixtador.C2S_StoneLvlUpReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_StoneLvlUpReq), ((ixtador.C2S_StoneLvlUpReq)obj).GetType());
+        if(obj.GetType() != typeof(ixtador.C2S_StoneLvlUpReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_StoneLvlUpReq), obj.GetType());
         int val = obj.tar_stone_idx;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -425,7 +425,7 @@ int field = reader.FieldNumber;
     /// </summary>
     private static void Write(ixtador.S2C_StoneLvlUpAck obj, ProtoWriter writer) {
         // Exact type only. A subtype throws.
-        if(((ixtador.S2C_StoneLvlUpAck)obj).GetType() != typeof(ixtador.S2C_StoneLvlUpAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_StoneLvlUpAck), ((ixtador.S2C_StoneLvlUpAck)obj).GetType());
+        if(obj.GetType() != typeof(ixtador.S2C_StoneLvlUpAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_StoneLvlUpAck), obj.GetType());
         int val = obj.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);
@@ -549,7 +549,7 @@ int field = reader.FieldNumber;
     /// </summary>
     private static void Write(ixtador.C2S_StoneLvlExUpReq obj, ProtoWriter writer) {
         // Exact type only. A subtype throws.
-        if(((ixtador.C2S_StoneLvlExUpReq)obj).GetType() != typeof(ixtador.C2S_StoneLvlExUpReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_StoneLvlExUpReq), ((ixtador.C2S_StoneLvlExUpReq)obj).GetType());
+        if(obj.GetType() != typeof(ixtador.C2S_StoneLvlExUpReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_StoneLvlExUpReq), obj.GetType());
         int val = obj.tar_stone_idx;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val, writer);

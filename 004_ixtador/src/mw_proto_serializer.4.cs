@@ -16,14 +16,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // space: a negative int32 varint is sign-extended to ten bytes, so writing -1 would cost
         // one header byte plus ten.
         int __fld0 = obj.type;
-        if(__fld0 != ((int)-1)) {
+        if(__fld0 != -1) {
             // The header packs field number and wire type as (field << 3) | type. For field 1 as a
             // varint that is (1 << 3) | 0 = 8, so type = 5 goes out as the bytes 8, 5.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         }
         int __fld1 = obj.index;
-        if(__fld1 != ((int)-1)) {
+        if(__fld1 != -1) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
@@ -37,7 +37,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the element so its byte length is written
                 // ahead of its body. Tokens must be closed in the reverse order they were opened.
-                ProtoBuf.SubItemToken __fld2_token = ProtoBuf.ProtoWriter.StartSubItem((object)__fld2_lvar_loopval, dest);
+                ProtoBuf.SubItemToken __fld2_token = ProtoBuf.ProtoWriter.StartSubItem(__fld2_lvar_loopval, dest);
                 Write(__fld2_lvar_loopval, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(__fld2_token, dest);
             }
@@ -57,7 +57,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         // NoteObject registers the new instance with the reader before any of its
                         // contents are read, so the reader's object tracking knows about it as
                         // soon as it exists.
@@ -69,7 +69,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_RankNtf __newInst = new global::ixtador.CT2S_RankNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -78,12 +78,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_RankNtf __newInst = new global::ixtador.CT2S_RankNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
-                    System.Collections.Generic.List<global::ixtador.RankInfo> __fld2_lvar = (System.Collections.Generic.List<global::ixtador.RankInfo>)obj.rankInfos;
+                    System.Collections.Generic.List<global::ixtador.RankInfo> __fld2_lvar = obj.rankInfos;
                     if(__fld2_lvar == null) {
                         __fld2_lvar = new System.Collections.Generic.List<global::ixtador.RankInfo>();
                     }
@@ -104,7 +104,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_RankNtf __newInst = new global::ixtador.CT2S_RankNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -117,7 +117,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             }
         }
         // A message with no fields at all still produces an instance.
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.CT2S_RankNtf __newInst = new global::ixtador.CT2S_RankNtf();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;
@@ -137,19 +137,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // uid and zdl_common are omitted when 0, and a null team_info writes no field at all. On
         // read, any omitted field keeps the new object's value.
         int __fld0 = obj.uid;
-        if(__fld0 != ((int)0)) {
+        if(__fld0 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         }
         int __fld1 = obj.zdl_common;
-        if(__fld1 != ((int)0)) {
+        if(__fld1 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         global::ixtador.KingPersonTeamDetailInfo __fld2 = obj.team_info;
         if(__fld2 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken __fld2_token = ProtoBuf.ProtoWriter.StartSubItem((object)__fld2, dest);
+            ProtoBuf.SubItemToken __fld2_token = ProtoBuf.ProtoWriter.StartSubItem(__fld2, dest);
             Write(__fld2, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__fld2_token, dest);
         }
@@ -160,7 +160,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.S2CT_KingPersonSignRpt __newInst = new global::ixtador.S2CT_KingPersonSignRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -169,7 +169,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.S2CT_KingPersonSignRpt __newInst = new global::ixtador.S2CT_KingPersonSignRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -178,7 +178,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.S2CT_KingPersonSignRpt __newInst = new global::ixtador.S2CT_KingPersonSignRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -187,20 +187,20 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     // second occurrence of field 3 is handed the object produced by the first.
                     // team_info is assigned only when that Read returns non-null.
                     global::ixtador.S2CT_KingPersonSignRpt __newproposition0value = obj;
-                    global::ixtador.KingPersonTeamDetailInfo __fld2_lvar = (global::ixtador.KingPersonTeamDetailInfo)obj.team_info;
+                    global::ixtador.KingPersonTeamDetailInfo __fld2_lvar = obj.team_info;
                     // StartSubItem bounds the nested Read by the length prefix. Its field loop
                     // then stops at the end of team_info instead of running on into the outer
                     // message's fields.
                     ProtoBuf.SubItemToken sub_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ixtador.KingPersonTeamDetailInfo __assign_tmp = Read(__fld2_lvar, source);
                     ProtoBuf.ProtoReader.EndSubItem(sub_item_token, source);
-                    if((object)__assign_tmp != null) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.team_info = __assign_tmp;
                     }
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.S2CT_KingPersonSignRpt __newInst = new global::ixtador.S2CT_KingPersonSignRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -210,7 +210,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.S2CT_KingPersonSignRpt __newInst = new global::ixtador.S2CT_KingPersonSignRpt();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;
@@ -227,24 +227,24 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.CT2S_KingPersonSignNtf), obj.GetType());
         }
         int __fld0 = obj.server_id;
-        if(__fld0 != ((int)0)) {
+        if(__fld0 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         }
         int __fld1 = obj.uid;
-        if(__fld1 != ((int)0)) {
+        if(__fld1 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         int __fld2 = obj.zdl_common;
-        if(__fld2 != ((int)0)) {
+        if(__fld2 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld2, dest);
         }
         global::ixtador.KingPersonTeamDetailInfo __fld3 = obj.team_info;
         if(__fld3 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken __fld3_token = ProtoBuf.ProtoWriter.StartSubItem((object)__fld3, dest);
+            ProtoBuf.SubItemToken __fld3_token = ProtoBuf.ProtoWriter.StartSubItem(__fld3, dest);
             Write(__fld3, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__fld3_token, dest);
         }
@@ -255,7 +255,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_KingPersonSignNtf __newInst = new global::ixtador.CT2S_KingPersonSignNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -264,7 +264,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_KingPersonSignNtf __newInst = new global::ixtador.CT2S_KingPersonSignNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -273,7 +273,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_KingPersonSignNtf __newInst = new global::ixtador.CT2S_KingPersonSignNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -282,23 +282,23 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 4: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_KingPersonSignNtf __newInst = new global::ixtador.CT2S_KingPersonSignNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.CT2S_KingPersonSignNtf __newproposition0value = obj;
-                    global::ixtador.KingPersonTeamDetailInfo __fld3_lvar = (global::ixtador.KingPersonTeamDetailInfo)obj.team_info;
+                    global::ixtador.KingPersonTeamDetailInfo __fld3_lvar = obj.team_info;
                     ProtoBuf.SubItemToken sub_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ixtador.KingPersonTeamDetailInfo __assign_tmp = Read(__fld3_lvar, source);
                     ProtoBuf.ProtoReader.EndSubItem(sub_item_token, source);
-                    if((object)__assign_tmp != null) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.team_info = __assign_tmp;
                     }
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_KingPersonSignNtf __newInst = new global::ixtador.CT2S_KingPersonSignNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -308,7 +308,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.CT2S_KingPersonSignNtf __newInst = new global::ixtador.CT2S_KingPersonSignNtf();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;
@@ -327,19 +327,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld0, dest);
         int __fld1 = obj.rankValEx;
-        if(__fld1 != ((int)0)) {
+        if(__fld1 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld1, dest);
         }
         global::ixtador.Role3rdData __fld2 = obj.roleInfo;
         if(__fld2 != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken __fld2_token = ProtoBuf.ProtoWriter.StartSubItem((object)__fld2, dest);
+            ProtoBuf.SubItemToken __fld2_token = ProtoBuf.ProtoWriter.StartSubItem(__fld2, dest);
             Write(__fld2, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__fld2_token, dest);
         }
         int __fld3 = obj.server_id;
-        if(__fld3 != ((int)0)) {
+        if(__fld3 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld3, dest);
         }
@@ -350,7 +350,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.AllPVPRankUpdateInfo __newInst = new global::ixtador.AllPVPRankUpdateInfo();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -359,7 +359,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.AllPVPRankUpdateInfo __newInst = new global::ixtador.AllPVPRankUpdateInfo();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -368,23 +368,23 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.AllPVPRankUpdateInfo __newInst = new global::ixtador.AllPVPRankUpdateInfo();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.AllPVPRankUpdateInfo __newproposition0value = obj;
-                    global::ixtador.Role3rdData __fld2_lvar = (global::ixtador.Role3rdData)obj.roleInfo;
+                    global::ixtador.Role3rdData __fld2_lvar = obj.roleInfo;
                     ProtoBuf.SubItemToken sub_item_token = ProtoBuf.ProtoReader.StartSubItem(source);
                     global::ixtador.Role3rdData __assign_tmp = Read(__fld2_lvar, source);
                     ProtoBuf.ProtoReader.EndSubItem(sub_item_token, source);
-                    if((object)__assign_tmp != null) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.roleInfo = __assign_tmp;
                     }
                     continue;
                 }
                 case 4: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.AllPVPRankUpdateInfo __newInst = new global::ixtador.AllPVPRankUpdateInfo();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -393,7 +393,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.AllPVPRankUpdateInfo __newInst = new global::ixtador.AllPVPRankUpdateInfo();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -403,7 +403,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.AllPVPRankUpdateInfo __newInst = new global::ixtador.AllPVPRankUpdateInfo();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;
@@ -424,7 +424,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo> __fld0_curr = __fld0;
             foreach(var __fld0_lvar_loopval in __fld0_curr) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken __fld0_token = ProtoBuf.ProtoWriter.StartSubItem((object)__fld0_lvar_loopval, dest);
+                ProtoBuf.SubItemToken __fld0_token = ProtoBuf.ProtoWriter.StartSubItem(__fld0_lvar_loopval, dest);
                 Write(__fld0_lvar_loopval, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(__fld0_token, dest);
             }
@@ -436,12 +436,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.S2CT_AllPVPRankUpdateRpt __newInst = new global::ixtador.S2CT_AllPVPRankUpdateRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
-                    System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo> __fld0_lvar = (System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo>)obj.info;
+                    System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo> __fld0_lvar = obj.info;
                     if(__fld0_lvar == null) {
                         __fld0_lvar = new System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo>();
                     }
@@ -457,7 +457,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.S2CT_AllPVPRankUpdateRpt __newInst = new global::ixtador.S2CT_AllPVPRankUpdateRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -467,7 +467,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.S2CT_AllPVPRankUpdateRpt __newInst = new global::ixtador.S2CT_AllPVPRankUpdateRpt();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;
@@ -484,7 +484,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo> __fld0_curr = __fld0;
             foreach(var __fld0_lvar_loopval in __fld0_curr) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.SubItemToken __fld0_token = ProtoBuf.ProtoWriter.StartSubItem((object)__fld0_lvar_loopval, dest);
+                ProtoBuf.SubItemToken __fld0_token = ProtoBuf.ProtoWriter.StartSubItem(__fld0_lvar_loopval, dest);
                 Write(__fld0_lvar_loopval, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(__fld0_token, dest);
             }
@@ -496,12 +496,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_AllPVPRankUpdateNtf __newInst = new global::ixtador.CT2S_AllPVPRankUpdateNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
-                    System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo> __fld0_lvar = (System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo>)obj.info;
+                    System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo> __fld0_lvar = obj.info;
                     if(__fld0_lvar == null) {
                         __fld0_lvar = new System.Collections.Generic.List<global::ixtador.AllPVPRankUpdateInfo>();
                     }
@@ -515,7 +515,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.CT2S_AllPVPRankUpdateNtf __newInst = new global::ixtador.CT2S_AllPVPRankUpdateNtf();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -525,7 +525,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.CT2S_AllPVPRankUpdateNtf __newInst = new global::ixtador.CT2S_AllPVPRankUpdateNtf();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;
@@ -548,21 +548,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // them, so an empty value and a null one look the same once read back.
         string __fld1 = obj.cyuid;
         if(__fld1 != null) {
-        if(__fld1 != ((string)"")) {
+        if(__fld1 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(__fld1, dest);
         }
         }
         string __fld2 = obj.oid;
         if(__fld2 != null) {
-        if(__fld2 != ((string)"")) {
+        if(__fld2 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(__fld2, dest);
         }
         }
         string __fld3 = obj.server_id;
         if(__fld3 != null) {
-        if(__fld3 != ((string)"")) {
+        if(__fld3 != "") {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(__fld3, dest);
         }
@@ -605,7 +605,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__fld11, dest);
         int __fld12 = obj.vip;
-        if(__fld12 != ((int)0)) {
+        if(__fld12 != 0) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(__fld12, dest);
         }
@@ -616,7 +616,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         while((num = source.ReadFieldHeader()) > 0) {
             switch(num) {
                 case 1: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -625,7 +625,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 2: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -635,78 +635,78 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     // cyuid keeps its current value. The other string cases below follow the same
                     // rule.
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.cyuid = __assign_tmp;
                     }
                     continue;
                 }
                 case 3: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.LOG_LoginRpt __newproposition0value = obj;
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.oid = __assign_tmp;
                     }
                     continue;
                 }
                 case 4: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.LOG_LoginRpt __newproposition0value = obj;
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.server_id = __assign_tmp;
                     }
                     continue;
                 }
                 case 5: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.LOG_LoginRpt __newproposition0value = obj;
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.version = __assign_tmp;
                     }
                     continue;
                 }
                 case 6: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.LOG_LoginRpt __newproposition0value = obj;
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.sdkversion = __assign_tmp;
                     }
                     continue;
                 }
                 case 7: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.LOG_LoginRpt __newproposition0value = obj;
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.channel = __assign_tmp;
                     }
                     continue;
                 }
                 case 8: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -715,7 +715,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 9: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -724,20 +724,20 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 10: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
                     }
                     global::ixtador.LOG_LoginRpt __newproposition0value = obj;
                     string __assign_tmp = source.ReadString();
-                    if(__assign_tmp != ((string)null)) {
+                    if(__assign_tmp != null) {
                         __newproposition0value.deviceID = __assign_tmp;
                     }
                     continue;
                 }
                 case 11: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -746,7 +746,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 12: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -755,7 +755,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 case 13: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -764,7 +764,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 }
                 default: {
-                    if((object)obj == null) {
+                    if(obj == null) {
                         global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
                         ProtoBuf.ProtoReader.NoteObject(__newInst, source);
                         obj = __newInst;
@@ -774,7 +774,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        if((object)obj == null) {
+        if(obj == null) {
             global::ixtador.LOG_LoginRpt __newInst = new global::ixtador.LOG_LoginRpt();
             ProtoBuf.ProtoReader.NoteObject(__newInst, source);
             obj = __newInst;

@@ -28,7 +28,7 @@ ixtador.RewardInfo val3 = obj.reward;
             ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
         }
     // This must stay last so that retained unknown fields follow the known ones.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -87,7 +87,7 @@ if(obj == null) {
 		// Unknown field numbers are kept as extension data rather than skipped.
 		// AppendExtensionData in the matching Write emits them again, so a message passed through
 		// an older build keeps fields it does not know.
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -124,7 +124,7 @@ ixtador.ItemInfo val1 = obj.key_info;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -171,7 +171,7 @@ if(obj == null) {
     ProtoBuf.ProtoReader.NoteObject(newobj, source);
     obj = newobj;
 }
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -204,7 +204,7 @@ ixtador.RewardInfo val3 = obj.reward;
             Write(val3, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
         }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -252,7 +252,7 @@ if(obj == null) {
     ProtoBuf.ProtoReader.NoteObject(newobj, source);
     obj = newobj;
 }
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -290,7 +290,7 @@ if(val2 != null) {
             ProtoBuf.ProtoWriter.WriteInt32(en2.Current, dest);
     }}
     finally { en2.Dispose(); }}
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -334,7 +334,7 @@ if(obj == null) {
     ProtoBuf.ProtoReader.NoteObject(newobj, source);
     obj = newobj;
 }
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -390,7 +390,7 @@ if(val5 != null) {
             ProtoBuf.ProtoWriter.WriteInt32(en5.Current, dest);
     }}
     finally { en5.Dispose(); }}
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -461,7 +461,7 @@ if(obj == null) {
     ProtoBuf.ProtoReader.NoteObject(newobj, source);
     obj = newobj;
 }
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -489,7 +489,7 @@ ixtador.ItemInfo val1 = obj.iteminfo;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -526,7 +526,7 @@ if(obj == null) {
     ProtoBuf.ProtoReader.NoteObject(newobj, source);
     obj = newobj;
 }
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -568,7 +568,7 @@ ixtador.RewardInfo val4 = obj.reward;
             Write(val4, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
         }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 
     /// <summary>
@@ -626,7 +626,7 @@ if(obj == null) {
     ProtoBuf.ProtoReader.NoteObject(newobj, source);
     obj = newobj;
 }
-		source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+		source.AppendExtensionData(obj);
 	continue;
 }
 	}
@@ -655,6 +655,6 @@ if(obj == null) {
         ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
     }
     // Retained unknown fields are written last.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 }
 }

@@ -11,27 +11,27 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 // The object is created lazily, the first time a field is seen. NoteObject
                 // registers it with the reader before any nested read so reference tracking sees
                 // it first.
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.error=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.flag=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 // Single sub-message: the existing instanceInfo is passed in so repeated field-3
@@ -43,58 +43,58 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
                 // Only replace the reference when the nested Read returned something, so an
                 // existing instance is never overwritten with null.
-                if((object)result != null)
+                if(result != null)
                 {
                     target.instanceInfo = result;
                 }
                 continue;
             }
             if(field!=4){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 ixtador.S2C_InstanceEndAck target =obj; ixtador.RewardInfo existing= obj.reward; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 ixtador.RewardInfo result = Read(existing, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)result != null)
+                if(result != null)
                 {
                     target.reward = result;
                 }
                 continue;
             }
             if(field!=5){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.star=reader.ReadInt32();
                 continue;
             }
             if(field!=6){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.money=reader.ReadInt32();
                 continue;
             }
             if(field!=7){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.maintask=reader.ReadInt32();
                 continue;
             }
             if(field!=8){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.buff_type=reader.ReadInt32();
@@ -102,18 +102,18 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             }
             // Any field number not matched above is kept as extension data on the object, so
             // unknown fields survive a read and later write round trip.
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         // Reached when the stream held no fields at all, so the caller always gets a non-null
         // instance.
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.S2C_InstanceEndAck created = new ixtador.S2C_InstanceEndAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -125,7 +125,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.C2S_InstanceCleanReq obj, ProtoBuf.ProtoWriter writer){
         // Only the exact type is accepted; a subclass would lose its extra members, so it throws
         // instead.
-        if((object)obj.GetType() != (object)typeof(ixtador.C2S_InstanceCleanReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InstanceCleanReq), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.C2S_InstanceCleanReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InstanceCleanReq), obj.GetType());}
         int stageId=obj.stage_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         int count=obj.count;
@@ -133,7 +133,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         int itemIdx=obj.item_idx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(itemIdx,writer);
         // Unknown fields captured on read are written back after the known ones.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same decode pattern as above: lazy creation, last value wins for each scalar, and unknown
@@ -143,42 +143,42 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.stage_id=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.count=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.item_idx=reader.ReadInt32();
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.C2S_InstanceCleanReq created = new ixtador.C2S_InstanceCleanReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -188,24 +188,24 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// sub-messages are skipped when null.
     /// </summary>
     private static void Write(ixtador.S2C_InstanceCleanAck obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.S2C_InstanceCleanAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InstanceCleanAck), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.S2C_InstanceCleanAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InstanceCleanAck), obj.GetType());}
         int error=obj.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int stageId=obj.stage_id;
         // -1 is the "unset" value for stage_id here: it is left off the wire, and on read the
         // field is then never assigned, so the object keeps whatever its constructor gave it.
         // Changing this sentinel changes which values a reader sees.
-        if ((stageId != (int)(-1))) { 
+        if ((stageId != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         }
         int count=obj.count;
-        if ((count != (int)(-1))) { 
+        if ((count != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(count,writer);
         }
         // A sub-message is written with a length-delimited header (WireType.String); StartSubItem
         // and EndSubItem produce the length prefix around the nested Write.
         ixtador.InsCountInfo insCount=obj.InsCount;
-        if((object)insCount != null)
+        if(insCount != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(insCount, writer);
             Write(insCount, writer);
@@ -219,13 +219,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         } }
         ixtador.ItemInfo itemInfo=obj.itemInfo;
-        if((object)itemInfo != null)
+        if(itemInfo != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(itemInfo, writer);
             Write(itemInfo, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes S2C_InstanceCleanAck. Fields 4 and 6 merge into existing sub-objects; field 5
@@ -235,51 +235,51 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.error=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.stage_id=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.count=reader.ReadInt32();
                 continue;
             }
             if(field!=4){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 ixtador.S2C_InstanceCleanAck target =obj; ixtador.InsCountInfo existing= obj.InsCount; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 ixtador.InsCountInfo result = Read(existing, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)result != null)
+                if(result != null)
                 {
                     target.InsCount = result;
                 }
                 continue;
             }
             if(field!=5){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 // Repeated field: new items are appended to any list already on obj, so reading
@@ -303,30 +303,30 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             if(field!=6){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 ixtador.S2C_InstanceCleanAck target =obj; ixtador.ItemInfo existing= obj.itemInfo; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 ixtador.ItemInfo result = Read(existing, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)result != null)
+                if(result != null)
                 {
                     target.itemInfo = result;
                 }
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.S2C_InstanceCleanAck created = new ixtador.S2C_InstanceCleanAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -335,10 +335,10 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// The single stageid field is always written, including zero and -1.
     /// </summary>
     private static void Write(ixtador.C2S_InstanceResetReq obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.C2S_InstanceResetReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InstanceResetReq), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.C2S_InstanceResetReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InstanceResetReq), obj.GetType());}
         int stageId=obj.stageid;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes C2S_InstanceResetReq. The single known field is field 1; any other field number is
@@ -348,24 +348,24 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_InstanceResetReq created = new ixtador.C2S_InstanceResetReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_InstanceResetReq created = new ixtador.C2S_InstanceResetReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.stageid=reader.ReadInt32();
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.C2S_InstanceResetReq created = new ixtador.C2S_InstanceResetReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.C2S_InstanceResetReq created = new ixtador.C2S_InstanceResetReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.C2S_InstanceResetReq created = new ixtador.C2S_InstanceResetReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.C2S_InstanceResetReq created = new ixtador.C2S_InstanceResetReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -374,68 +374,68 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// error is always sent; stage_id is omitted at -1, and version is omitted when null.
     /// </summary>
     private static void Write(ixtador.S2C_InstanceResetAck obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.S2C_InstanceResetAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InstanceResetAck), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.S2C_InstanceResetAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InstanceResetAck), obj.GetType());}
         int error=obj.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int stageId=obj.stage_id;
-        if ((stageId != (int)(-1))) { 
+        if ((stageId != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(stageId,writer);
         }
         ixtador.RoleDateVer version=obj.version;
-        if((object)version != null)
+        if(version != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
             Write(version, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.S2C_InstanceResetAck Read(ixtador.S2C_InstanceResetAck obj, ProtoBuf.ProtoReader reader){
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.error=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.stage_id=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 ixtador.S2C_InstanceResetAck target =obj; ixtador.RoleDateVer existing= obj.version; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 ixtador.RoleDateVer result = Read(existing, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)result != null)
+                if(result != null)
                 {
                     target.version = result;
                 }
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.S2C_InstanceResetAck created = new ixtador.S2C_InstanceResetAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -444,55 +444,55 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// All three fields are always written, with no unset check.
     /// </summary>
     private static void Write(ixtador.C2S_StarRewardReq obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.C2S_StarRewardReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_StarRewardReq), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.C2S_StarRewardReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_StarRewardReq), obj.GetType());}
         int chapterId=obj.chapterID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(chapterId,writer);
         int type=obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         int rewardType=obj.reward_type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(rewardType,writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.C2S_StarRewardReq Read(ixtador.C2S_StarRewardReq obj, ProtoBuf.ProtoReader reader){
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.chapterID=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.type=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.reward_type=reader.ReadInt32();
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.C2S_StarRewardReq created = new ixtador.C2S_StarRewardReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -502,86 +502,86 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// example, a chapterID of -1 produces no field-2 bytes at all.
     /// </summary>
     private static void Write(ixtador.S2C_StarRewardAck obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.S2C_StarRewardAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_StarRewardAck), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.S2C_StarRewardAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_StarRewardAck), obj.GetType());}
         int error=obj.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int chapterId=obj.chapterID;
-        if ((chapterId != (int)(-1))) { 
+        if ((chapterId != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(chapterId,writer);
         }
         int type=obj.type;
-        if ((type != (int)(-1))) { 
+        if ((type != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         }
         int rewardType=obj.reward_type;
-        if ((rewardType != (int)(-1))) { 
+        if ((rewardType != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(rewardType,writer);
         }
         int starRewardFlag=obj.star_rwd_flag;
-        if ((starRewardFlag != (int)(-1))) { 
+        if ((starRewardFlag != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(starRewardFlag,writer);
         }
         ixtador.RewardInfo reward=obj.reward;
-        if((object)reward != null)
+        if(reward != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
             Write(reward, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.S2C_StarRewardAck Read(ixtador.S2C_StarRewardAck obj, ProtoBuf.ProtoReader reader){
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.error=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.chapterID=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.type=reader.ReadInt32();
                 continue;
             }
             if(field!=4){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.reward_type=reader.ReadInt32();
                 continue;
             }
             if(field!=5){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.star_rwd_flag=reader.ReadInt32();
                 continue;
             }
             if(field!=6){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 // Merges into any existing reward rather than replacing it, so partial repeats of
@@ -589,22 +589,22 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
                 ixtador.S2C_StarRewardAck target =obj; ixtador.RewardInfo existing= obj.reward; var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 ixtador.RewardInfo result = Read(existing, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token,reader);
-                if((object)result != null)
+                if(result != null)
                 {
                     target.reward = result;
                 }
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.S2C_StarRewardAck created = new ixtador.S2C_StarRewardAck(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -614,57 +614,57 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// keeps its own default.
     /// </summary>
     private static void Write(ixtador.C2S_TaskReq obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.C2S_TaskReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TaskReq), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.C2S_TaskReq)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_TaskReq), obj.GetType());}
         int type=obj.type;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(type,writer);
         int taskId=obj.taskID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(taskId,writer);
         int optVal=obj.opt_val;
-        if ((optVal != (int)(-1))) { 
+        if ((optVal != -1)) { 
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(optVal,writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.C2S_TaskReq Read(ixtador.C2S_TaskReq obj, ProtoBuf.ProtoReader reader){
         int field;
         while ((field = reader.ReadFieldHeader())>0){
             if(field!=1){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.type=reader.ReadInt32();
                 continue;
             }
             if(field!=2){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.taskID=reader.ReadInt32();
                 continue;
             }
             if(field!=3){}else {
-                if((object)obj == null)
+                if(obj == null)
                 {
-                    ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                    ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
                 obj.opt_val=reader.ReadInt32();
                 continue;
             }
-            if((object)obj == null)
+            if(obj == null)
             {
-                ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+                ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
                 obj = created;
             }
-            reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
-        if((object)obj == null)
+        if(obj == null)
         {
-            ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject((object)created, reader);
+            ixtador.C2S_TaskReq created = new ixtador.C2S_TaskReq(); ProtoBuf.ProtoReader.NoteObject(created, reader);
             obj = created;
         }
         return obj;
@@ -673,7 +673,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// error, type and taskID are always written; reward is only written when it is non-null.
     /// </summary>
     private static void Write(ixtador.S2C_TaskAck obj, ProtoBuf.ProtoWriter writer){
-        if((object)obj.GetType() != (object)typeof(ixtador.S2C_TaskAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TaskAck), obj.GetType());}
+        if(obj.GetType() != (object)typeof(ixtador.S2C_TaskAck)){ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_TaskAck), obj.GetType());}
         int error=obj.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(error,writer);
         int type=obj.type;
@@ -681,12 +681,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         int taskId=obj.taskID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(taskId,writer);
         ixtador.RewardInfo reward=obj.reward;
-        if((object)reward != null)
+        if(reward != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
             Write(reward, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

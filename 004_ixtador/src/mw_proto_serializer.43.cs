@@ -31,11 +31,11 @@ if(obj==null) {
 global::ixtador.C2S_PVPRecordReq typedObj = obj;
 
 int enumValue = source.ReadInt32();
-switch(enumValue){case (int)0: {
+switch(enumValue){case 0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
-case (int)1: {
+case 1: {
 type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
@@ -68,7 +68,7 @@ return obj;
  private static void Write(global::ixtador.S2C_PVPRecordAck obj, ProtoWriter dest) {
 // Only the exact type is accepted. A subclass would have its extra members silently dropped, so it
 // throws instead.
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_PVPRecordAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PVPRecordAck), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.S2C_PVPRecordAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PVPRecordAck), obj.GetType());
 int num;
 // error is always written, even when it is 0. Because int32 is sign-extended, a negative value
 // costs a 10-byte varint.
@@ -81,15 +81,15 @@ ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 // An enum value outside the two known members throws here. Nothing is written for it after the
 // field header.
 switch(enumVal){case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
-ProtoWriter.WriteInt32((int)0, dest);
+ProtoWriter.WriteInt32(0, dest);
 break;
 }
 case global::ixtador.EPVPType.E_PVP_TYPE_ALL: {
-ProtoWriter.WriteInt32((int)1, dest);
+ProtoWriter.WriteInt32(1, dest);
 break;
 }
 default: {
-ProtoWriter.ThrowEnumException(dest, (object)enumVal);
+ProtoWriter.ThrowEnumException(dest, enumVal);
 break;
 }}
 {
@@ -147,11 +147,11 @@ if(obj==null) {
 global::ixtador.S2C_PVPRecordAck typedObj = obj;
 
 int enumValue = source.ReadInt32();
-switch(enumValue){case (int)0: {
+switch(enumValue){case 0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
-case (int)1: {
+case 1: {
 type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
@@ -197,20 +197,20 @@ return obj;
 }
  private static void Write(global::ixtador.C2S_PVPInfoReq obj, ProtoWriter dest) {
 // This check mirrors the other writers and rejects subclasses of C2S_PVPInfoReq.
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_PVPInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_PVPInfoReq), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.C2S_PVPInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_PVPInfoReq), obj.GetType());
 global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 switch(enumVal){case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
-ProtoWriter.WriteInt32((int)0, dest);
+ProtoWriter.WriteInt32(0, dest);
 break;
 }
 case global::ixtador.EPVPType.E_PVP_TYPE_ALL: {
-ProtoWriter.WriteInt32((int)1, dest);
+ProtoWriter.WriteInt32(1, dest);
 break;
 }
 default: {
-ProtoWriter.ThrowEnumException(dest, (object)enumVal);
+ProtoWriter.ThrowEnumException(dest, enumVal);
 break;
 }}
 // The type field is always written here. Extension data follows it.
@@ -238,11 +238,11 @@ if(obj==null) {
 global::ixtador.C2S_PVPInfoReq typedObj = obj;
 
 int enumValue = source.ReadInt32();
-switch(enumValue){case (int)0: {
+switch(enumValue){case 0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
-case (int)1: {
+case 1: {
 type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
@@ -261,7 +261,7 @@ if(obj==null) {
 return obj;
 }
  private static void Write(global::ixtador.S2C_PVPInfoAck obj, ProtoWriter dest) {
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_PVPInfoAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PVPInfoAck), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.S2C_PVPInfoAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PVPInfoAck), obj.GetType());
 int num;
 num = obj.error;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -270,27 +270,27 @@ global::ixtador.EPVPType enumVal;
 enumVal = obj.type;
 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 switch(enumVal){case global::ixtador.EPVPType.E_PVP_TYPE_NORMAL: {
-ProtoWriter.WriteInt32((int)0, dest);
+ProtoWriter.WriteInt32(0, dest);
 break;
 }
 case global::ixtador.EPVPType.E_PVP_TYPE_ALL: {
-ProtoWriter.WriteInt32((int)1, dest);
+ProtoWriter.WriteInt32(1, dest);
 break;
 }
 default: {
-ProtoWriter.ThrowEnumException(dest, (object)enumVal);
+ProtoWriter.ThrowEnumException(dest, enumVal);
 break;
 }}
 // pos and pt are skipped when zero, so the reader keeps its own default for them. For example, pos
 // = 5 becomes the bytes 0x18 0x05, where the key is (3<<3)|0 = 24.
-if(((int)obj.pos) != 0) {
+if(obj.pos != 0) {
 int num2;
 num2 = obj.pos;
 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 
 }
-if(((int)obj.pt) != 0) {
+if(obj.pt != 0) {
 int num3;
 num3 = obj.pt;
 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
@@ -329,11 +329,11 @@ if(obj==null) {
 global::ixtador.S2C_PVPInfoAck typedObj = obj;
 
 int enumValue = source.ReadInt32();
-switch(enumValue){case (int)0: {
+switch(enumValue){case 0: {
 type = ixtador.EPVPType.E_PVP_TYPE_NORMAL;
 break;
 }
-case (int)1: {
+case 1: {
 type = ixtador.EPVPType.E_PVP_TYPE_ALL;
 break;
 }
@@ -368,7 +368,7 @@ if(obj==null) {
 return obj;
 }
  private static void Write(global::ixtador.C2S_GiftCodeReq obj, ProtoWriter dest) {
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_GiftCodeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GiftCodeReq), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.C2S_GiftCodeReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_GiftCodeReq), obj.GetType());
 // A null code is left out entirely. On read, the field then stays at its constructed value.
 if(obj.code != null)
 {
@@ -415,7 +415,7 @@ if(obj==null) {
 return obj;
 }
  private static void Write(global::ixtador.S2C_GiftCodeAck obj, ProtoWriter dest) {
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_GiftCodeAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GiftCodeAck), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.S2C_GiftCodeAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_GiftCodeAck), obj.GetType());
 int num;
 num = obj.error;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -423,7 +423,7 @@ ProtoWriter.WriteInt32(num, dest);
 // A value of -1 is treated as unset and is not written. A reader that gets no field 2 never
 // assigns gift_type and keeps whatever the constructor left. Any other value, including 0, is sent
 // under key 16 ((2<<3)|0).
-if(((int)obj.gift_type) != -1) {
+if(obj.gift_type != -1) {
 int num2;
 num2 = obj.gift_type;
 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -476,7 +476,7 @@ return obj;
  /// entry costs at least 26 bytes: 13 keys plus 13 one-byte values.
  /// </summary>
  private static void Write(global::ixtador.ActivityInfo obj, ProtoWriter dest) {
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.ActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.ActivityInfo), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.ActivityInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.ActivityInfo), obj.GetType());
 int num;
 num = obj.activityID;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -663,7 +663,7 @@ if(obj==null) {
 return obj;
 }
  private static void Write(global::ixtador.C2S_ActivityInfoReq obj, ProtoWriter dest) {
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_ActivityInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ActivityInfoReq), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.C2S_ActivityInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ActivityInfoReq), obj.GetType());
 int num;
 num = obj.version;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -703,7 +703,7 @@ return obj;
 }
  private static void Write(global::ixtador.S2C_ActivityInfoAck obj, ProtoWriter dest) {
 // version is always sent, even when it is 0, so the receiver can tell it was present.
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.S2C_ActivityInfoAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ActivityInfoAck), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.S2C_ActivityInfoAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ActivityInfoAck), obj.GetType());
 int num;
 num = obj.version;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -769,7 +769,7 @@ if(obj==null) {
 return obj;
 }
  private static void Write(global::ixtador.C2S_RandShopInfoReq obj, ProtoWriter dest) {
-if((object)((object)obj).GetType()!=(object)typeof(global::ixtador.C2S_RandShopInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RandShopInfoReq), ((object)obj).GetType());
+if(obj.GetType()!=(object)typeof(global::ixtador.C2S_RandShopInfoReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_RandShopInfoReq), obj.GetType());
 int num;
 num = obj.shop_type;
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -779,7 +779,7 @@ num2 = obj.shop_opt;
 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 ProtoWriter.WriteInt32(num2, dest);
 // item_idx is omitted when it is 0. shop_type and shop_opt are always sent.
-if(((int)obj.item_idx) != 0) {
+if(obj.item_idx != 0) {
 int num3;
 num3 = obj.item_idx;
 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);

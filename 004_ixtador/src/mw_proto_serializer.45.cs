@@ -115,7 +115,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.S2C_CommShopBuyAck(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -140,7 +140,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(giftid, dest);
         // Preserved unknown fields are emitted after the known ones, so a read-then-write round
         // trip keeps them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads C2S_GiftReq, creating the object on first field. An empty message returns a fresh
@@ -166,7 +166,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.C2S_GiftReq(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -200,7 +200,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             global::mw_proto_serializer.Write(reward, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__token4, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads S2C_GiftAck. Field 3 merges into any existing reward, and fields absent from the wire
@@ -248,7 +248,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.S2C_GiftAck(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -277,12 +277,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // bytes (for example -1), so omitting it saves the most space. A reader that sees no field
         // 3 keeps whatever opt_val the object already holds. Round-tripping -1 therefore depends
         // on the reader side starting from -1.
-        if (optVal != (int)-1)
+        if (optVal != -1)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(optVal, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads C2S_SignReq. A missing field 3 leaves opt_val at its current value rather than forcing
@@ -322,7 +322,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.C2S_SignReq(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -359,7 +359,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             global::mw_proto_serializer.Write(reward, dest);
             ProtoBuf.ProtoWriter.EndSubItem(__token4, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads S2C_SignAck. Nested signInfo and reward merge into existing objects and are never
@@ -415,7 +415,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.S2C_SignAck(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -454,7 +454,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(serverId, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads RankDetailInfo. Fields 1 and 2 merge into existing nested objects, and field 3
@@ -510,7 +510,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.RankDetailInfo(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -549,7 +549,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads RankInfo. Field order on the wire does not matter, since each case assigns
@@ -604,7 +604,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.RankInfo(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -627,7 +627,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         idx = instance.idx;
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads C2S_RankReq. Absent fields keep the instance's existing values.
@@ -659,7 +659,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.C2S_RankReq(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -682,21 +682,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         type = instance.type;
         // The -1 sentinel is omitted in the same way as opt_val. A real position or index of -1
         // cannot be sent, because the reader cannot tell it from an absent field.
-        if (type != (int)-1)
+        if (type != -1)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         int idx;
         idx = instance.idx;
-        if (idx != (int)-1)
+        if (idx != -1)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(idx, dest);
         }
         int currPos;
         currPos = instance.currPos;
-        if (currPos != (int)-1)
+        if (currPos != -1)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(currPos, dest);
@@ -723,7 +723,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads S2C_RankAck. The rank list is appended to in wire order, after any entries the
@@ -792,7 +792,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.S2C_RankAck(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -810,7 +810,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         error = instance.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(error, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Reads S2C_KickNtf. An empty message gives an object whose error is whatever the constructor
@@ -836,7 +836,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     {
                         ProtoBuf.ProtoReader.NoteObject(instance = new global::ixtador.S2C_KickNtf(), source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -856,7 +856,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         int tarId;
         tarId = instance.tar_id;
-        if (tarId != (int)-1)
+        if (tarId != -1)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tarId, dest);
@@ -870,6 +870,6 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(msg, dest);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -34,7 +34,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     // re-emits them through AppendExtensionData. This lets a message survive a
                     // round trip through a peer with an older schema.
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.S2C_EnergySendNtf(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -48,7 +48,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is serialized. A subclass throws, because its extra members would
         // otherwise be silently dropped from the wire.
         if(obj.GetType() != typeof(ixtador.C2S_EnergyRecvReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_EnergyRecvReq), obj.GetType());
-        { int tmp_2_nt = obj.uid; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_nt, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int tmp_2_nt = obj.uid; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_nt, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.C2S_EnergyRecvReq Read(ixtador.C2S_EnergyRecvReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -63,7 +63,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.C2S_EnergyRecvReq(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -76,7 +76,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(ixtador.S2C_EnergyRecvAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_EnergyRecvAck), obj.GetType());
         { int tmp_0_ot = obj.error; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_0_ot, writer); }
         { int tmp_1_ot = obj.energy; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_1_ot, writer); }
-        { int tmp_2_ot = obj.energy_recv_count; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_ot, writer); }  { ixtador.RoleDateVer tmp_4_ot = obj.version; if (tmp_4_ot != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_5_ot = ProtoBuf.ProtoWriter.StartSubItem((object)tmp_4_ot, writer); Write(tmp_4_ot, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_5_ot, writer); } }  { System.Collections.Generic.List<int> tmp_6_ot = obj.uid; if (tmp_6_ot != null) { foreach (var tmp_8_ot in tmp_6_ot) { int tmp_7_ot = tmp_8_ot; ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_7_ot, writer); } } }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int tmp_2_ot = obj.energy_recv_count; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_ot, writer); }  { ixtador.RoleDateVer tmp_4_ot = obj.version; if (tmp_4_ot != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_5_ot = ProtoBuf.ProtoWriter.StartSubItem(tmp_4_ot, writer); Write(tmp_4_ot, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_5_ot, writer); } }  { System.Collections.Generic.List<int> tmp_6_ot = obj.uid; if (tmp_6_ot != null) { foreach (var tmp_8_ot in tmp_6_ot) { int tmp_7_ot = tmp_8_ot; ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_7_ot, writer); } } }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.S2C_EnergyRecvAck Read(ixtador.S2C_EnergyRecvAck obj, ProtoBuf.ProtoReader reader)
     {
@@ -112,7 +112,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.S2C_EnergyRecvAck(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -124,7 +124,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(ixtador.C2S_RelationChangeReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_RelationChangeReq), obj.GetType());
         { int tmp_0_iz = obj.uid; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_0_iz, writer); }
         { int tmp_1_iz = obj.opt; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_1_iz, writer); }
-        { int tmp_2_iz = obj.item_idx; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_iz, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int tmp_2_iz = obj.item_idx; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_iz, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.C2S_RelationChangeReq Read(ixtador.C2S_RelationChangeReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -147,7 +147,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.C2S_RelationChangeReq(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -163,7 +163,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         { int tmp_0_l = obj.error; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_0_l, writer); }
         { int val = obj.uid; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }
         { int val = obj.opt; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }
-        { int val = obj.count; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  { ixtador.ItemInfo tmp_4_l = obj.item; if (tmp_4_l != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_5_l = ProtoBuf.ProtoWriter.StartSubItem((object)tmp_4_l, writer); Write(tmp_4_l, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_5_l, writer); } }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int val = obj.count; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  { ixtador.ItemInfo tmp_4_l = obj.item; if (tmp_4_l != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_5_l = ProtoBuf.ProtoWriter.StartSubItem(tmp_4_l, writer); Write(tmp_4_l, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_5_l, writer); } }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.S2C_RelationChangeAck Read(ixtador.S2C_RelationChangeAck obj, ProtoBuf.ProtoReader reader)
     {
@@ -194,7 +194,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.S2C_RelationChangeAck(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -206,7 +206,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(ixtador.S2C_InteractionChangeNtf)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InteractionChangeNtf), obj.GetType());
         { int tmp_0_so = obj.uid; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_0_so, writer); }
         { ixtador.EInteractionType tmp_1_so; int num; switch ((tmp_1_so = obj.type)) { case ixtador.EInteractionType.E_INTERACTION_TYPE_FRIEND: num = 0; break; case ixtador.EInteractionType.E_INTERACTION_TYPE_HATRED: num = 1; break; case ixtador.EInteractionType.E_INTERACTION_TYPE_TRESUARY_ROB: num = 2; break; case ixtador.EInteractionType.E_INTERACTION_TYPE_TRESUARY_HELP: num = 3; break; case ixtador.EInteractionType.E_INTERACTION_TYPE_PVP: num = 4; break; case ixtador.EInteractionType.E_INTERACTION_TYPE_JIEBIAO: num = 5; break; case ixtador.EInteractionType.E_INTERACTION_TYPE_GROUP_INS: num = 6; break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp_1_so); num = 0; break; } ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(num, writer); }
-        { int tmp_2_so = obj.relation_val; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_so, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int tmp_2_so = obj.relation_val; ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_so, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.S2C_InteractionChangeNtf Read(ixtador.S2C_InteractionChangeNtf obj, ProtoBuf.ProtoReader reader)
     {
@@ -229,7 +229,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.S2C_InteractionChangeNtf(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -239,7 +239,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.C2S_InteractionInfoReq obj, ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(ixtador.C2S_InteractionInfoReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_InteractionInfoReq), obj.GetType());
-        { int tmp_2_t = obj.version; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_t, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int tmp_2_t = obj.version; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_2_t, writer); }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.C2S_InteractionInfoReq Read(ixtador.C2S_InteractionInfoReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -254,7 +254,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.C2S_InteractionInfoReq(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -266,7 +266,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(ixtador.S2C_InteractionInfoAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_InteractionInfoAck), obj.GetType());
         { int tmp_1_ru = obj.error; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_1_ru, writer); }
-        { int val = obj.version; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  { System.Collections.Generic.List<ixtador.InteractionInfo> tmp_5_ru = obj.interaction_infos; if (tmp_5_ru != null) { foreach (ixtador.InteractionInfo tmp_6_ru in tmp_5_ru) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_7_ru = ProtoBuf.ProtoWriter.StartSubItem((object)tmp_6_ru, writer); Write(tmp_6_ru, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_7_ru, writer); } } }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int val = obj.version; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  { System.Collections.Generic.List<ixtador.InteractionInfo> tmp_5_ru = obj.interaction_infos; if (tmp_5_ru != null) { foreach (ixtador.InteractionInfo tmp_6_ru in tmp_5_ru) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_7_ru = ProtoBuf.ProtoWriter.StartSubItem(tmp_6_ru, writer); Write(tmp_6_ru, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_7_ru, writer); } } }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.S2C_InteractionInfoAck Read(ixtador.S2C_InteractionInfoAck obj, ProtoBuf.ProtoReader reader)
     {
@@ -289,7 +289,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.S2C_InteractionInfoAck(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -300,7 +300,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(ixtador.C2S_DialyGetReq)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_DialyGetReq), obj.GetType());
         { int tmp_0_ex = obj.type; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_0_ex, writer); }
-        { int val = obj.opt_val; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int val = obj.opt_val; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ixtador.C2S_DialyGetReq Read(ixtador.C2S_DialyGetReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -319,7 +319,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ixtador.C2S_DialyGetReq(), reader);
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -332,7 +332,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(ixtador.S2C_DialyGetAck)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_DialyGetAck), obj.GetType());
         { int tmp_0_p = obj.error; ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_0_p, writer); }
         { int tmp_1_p = obj.type; ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmp_1_p, writer); }
-        { int val = obj.opt_val; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  { ixtador.RewardInfo tmp_5_p = obj.reward; if (tmp_5_p != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_6_p = ProtoBuf.ProtoWriter.StartSubItem((object)tmp_5_p, writer); Write(tmp_5_p, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_6_p, writer); } }  ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        { int val = obj.opt_val; if (val != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(val, writer); } }  { ixtador.RewardInfo tmp_5_p = obj.reward; if (tmp_5_p != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer); ProtoBuf.SubItemToken tmp_6_p = ProtoBuf.ProtoWriter.StartSubItem(tmp_5_p, writer); Write(tmp_5_p, writer); ProtoBuf.ProtoWriter.EndSubItem(tmp_6_p, writer); } }  ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 #pragma warning restore CS0612, CS1591, CS3021

@@ -7,7 +7,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// extension data.
   /// </summary>
   private static void Write(global::ixtador.LOG_RoleBuildRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_RoleBuildRpt typedObj = (global::ixtador.LOG_RoleBuildRpt)obj;
+    global::ixtador.LOG_RoleBuildRpt typedObj = obj;
     // The exact-type check rejects derived types, because this writer emits only the fields
     // declared on LOG_RoleBuildRpt itself and would silently drop anything a subclass adds.
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_RoleBuildRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_RoleBuildRpt), typedObj.GetType());
@@ -87,14 +87,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
         // as soon as it exists, before any of its fields are filled.
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.uid = reader.ReadInt32();
         break;
       case 2:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x2 = obj;
         string tmp2 = reader.ReadString();
@@ -105,7 +105,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 3:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x3 = obj;
         string tmp3 = reader.ReadString();
@@ -114,7 +114,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 4:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x4 = obj;
         string tmp4 = reader.ReadString();
@@ -123,7 +123,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 5:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x5 = obj;
         string tmp5 = reader.ReadString();
@@ -132,7 +132,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 6:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x6 = obj;
         string tmp6 = reader.ReadString();
@@ -141,7 +141,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 7:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x7 = obj;
         string tmp7 = reader.ReadString();
@@ -150,7 +150,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 8:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x8 = obj;
         string tmp8 = reader.ReadString();
@@ -159,14 +159,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 9:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.gameChannel = reader.ReadInt32();
         break;
       case 10:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_RoleBuildRpt x10 = obj;
         string tmp10 = reader.ReadString();
@@ -177,7 +177,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       default:
         if(obj==null) {
           obj = new global::ixtador.LOG_RoleBuildRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         reader.AppendExtensionData(obj);
         break;
@@ -186,7 +186,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     // never null.
     if(obj == null) {
       obj = new global::ixtador.LOG_RoleBuildRpt();
-      ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -194,7 +194,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// Serializes a stage-progress report. Every field is written, including zeros.
   /// </summary>
   private static void Write(global::ixtador.LOG_NewStagesRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_NewStagesRpt typedObj = (global::ixtador.LOG_NewStagesRpt)obj;
+    global::ixtador.LOG_NewStagesRpt typedObj = obj;
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_NewStagesRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_NewStagesRpt), typedObj.GetType());
     int tmp;
     //uid
@@ -221,35 +221,35 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 1:
         if(obj==null) {
           obj = new global::ixtador.LOG_NewStagesRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.uid = reader.ReadInt32();
         break;
       case 2:
         if(obj==null) {
           obj = new global::ixtador.LOG_NewStagesRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.level = reader.ReadInt32();
         break;
       case 3:
         if(obj==null) {
           obj = new global::ixtador.LOG_NewStagesRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.stepid = reader.ReadInt32();
         break;
       default:
         if(obj==null) {
           obj = new global::ixtador.LOG_NewStagesRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         reader.AppendExtensionData(obj);
         break;
     }
     if(obj == null) {
       obj = new global::ixtador.LOG_NewStagesRpt();
-      ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -258,7 +258,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// cases in the Read below.
   /// </summary>
   private static void Write(global::ixtador.LOG_LogoutRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_LogoutRpt typedObj = (global::ixtador.LOG_LogoutRpt)obj;
+    global::ixtador.LOG_LogoutRpt typedObj = obj;
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_LogoutRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_LogoutRpt), typedObj.GetType());
     int tmp;
     //uid
@@ -297,56 +297,56 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 1:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.uid = reader.ReadInt32();
         break;
       case 2:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.level = reader.ReadInt32();
         break;
       case 3:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.yuanbao = reader.ReadInt32();
         break;
       case 4:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.onlinetimes = reader.ReadInt32();
         break;
       case 5:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.vip_level = reader.ReadInt32();
         break;
       case 6:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.energy = reader.ReadInt32();
         break;
       default:
         if(obj==null) {
           obj = new global::ixtador.LOG_LogoutRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         reader.AppendExtensionData(obj);
         break;
     }
     if(obj == null) {
       obj = new global::ixtador.LOG_LogoutRpt();
-      ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -355,7 +355,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// these numbers would swap the two values for every existing reader.
   /// </summary>
   private static void Write(global::ixtador.LOG_LevelUpRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_LevelUpRpt typedObj = (global::ixtador.LOG_LevelUpRpt)obj;
+    global::ixtador.LOG_LevelUpRpt typedObj = obj;
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_LevelUpRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_LevelUpRpt), typedObj.GetType());
     int tmp;
     //uid
@@ -385,42 +385,42 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 1:
         if(obj==null) {
           obj = new global::ixtador.LOG_LevelUpRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.uid = reader.ReadInt32();
         break;
       case 2:
         if(obj==null) {
           obj = new global::ixtador.LOG_LevelUpRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.rolelevelaf = reader.ReadInt32();
         break;
       case 3:
         if(obj==null) {
           obj = new global::ixtador.LOG_LevelUpRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.rolelevelbf = reader.ReadInt32();
         break;
       case 4:
         if(obj==null) {
           obj = new global::ixtador.LOG_LevelUpRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.vip = reader.ReadInt32();
         break;
       default:
         if(obj==null) {
           obj = new global::ixtador.LOG_LevelUpRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         reader.AppendExtensionData(obj);
         break;
     }
     if(obj == null) {
       obj = new global::ixtador.LOG_LevelUpRpt();
-      ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -429,7 +429,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// gameChannel are omitted when they hold their empty or zero value.
   /// </summary>
   private static void Write(global::ixtador.LOG_ServerEventRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_ServerEventRpt typedObj = (global::ixtador.LOG_ServerEventRpt)obj;
+    global::ixtador.LOG_ServerEventRpt typedObj = obj;
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_ServerEventRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_ServerEventRpt), typedObj.GetType());
     int tmp;
     //uid
@@ -482,14 +482,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 1:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.uid = reader.ReadInt32();
         break;
       case 2:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_ServerEventRpt x2 = obj;
         string tmp2 = reader.ReadString();
@@ -498,14 +498,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 3:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.gameChannel = reader.ReadInt32();
         break;
       case 4:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_ServerEventRpt x4 = obj;
         string tmp4 = reader.ReadString();
@@ -514,7 +514,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 5:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_ServerEventRpt x5 = obj;
         string tmp5 = reader.ReadString();
@@ -523,7 +523,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 6:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         global::ixtador.LOG_ServerEventRpt x6 = obj;
         string tmp6 = reader.ReadString();
@@ -532,21 +532,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 7:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.code = reader.ReadInt32();
         break;
       default:
         if(obj==null) {
           obj = new global::ixtador.LOG_ServerEventRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         reader.AppendExtensionData(obj);
         break;
     }
     if(obj == null) {
       obj = new global::ixtador.LOG_ServerEventRpt();
-      ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -555,7 +555,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// cost ten bytes each on the wire.
   /// </summary>
   private static void Write(global::ixtador.LOG_MoneyRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_MoneyRpt typedObj = (global::ixtador.LOG_MoneyRpt)obj;
+    global::ixtador.LOG_MoneyRpt typedObj = obj;
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_MoneyRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_MoneyRpt), typedObj.GetType());
     int tmp;
     //uid
@@ -602,70 +602,70 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
       case 1:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.uid = reader.ReadInt32();
         break;
       case 2:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.level = reader.ReadInt32();
         break;
       case 3:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.causeid = reader.ReadInt32();
         break;
       case 4:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.quantity = reader.ReadInt32();
         break;
       case 5:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.total = reader.ReadInt32();
         break;
       case 6:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.money_type = reader.ReadInt32();
         break;
       case 7:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.vip_level = reader.ReadInt32();
         break;
       case 8:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         obj.action = reader.ReadInt32();
         break;
       default:
         if(obj==null) {
           obj = new global::ixtador.LOG_MoneyRpt();
-          ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         reader.AppendExtensionData(obj);
         break;
     }
     if(obj == null) {
       obj = new global::ixtador.LOG_MoneyRpt();
-      ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+      ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -674,7 +674,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
   /// its own and do not follow the currency report's order: causeid is 5 here but 3 there.
   /// </summary>
   private static void Write(global::ixtador.LOG_ItemRpt obj, ProtoBuf.ProtoWriter writer) {
-    global::ixtador.LOG_ItemRpt typedObj = (global::ixtador.LOG_ItemRpt)obj;
+    global::ixtador.LOG_ItemRpt typedObj = obj;
     if((object)typedObj.GetType()!=typeof(global::ixtador.LOG_ItemRpt)) ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_ItemRpt), typedObj.GetType());
     int tmp;
     //uid

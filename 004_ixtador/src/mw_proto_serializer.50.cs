@@ -76,7 +76,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			}
 			// Unknown fields are kept as extension data so a later Write can emit them again. This
 			// cast requires the type to implement IExtensible.
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -103,7 +103,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		// Extension data from an earlier read goes after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -130,7 +130,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.C2S_3rdDataReq();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -158,7 +158,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			Write(roleInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -196,7 +196,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.S2C_3rdDataAck();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -237,7 +237,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -293,7 +293,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.C2S_CollectReq();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -340,7 +340,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			Write(reward, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -409,7 +409,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.S2C_CollectAck();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -431,7 +431,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 		int num = instance.curr_chapter;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static ixtador.C2S_ChallengeResetReq Read(ixtador.C2S_ChallengeResetReq instance, ProtoBuf.ProtoReader reader)
@@ -455,7 +455,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.C2S_ChallengeResetReq();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -501,7 +501,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -563,7 +563,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.S2C_ChallengeResetAck();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -601,7 +601,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -652,7 +652,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.C2S_ChallengeStartReq();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -696,7 +696,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -747,7 +747,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.S2C_ChallengeStartAck();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -789,7 +789,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				}
 			}
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
@@ -850,7 +850,7 @@ public sealed partial class mw_proto_serializer : TypeModel {
 				instance = new ixtador.C2S_ChallengeEndReq();
 				ProtoBuf.ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{

@@ -8,7 +8,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact message type may be written. A subclass throws here, because its extra
         // members would otherwise be silently dropped from the wire.
-        if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeEndAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeEndAck), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.S2C_ChallengeEndAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeEndAck), obj.GetType());
         {
             // error and flag are written even when zero, so they always appear on the wire. The
             // zero-checked fields below are left out at zero, and the reader then keeps its
@@ -124,7 +124,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::ixtador.S2C_ChallengeOverNtf obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeOverNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeOverNtf), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.S2C_ChallengeOverNtf)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeOverNtf), obj.GetType());
         if(obj.reward != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -185,7 +185,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.C2S_ChallengeCleanReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.C2S_ChallengeCleanReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeCleanReq), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.C2S_ChallengeCleanReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeCleanReq), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -206,7 +206,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.S2C_ChallengeCleanAck obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeCleanAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeCleanAck), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.S2C_ChallengeCleanAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeCleanAck), obj.GetType());
         {
             int val = obj.error;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -274,7 +274,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.C2S_ChallengeAbortRpt obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.C2S_ChallengeAbortRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeAbortRpt), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.C2S_ChallengeAbortRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeAbortRpt), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -295,7 +295,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.C2S_ChallengeRewardReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.C2S_ChallengeRewardReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeRewardReq), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.C2S_ChallengeRewardReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeRewardReq), obj.GetType());
         {
             // index is always written, so a zero index is still sent as 0x08 0x00.
             int val = obj.index;
@@ -324,7 +324,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.S2C_ChallengeRewardAck obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeRewardAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeRewardAck), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.S2C_ChallengeRewardAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeRewardAck), obj.GetType());
         {
             int val = obj.error;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -379,7 +379,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.C2S_ChallengeBoxOpenReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.C2S_ChallengeBoxOpenReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeBoxOpenReq), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.C2S_ChallengeBoxOpenReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_ChallengeBoxOpenReq), obj.GetType());
         {
             // The request always sends count, even at zero, while the acknowledgement below omits
             // a zero count.
@@ -409,7 +409,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.S2C_ChallengeBoxOpenAck obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.S2C_ChallengeBoxOpenAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeBoxOpenAck), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.S2C_ChallengeBoxOpenAck)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_ChallengeBoxOpenAck), obj.GetType());
         {
             int val = obj.error;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -474,7 +474,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::ixtador.C2S_SpeInstanceStartReq obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(global::ixtador.C2S_SpeInstanceStartReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_SpeInstanceStartReq), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.C2S_SpeInstanceStartReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_SpeInstanceStartReq), obj.GetType());
         {
             // speInsID and index are always written, so the server receives both even when they
             // are zero.

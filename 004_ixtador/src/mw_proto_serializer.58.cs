@@ -18,7 +18,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         // Unknown fields captured by Read are re-emitted after the known ones. A message passed
         // through therefore keeps fields this encoder does not define.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// When obj is given, the wire fields are merged over its current values. With null, an
@@ -36,23 +36,23 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 // The cast to object compares references directly, bypassing any == overload.
                 // NoteObject registers the new instance with the reader before its fields are
                 // filled in.
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.uid = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.reply = reader.ReadInt32();
                 break;
             default:
                 // Fields with unknown numbers are stored on the object rather than skipped, so the
                 // matching Write can send them on unchanged.
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
         // A message with no fields still yields a fresh instance, so this method never returns
         // null.
-        if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.C2S_GuildJoinReplyReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     /// <summary>
@@ -79,7 +79,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.S2C_GuildJoinReplyAck Read(global::ixtador.S2C_GuildJoinReplyAck obj, ProtoBuf.ProtoReader reader)
     {
@@ -88,23 +88,23 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.error = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.uid = reader.ReadInt32();
                 break;
             case 3:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.reply = reader.ReadInt32();
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.S2C_GuildJoinReplyAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     private static void Write(ixtador.S2C_GuildEnterNtf obj, ProtoBuf.ProtoWriter writer)
@@ -125,7 +125,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             Write(tmp1, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.S2C_GuildEnterNtf Read(global::ixtador.S2C_GuildEnterNtf obj, ProtoBuf.ProtoReader reader)
     {
@@ -134,11 +134,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.guild_id = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 ProtoBuf.SubItemToken token_roleInfo = ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The nested read merges into the current roleInfo, so a repeated field 2 adds
                 // onto the earlier value instead of replacing it.
@@ -148,11 +148,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 if (tmp_roleInfo != null) obj.roleInfo = tmp_roleInfo;
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.S2C_GuildEnterNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     private static void Write(ixtador.C2S_GuildLeaveReq obj, ProtoBuf.ProtoWriter writer)
@@ -167,7 +167,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.C2S_GuildLeaveReq Read(global::ixtador.C2S_GuildLeaveReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -176,19 +176,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.type = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.uid = reader.ReadInt32();
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.C2S_GuildLeaveReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     private static void Write(ixtador.S2C_GuildLeaveAck obj, ProtoBuf.ProtoWriter writer)
@@ -209,7 +209,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.S2C_GuildLeaveAck Read(global::ixtador.S2C_GuildLeaveAck obj, ProtoBuf.ProtoReader reader)
     {
@@ -218,23 +218,23 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.error = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.type = reader.ReadInt32();
                 break;
             case 3:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.uid = reader.ReadInt32();
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     private static void Write(ixtador.S2C_GuildLeaveNtf obj, ProtoBuf.ProtoWriter writer)
@@ -249,7 +249,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.S2C_GuildLeaveNtf Read(global::ixtador.S2C_GuildLeaveNtf obj, ProtoBuf.ProtoReader reader)
     {
@@ -258,19 +258,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.type = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.uid = reader.ReadInt32();
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.S2C_GuildLeaveNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     private static void Write(ixtador.C2S_GuildSettingReq obj, ProtoBuf.ProtoWriter writer)
@@ -304,7 +304,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.C2S_GuildSettingReq Read(global::ixtador.C2S_GuildSettingReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -313,34 +313,34 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 string tmp_0 = reader.ReadString();
                 // A null from the reader leaves the existing notice in place.
                 if (tmp_0 != null) obj.notice = tmp_0;
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.qq_number = reader.ReadInt32();
                 break;
             case 3:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.team_level_req = reader.ReadInt32();
                 break;
             case 4:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.b_need_approve = reader.ReadBoolean();
                 break;
             case 5:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 string tmp_1 = reader.ReadString();
                 if (tmp_1 != null) obj.opt_info = tmp_1;
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.C2S_GuildSettingReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     private static void Write(ixtador.S2C_GuildSettingAck obj, ProtoBuf.ProtoWriter writer)
@@ -349,7 +349,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int tmp0 = obj.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(tmp0, writer);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.S2C_GuildSettingAck Read(global::ixtador.S2C_GuildSettingAck obj, ProtoBuf.ProtoReader reader)
     {
@@ -358,15 +358,15 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.error = reader.ReadInt32();
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingAck(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     /// <summary>
@@ -397,7 +397,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.S2C_GuildSettingNtf Read(global::ixtador.S2C_GuildSettingNtf obj, ProtoBuf.ProtoReader reader)
     {
@@ -406,33 +406,33 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 string tmp_0 = reader.ReadString();
                 if (tmp_0 != null) obj.notice = tmp_0;
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.qq_number = reader.ReadInt32();
                 break;
             case 3:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.team_level_req = reader.ReadInt32();
                 break;
             case 4:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.b_need_approve = reader.ReadBoolean();
                 break;
             case 5:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 string tmp_1 = reader.ReadString();
                 if (tmp_1 != null) obj.opt_info = tmp_1;
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.S2C_GuildSettingNtf(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     /// <summary>
@@ -450,7 +450,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::ixtador.C2S_GuildDevoteReq Read(global::ixtador.C2S_GuildDevoteReq obj, ProtoBuf.ProtoReader reader)
     {
@@ -459,19 +459,19 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         switch (fieldNumber)
         {
             case 1:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.type = reader.ReadInt32();
                 break;
             case 2:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 obj.yuanbao_dev = reader.ReadInt32();
                 break;
             default:
-                if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+                if (obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
                 reader.AppendExtensionData(obj);
                 break;
         }
-        if ((object)obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
+        if (obj == null) { var newObj = new global::ixtador.C2S_GuildDevoteReq(); ProtoBuf.ProtoReader.NoteObject(newObj, reader); obj = newObj; }
         return obj;
     }
     /// <summary>
@@ -547,6 +547,6 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -22,13 +22,13 @@ using System.Collections.Generic;
 					ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
 					// A null sub-message writes nothing at all. On read, the member keeps whatever
 					// the target object already held.
-					if ((object)(object)obj.version != null)
+					if (obj.version != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves the length prefix for a length-delimited field.
                     // EndSubItem back-fills it, so the nested Write must run between the two calls
                     // and must not be reordered around them.
-                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.version), dest);
+                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(obj.version, dest);
                     Write(obj.version, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
                 }
@@ -40,10 +40,10 @@ using System.Collections.Generic;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
                 }
-                if ((object)(object)obj.itemInfo != null)
+                if (obj.itemInfo != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.itemInfo), dest);
+                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(obj.itemInfo, dest);
                     Write(obj.itemInfo, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
                 }
@@ -95,7 +95,7 @@ using System.Collections.Generic;
                         ProtoBuf.ProtoReader.EndSubItem(tok, source);
                         // Assignment happens only when Read returned an object, so a decoded
                         // sub-item never clears the member to null.
-                        if ((object)__newObj != null) {__old.version = __newObj; }
+                        if (__newObj != null) {__old.version = __newObj; }
                         }
 							break;
 						case 4:
@@ -109,7 +109,7 @@ using System.Collections.Generic;
                         ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
                         ixtador.ItemInfo __newObj = Read(__obj, source);
                         ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        if ((object)__newObj != null) {__old.itemInfo = __newObj; }
+                        if (__newObj != null) {__old.itemInfo = __newObj; }
                         }
 							break;
 						case 6:
@@ -167,10 +167,10 @@ using System.Collections.Generic;
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
                 }
-                if ((object)(object)obj.reward != null)
+                if (obj.reward != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.reward), dest);
+                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(obj.reward, dest);
                     Write(obj.reward, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
                 }
@@ -202,7 +202,7 @@ using System.Collections.Generic;
                         ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
                         ixtador.RewardInfo __newObj = Read(__obj, source);
                         ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        if ((object)__newObj != null) {__old.reward = __newObj; }
+                        if (__newObj != null) {__old.reward = __newObj; }
                         }
 							break;
 						case 4:
@@ -225,7 +225,7 @@ using System.Collections.Generic;
 					ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
 					// A null list and an empty list both produce no bytes, so the reader cannot
 					// tell them apart.
-					if ((object)(object)obj.fight_check != null)
+					if (obj.fight_check != null)
 				{
 					{
 						// Each element is written as its own field-2 record with its own length
@@ -240,7 +240,7 @@ using System.Collections.Generic;
 							{
 								ixtador.FightCheckInfo frel_obj = enumerator.Current;
 								ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String, dest);
-								ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(((object)frel_obj), dest);
+								ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(frel_obj, dest);
                                 Write(frel_obj, dest);
                                 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
 							}
@@ -401,10 +401,10 @@ using System.Collections.Generic;
 					ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
 					// hurt_info is written only when non-null. A reply carrying just an error code
 					// therefore contains field 1 alone.
-					if ((object)(object)obj.hurt_info != null)
+					if (obj.hurt_info != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.hurt_info), dest);
+                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(obj.hurt_info, dest);
                     Write(obj.hurt_info, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
                 }
@@ -426,7 +426,7 @@ using System.Collections.Generic;
                         ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
                         ixtador.GuildInsHurtInfo __newObj = Read(__obj, source);
                         ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        if ((object)__newObj != null) {__old.hurt_info = __newObj; }
+                        if (__newObj != null) {__old.hurt_info = __newObj; }
                         }
 							break;
 						default:
@@ -470,10 +470,10 @@ using System.Collections.Generic;
 					ProtoBuf.ProtoWriter.WriteInt32(num0, dest);
 					// The same pattern applies to rank_info: a null member produces no field-2
 					// record.
-					if ((object)(object)obj.rank_info != null)
+					if (obj.rank_info != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.String, dest);
-                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(((object)obj.rank_info), dest);
+                    ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(obj.rank_info, dest);
                     Write(obj.rank_info, dest);
                     ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
                 }
@@ -495,7 +495,7 @@ using System.Collections.Generic;
                         ProtoBuf.SubItemToken tok = ProtoBuf.ProtoReader.StartSubItem(source);
                         ixtador.GuildInsRankInfo __newObj = Read(__obj, source);
                         ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        if ((object)__newObj != null) {__old.rank_info = __newObj; }
+                        if (__newObj != null) {__old.rank_info = __newObj; }
                         }
 							break;
 						default:

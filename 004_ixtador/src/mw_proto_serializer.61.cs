@@ -14,19 +14,19 @@ public sealed partial class mw_proto_serializer : TypeModel
         // Only the exact type is accepted, because this writer emits just the fields declared on
         // it; a subclass would lose its own fields without notice. A null argument throws here
         // when GetType is called, so callers must never pass null.
-        if ((object)a.GetType() != (object)typeof(ixtador.C2S_GuildWarStateReq))
+        if (a.GetType() != (object)typeof(ixtador.C2S_GuildWarStateReq))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_GuildWarStateReq), a.GetType());
         }
 
-        int a2 = (int)a.war_type;
+        int a2 = a.war_type;
         // Field 1 is written even when war_type is 0. Its tag is (1 << 3) | 0 = 8, so war_type 3
         // encodes as 08 03.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
         // Unknown fields kept from an earlier read are written back after the known ones. This
         // lets a message pass through with fields that this model does not declare.
-        ProtoWriter.AppendExtensionData((IExtensible)a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     {
                         // The target is created lazily, when the first field arrives. Every case
                         // repeats this check because any field may come first.
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarStateReq c2S_GuildWarStateReq = (a = new ixtador.C2S_GuildWarStateReq());
                             // The new instance is registered with the reader as soon as it is
@@ -58,21 +58,21 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarStateReq c2S_GuildWarStateReq = (a = new ixtador.C2S_GuildWarStateReq());
                             ProtoReader.NoteObject(c2S_GuildWarStateReq, reader);
                         }
                         // Any field number not listed above is stored rather than dropped, so a
                         // later Write can emit it again.
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
         // An empty message, or one whose stream ends at once, still yields a new registered
         // instance, never null.
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.C2S_GuildWarStateReq result = new ixtador.C2S_GuildWarStateReq();
             ProtoReader.NoteObject(result, reader);
@@ -83,17 +83,17 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.S2C_GuildWarStateAck a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.S2C_GuildWarStateAck))
+        if (a.GetType() != (object)typeof(ixtador.S2C_GuildWarStateAck))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildWarStateAck), a.GetType());
         }
 
         // error and war_type are always written, even when they are 0. A reader therefore sees
         // them explicitly rather than relying on defaults.
-        int a2 = (int)a.error;
+        int a2 = a.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
-        int a3 = (int)a.war_type;
+        int a3 = a.war_type;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(a3, b);
         ixtador.GuildWar guildWarInfo = a.guildWarInfo;
@@ -120,7 +120,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStateAck s2C_GuildWarStateAck = (a = new ixtador.S2C_GuildWarStateAck());
                             ProtoReader.NoteObject(s2C_GuildWarStateAck, reader);
@@ -131,7 +131,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStateAck s2C_GuildWarStateAck = (a = new ixtador.S2C_GuildWarStateAck());
                             ProtoReader.NoteObject(s2C_GuildWarStateAck, reader);
@@ -141,7 +141,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStateAck s2C_GuildWarStateAck = (a = new ixtador.S2C_GuildWarStateAck());
                             ProtoReader.NoteObject(s2C_GuildWarStateAck, reader);
@@ -163,17 +163,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStateAck s2C_GuildWarStateAck = (a = new ixtador.S2C_GuildWarStateAck());
                             ProtoReader.NoteObject(s2C_GuildWarStateAck, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.S2C_GuildWarStateAck result = new ixtador.S2C_GuildWarStateAck();
             ProtoReader.NoteObject(result, reader);
@@ -184,12 +184,12 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.StrongholdInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.StrongholdInfo))
+        if (a.GetType() != (object)typeof(ixtador.StrongholdInfo))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.StrongholdInfo), a.GetType());
         }
 
-        int a2 = (int)a.index;
+        int a2 = a.index;
         // index is always written, while cur_pt below is written only when it is nonzero.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
@@ -207,7 +207,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                 ProtoWriter.WriteInt32(num, b);
             }
         }
-        int a3 = (int)a.cur_pt;
+        int a3 = a.cur_pt;
         // Zero is skipped, so a missing field 3 must read back as the object's initial cur_pt. Any
         // other value, including negatives, is written.
         if (a3 != 0)
@@ -227,7 +227,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.StrongholdInfo strongholdInfo = (a = new ixtador.StrongholdInfo());
                             ProtoReader.NoteObject(strongholdInfo, reader);
@@ -237,7 +237,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.StrongholdInfo strongholdInfo = (a = new ixtador.StrongholdInfo());
                             ProtoReader.NoteObject(strongholdInfo, reader);
@@ -275,7 +275,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.StrongholdInfo strongholdInfo = (a = new ixtador.StrongholdInfo());
                             ProtoReader.NoteObject(strongholdInfo, reader);
@@ -285,17 +285,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.StrongholdInfo strongholdInfo = (a = new ixtador.StrongholdInfo());
                             ProtoReader.NoteObject(strongholdInfo, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.StrongholdInfo result = new ixtador.StrongholdInfo();
             ProtoReader.NoteObject(result, reader);
@@ -306,12 +306,12 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.C2S_GuildWarStrongholdInfoReq a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.C2S_GuildWarStrongholdInfoReq))
+        if (a.GetType() != (object)typeof(ixtador.C2S_GuildWarStrongholdInfoReq))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_GuildWarStrongholdInfoReq), a.GetType());
         }
 
-        int a2 = (int)a.war_type;
+        int a2 = a.war_type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
         ProtoWriter.AppendExtensionData((IExtensible)(object)a, b);
@@ -326,7 +326,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarStrongholdInfoReq c2S_GuildWarStrongholdInfoReq = (a = new ixtador.C2S_GuildWarStrongholdInfoReq());
                             ProtoReader.NoteObject(c2S_GuildWarStrongholdInfoReq, reader);
@@ -336,17 +336,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarStrongholdInfoReq c2S_GuildWarStrongholdInfoReq = (a = new ixtador.C2S_GuildWarStrongholdInfoReq());
                             ProtoReader.NoteObject(c2S_GuildWarStrongholdInfoReq, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.C2S_GuildWarStrongholdInfoReq result = new ixtador.C2S_GuildWarStrongholdInfoReq();
             ProtoReader.NoteObject(result, reader);
@@ -357,15 +357,15 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.S2C_GuildWarStrongholdInfoAck a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.S2C_GuildWarStrongholdInfoAck))
+        if (a.GetType() != (object)typeof(ixtador.S2C_GuildWarStrongholdInfoAck))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_GuildWarStrongholdInfoAck), a.GetType());
         }
 
-        int a2 = (int)a.error;
+        int a2 = a.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
-        int a3 = (int)a.war_type;
+        int a3 = a.war_type;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(a3, b);
         List<ixtador.StrongholdInfo> strongholdinfos = a.strongholdinfos;
@@ -410,7 +410,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStrongholdInfoAck s2C_GuildWarStrongholdInfoAck = (a = new ixtador.S2C_GuildWarStrongholdInfoAck());
                             ProtoReader.NoteObject(s2C_GuildWarStrongholdInfoAck, reader);
@@ -420,7 +420,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStrongholdInfoAck s2C_GuildWarStrongholdInfoAck = (a = new ixtador.S2C_GuildWarStrongholdInfoAck());
                             ProtoReader.NoteObject(s2C_GuildWarStrongholdInfoAck, reader);
@@ -430,7 +430,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStrongholdInfoAck s2C_GuildWarStrongholdInfoAck = (a = new ixtador.S2C_GuildWarStrongholdInfoAck());
                             ProtoReader.NoteObject(s2C_GuildWarStrongholdInfoAck, reader);
@@ -454,7 +454,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 4:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStrongholdInfoAck s2C_GuildWarStrongholdInfoAck = (a = new ixtador.S2C_GuildWarStrongholdInfoAck());
                             ProtoReader.NoteObject(s2C_GuildWarStrongholdInfoAck, reader);
@@ -484,17 +484,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.S2C_GuildWarStrongholdInfoAck s2C_GuildWarStrongholdInfoAck = (a = new ixtador.S2C_GuildWarStrongholdInfoAck());
                             ProtoReader.NoteObject(s2C_GuildWarStrongholdInfoAck, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.S2C_GuildWarStrongholdInfoAck result = new ixtador.S2C_GuildWarStrongholdInfoAck();
             ProtoReader.NoteObject(result, reader);
@@ -505,7 +505,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.GuildWarDefRoleInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.GuildWarDefRoleInfo))
+        if (a.GetType() != (object)typeof(ixtador.GuildWarDefRoleInfo))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.GuildWarDefRoleInfo), a.GetType());
         }
@@ -578,7 +578,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarDefRoleInfo guildWarDefRoleInfo = (a = new ixtador.GuildWarDefRoleInfo());
                             ProtoReader.NoteObject(guildWarDefRoleInfo, reader);
@@ -598,7 +598,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarDefRoleInfo guildWarDefRoleInfo = (a = new ixtador.GuildWarDefRoleInfo());
                             ProtoReader.NoteObject(guildWarDefRoleInfo, reader);
@@ -620,7 +620,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarDefRoleInfo guildWarDefRoleInfo = (a = new ixtador.GuildWarDefRoleInfo());
                             ProtoReader.NoteObject(guildWarDefRoleInfo, reader);
@@ -650,7 +650,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 4:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarDefRoleInfo guildWarDefRoleInfo = (a = new ixtador.GuildWarDefRoleInfo());
                             ProtoReader.NoteObject(guildWarDefRoleInfo, reader);
@@ -672,17 +672,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarDefRoleInfo guildWarDefRoleInfo = (a = new ixtador.GuildWarDefRoleInfo());
                             ProtoReader.NoteObject(guildWarDefRoleInfo, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.GuildWarDefRoleInfo result = new ixtador.GuildWarDefRoleInfo();
             ProtoReader.NoteObject(result, reader);
@@ -693,16 +693,16 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.GuildWarFightDataPer a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.GuildWarFightDataPer))
+        if (a.GetType() != (object)typeof(ixtador.GuildWarFightDataPer))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.GuildWarFightDataPer), a.GetType());
         }
 
-        int a2 = (int)a.idx;
+        int a2 = a.idx;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
         // state is always written, even when it is 0, because no default is skipped here.
-        int a3 = (int)a.state;
+        int a3 = a.state;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(a3, b);
         // att_roleInfo and def_roleInfo are both optional sub-messages. A null one is left out and
@@ -735,7 +735,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarFightDataPer guildWarFightDataPer = (a = new ixtador.GuildWarFightDataPer());
                             ProtoReader.NoteObject(guildWarFightDataPer, reader);
@@ -745,7 +745,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarFightDataPer guildWarFightDataPer = (a = new ixtador.GuildWarFightDataPer());
                             ProtoReader.NoteObject(guildWarFightDataPer, reader);
@@ -755,7 +755,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 3:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarFightDataPer guildWarFightDataPer = (a = new ixtador.GuildWarFightDataPer());
                             ProtoReader.NoteObject(guildWarFightDataPer, reader);
@@ -775,7 +775,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 4:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarFightDataPer guildWarFightDataPer = (a = new ixtador.GuildWarFightDataPer());
                             ProtoReader.NoteObject(guildWarFightDataPer, reader);
@@ -795,17 +795,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.GuildWarFightDataPer guildWarFightDataPer = (a = new ixtador.GuildWarFightDataPer());
                             ProtoReader.NoteObject(guildWarFightDataPer, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.GuildWarFightDataPer result = new ixtador.GuildWarFightDataPer();
             ProtoReader.NoteObject(result, reader);
@@ -816,16 +816,16 @@ public sealed partial class mw_proto_serializer : TypeModel
 
     private static void Write(ixtador.C2S_GuildWarFightStateReq a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ixtador.C2S_GuildWarFightStateReq))
+        if (a.GetType() != (object)typeof(ixtador.C2S_GuildWarFightStateReq))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_GuildWarFightStateReq), a.GetType());
         }
 
         // war_type has no default check, so it is always sent, unlike war_idx below.
-        int a2 = (int)a.war_type;
+        int a2 = a.war_type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(a2, b);
-        int a3 = (int)a.war_idx;
+        int a3 = a.war_idx;
         // A war_idx of -1 is left off the wire entirely. The reader then keeps whatever value the
         // new object starts with, so -1 survives a round trip only if that is the type's initial
         // value. Written out, -1 as an int32 varint would take 10 bytes, since negatives are
@@ -847,7 +847,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 case 1:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarFightStateReq c2S_GuildWarFightStateReq = (a = new ixtador.C2S_GuildWarFightStateReq());
                             ProtoReader.NoteObject(c2S_GuildWarFightStateReq, reader);
@@ -857,7 +857,7 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 case 2:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarFightStateReq c2S_GuildWarFightStateReq = (a = new ixtador.C2S_GuildWarFightStateReq());
                             ProtoReader.NoteObject(c2S_GuildWarFightStateReq, reader);
@@ -869,17 +869,17 @@ public sealed partial class mw_proto_serializer : TypeModel
                     }
                 default:
                     {
-                        if ((object)a == null)
+                        if (a == null)
                         {
                             ixtador.C2S_GuildWarFightStateReq c2S_GuildWarFightStateReq = (a = new ixtador.C2S_GuildWarFightStateReq());
                             ProtoReader.NoteObject(c2S_GuildWarFightStateReq, reader);
                         }
-                        reader.AppendExtensionData((IExtensible)a);
+                        reader.AppendExtensionData(a);
                         break;
                     }
             }
         }
-        if ((object)a == null)
+        if (a == null)
         {
             ixtador.C2S_GuildWarFightStateReq result = new ixtador.C2S_GuildWarFightStateReq();
             ProtoReader.NoteObject(result, reader);

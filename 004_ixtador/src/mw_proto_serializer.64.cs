@@ -33,7 +33,7 @@ public sealed partial class mw_proto_serializer : TypeModel
           ProtoWriter.WriteFieldHeader(3, WireType.String, b);
           // The length prefix of the nested message is settled by EndSubItem, so every nested
           // write must happen between the two calls.
-          SubItemToken local = ProtoWriter.StartSubItem((object) checkInfo, b);
+          SubItemToken local = ProtoWriter.StartSubItem(checkInfo, b);
           Write(checkInfo, b);
           ProtoWriter.EndSubItem(local, b);
         }
@@ -46,7 +46,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     }
     // This re-emits fields captured as extension data on read. They follow the known fields, so
     // the byte order can differ from the input while the content matches.
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.C2S_GuildTaskInsEndReq Read(ixtador.C2S_GuildTaskInsEndReq a, ProtoReader b) {
@@ -58,17 +58,17 @@ public sealed partial class mw_proto_serializer : TypeModel
           // The instance is created on the first field seen and registered with NoteObject, so
           // reference tracking in the reader can map it.
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_GuildTaskInsEndReq()), b);
-          a.instance_id = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.C2S_GuildTaskInsEndReq(), b);
+          a.instance_id = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_GuildTaskInsEndReq()), b);
-          a.flag = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.C2S_GuildTaskInsEndReq(), b);
+          a.flag = b.ReadInt32();
           break;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_GuildTaskInsEndReq()), b);
+            ProtoReader.NoteObject(a = new ixtador.C2S_GuildTaskInsEndReq(), b);
           List<ixtador.FightCheckInfo> fightCheck = a.fight_check;
           if (fightCheck == null)
             fightCheck = new List<ixtador.FightCheckInfo>();
@@ -88,16 +88,16 @@ public sealed partial class mw_proto_serializer : TypeModel
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_GuildTaskInsEndReq()), b);
+            ProtoReader.NoteObject(a = new ixtador.C2S_GuildTaskInsEndReq(), b);
           // Unknown field numbers are kept on the object rather than dropped, so a message from a
           // newer schema survives a read-then-write round trip.
-          b.AppendExtensionData((IExtensible) a);
+          b.AppendExtensionData(a);
           break;
       }
     }
     // An empty message still yields a new instance with default values, never null.
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.C2S_GuildTaskInsEndReq()), b);
+      ProtoReader.NoteObject(a = new ixtador.C2S_GuildTaskInsEndReq(), b);
     return a;
   }
 
@@ -117,7 +117,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(taskIdx, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.S2C_GuildTaskInsEndAck Read(ixtador.S2C_GuildTaskInsEndAck a, ProtoReader b) {
@@ -126,28 +126,28 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_GuildTaskInsEndAck()), b);
-          a.error = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_GuildTaskInsEndAck(), b);
+          a.error = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_GuildTaskInsEndAck()), b);
-          a.flag = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_GuildTaskInsEndAck(), b);
+          a.flag = b.ReadInt32();
           break;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_GuildTaskInsEndAck()), b);
-          a.task_idx = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_GuildTaskInsEndAck(), b);
+          a.task_idx = b.ReadInt32();
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_GuildTaskInsEndAck()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.S2C_GuildTaskInsEndAck(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.S2C_GuildTaskInsEndAck()), b);
+      ProtoReader.NoteObject(a = new ixtador.S2C_GuildTaskInsEndAck(), b);
     return a;
   }
 
@@ -207,7 +207,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       // Nothing is written when heroInfos is null, so a reader keeps whatever heroInfos it already
       // had.
       ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-      SubItemToken local = ProtoWriter.StartSubItem((object) heroInfos, b);
+      SubItemToken local = ProtoWriter.StartSubItem(heroInfos, b);
       Write(heroInfos, b);
       ProtoWriter.EndSubItem(local, b);
     }
@@ -216,7 +216,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
       ProtoWriter.WriteInt32(patrolTimeType, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.TreasuryPTInfo Read(ixtador.TreasuryPTInfo a, ProtoReader b) {
@@ -225,32 +225,32 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.index = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.index = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.type = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.type = b.ReadInt32();
           break;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.last_tick = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.last_tick = b.ReadInt32();
           break;
         case 4:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.robed_count = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.robed_count = b.ReadInt32();
           break;
         case 5:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.clean_count = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.clean_count = b.ReadInt32();
           break;
         case 6:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
           List<int> idx = a.hero_idx;
           if (idx == null)
             idx = new List<int>();
@@ -274,12 +274,12 @@ public sealed partial class mw_proto_serializer : TypeModel
           break;
         case 7:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.zdl = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.zdl = b.ReadInt32();
           break;
         case 8:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
           ixtador.TreasuryPTInfo ptInfo = a;
           ixtador.RoleFightInfo currentHeroInfos = a.heroInfos;
           SubItemToken heroInfosToken = ProtoReader.StartSubItem(b);
@@ -292,18 +292,18 @@ public sealed partial class mw_proto_serializer : TypeModel
           break;
         case 9:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          a.patrol_time_type = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          a.patrol_time_type = b.ReadInt32();
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.TreasuryPTInfo()), b);
+      ProtoReader.NoteObject(a = new ixtador.TreasuryPTInfo(), b);
     return a;
   }
 
@@ -326,7 +326,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         while (enumerator.MoveNext()) {
           ixtador.TreasuryPTInfo ptInfo = enumerator.Current;
           ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-          SubItemToken local = ProtoWriter.StartSubItem((object) ptInfo, b);
+          SubItemToken local = ProtoWriter.StartSubItem(ptInfo, b);
           Write(ptInfo, b);
           ProtoWriter.EndSubItem(local, b);
         }
@@ -335,7 +335,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.TreasuryInfo Read(ixtador.TreasuryInfo a, ProtoReader b) {
@@ -344,17 +344,17 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryInfo()), b);
-          a.curr_index = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryInfo(), b);
+          a.curr_index = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryInfo()), b);
-          a.protect_end_time = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.TreasuryInfo(), b);
+          a.protect_end_time = b.ReadInt32();
           break;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryInfo()), b);
+            ProtoReader.NoteObject(a = new ixtador.TreasuryInfo(), b);
           List<ixtador.TreasuryPTInfo> ptInfoList = a.pt_infos;
           if (ptInfoList == null)
             ptInfoList = new List<ixtador.TreasuryPTInfo>();
@@ -372,13 +372,13 @@ public sealed partial class mw_proto_serializer : TypeModel
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.TreasuryInfo()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.TreasuryInfo(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.TreasuryInfo()), b);
+      ProtoReader.NoteObject(a = new ixtador.TreasuryInfo(), b);
     return a;
   }
 
@@ -388,7 +388,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     int uid = a.uid;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     ProtoWriter.WriteInt32(uid, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.C2S_TreasuryDetailReq Read(ixtador.C2S_TreasuryDetailReq a, ProtoReader b) {
@@ -397,18 +397,18 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryDetailReq()), b);
-          a.uid = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryDetailReq(), b);
+          a.uid = b.ReadInt32();
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryDetailReq()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryDetailReq(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryDetailReq()), b);
+      ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryDetailReq(), b);
     return a;
   }
 
@@ -425,11 +425,11 @@ public sealed partial class mw_proto_serializer : TypeModel
     ixtador.TreasuryInfo detailInfo = a.detailInfo;
     if (detailInfo != null) {
       ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-      SubItemToken local = ProtoWriter.StartSubItem((object) detailInfo, b);
+      SubItemToken local = ProtoWriter.StartSubItem(detailInfo, b);
       Write(detailInfo, b);
       ProtoWriter.EndSubItem(local, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.S2C_TreasuryDetailAck Read(ixtador.S2C_TreasuryDetailAck a, ProtoReader b) {
@@ -438,17 +438,17 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryDetailAck()), b);
-          a.error = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryDetailAck(), b);
+          a.error = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryDetailAck()), b);
-          a.uid = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryDetailAck(), b);
+          a.uid = b.ReadInt32();
           break;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryDetailAck()), b);
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryDetailAck(), b);
           ixtador.S2C_TreasuryDetailAck detailAck = a;
           ixtador.TreasuryInfo currentDetailInfo = a.detailInfo;
           SubItemToken subItemToken = ProtoReader.StartSubItem(b);
@@ -460,13 +460,13 @@ public sealed partial class mw_proto_serializer : TypeModel
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryDetailAck()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryDetailAck(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryDetailAck()), b);
+      ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryDetailAck(), b);
     return a;
   }
 
@@ -484,7 +484,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         while (enumerator.MoveNext()) {
           ixtador.FightCheckInfo checkInfo = enumerator.Current;
           ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-          SubItemToken local = ProtoWriter.StartSubItem((object) checkInfo, b);
+          SubItemToken local = ProtoWriter.StartSubItem(checkInfo, b);
           Write(checkInfo, b);
           ProtoWriter.EndSubItem(local, b);
         }
@@ -493,7 +493,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.C2S_TreasuryFightStartReq Read(ixtador.C2S_TreasuryFightStartReq a, ProtoReader b) {
@@ -502,12 +502,12 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryFightStartReq()), b);
-          a.index = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryFightStartReq(), b);
+          a.index = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryFightStartReq()), b);
+            ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryFightStartReq(), b);
           List<ixtador.FightCheckInfo> fightCheck = a.fight_check;
           if (fightCheck == null)
             fightCheck = new List<ixtador.FightCheckInfo>();
@@ -523,13 +523,13 @@ public sealed partial class mw_proto_serializer : TypeModel
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryFightStartReq()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryFightStartReq(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.C2S_TreasuryFightStartReq()), b);
+      ProtoReader.NoteObject(a = new ixtador.C2S_TreasuryFightStartReq(), b);
     return a;
   }
 
@@ -548,7 +548,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
       ProtoWriter.WriteInt32(fightCheckResult, b);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 
   private static ixtador.S2C_TreasuryFightStartAck Read(ixtador.S2C_TreasuryFightStartAck a, ProtoReader b) {
@@ -557,28 +557,28 @@ public sealed partial class mw_proto_serializer : TypeModel
       switch (num) {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryFightStartAck()), b);
-          a.error = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryFightStartAck(), b);
+          a.error = b.ReadInt32();
           break;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryFightStartAck()), b);
-          a.instance_id = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryFightStartAck(), b);
+          a.instance_id = b.ReadInt32();
           break;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryFightStartAck()), b);
-          a.fight_check_result = (int) b.ReadInt32();
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryFightStartAck(), b);
+          a.fight_check_result = b.ReadInt32();
           break;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryFightStartAck()), b);
-          b.AppendExtensionData((IExtensible) a);
+            ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryFightStartAck(), b);
+          b.AppendExtensionData(a);
           break;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object) (a = new ixtador.S2C_TreasuryFightStartAck()), b);
+      ProtoReader.NoteObject(a = new ixtador.S2C_TreasuryFightStartAck(), b);
     return a;
   }
 
@@ -601,7 +601,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         while (enumerator.MoveNext()) {
           ixtador.FightCheckInfo checkInfo = enumerator.Current;
           ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-          SubItemToken local = ProtoWriter.StartSubItem((object) checkInfo, b);
+          SubItemToken local = ProtoWriter.StartSubItem(checkInfo, b);
           Write(checkInfo, b);
           ProtoWriter.EndSubItem(local, b);
         }
@@ -610,6 +610,6 @@ public sealed partial class mw_proto_serializer : TypeModel
         enumerator.Dispose();
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData(a, b);
   }
 }

@@ -86,7 +86,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // The value -1 is never written, so the receiver sees no field 5 and its money keeps
         // whatever a newly built instance holds. Any other value is sent, 0 included, so changing
         // this sentinel changes what an absent field means.
-        if (((global::System.Int32)val_money) != ((global::System.Int32)(-1)))
+        if (val_money != -1)
         {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_money, dest);
@@ -223,7 +223,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::ixtador.PetStoneInfo> arr_petStoneInfos = instance.petStoneInfos;
         if (arr_petStoneInfos != null)
         {
-            foreach (global::ixtador.PetStoneInfo var_i in (global::System.Collections.Generic.List<global::ixtador.PetStoneInfo>)arr_petStoneInfos)
+            foreach (global::ixtador.PetStoneInfo var_i in arr_petStoneInfos)
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 var token_var_i = ProtoWriter.StartSubItem(var_i, dest);
@@ -234,7 +234,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::ixtador.ItemInfo> arr_itemInfos = instance.itemInfos;
         if (arr_itemInfos != null)
         {
-            foreach (global::ixtador.ItemInfo var_i in (global::System.Collections.Generic.List<global::ixtador.ItemInfo>)arr_itemInfos)
+            foreach (global::ixtador.ItemInfo var_i in arr_itemInfos)
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 var token_var_i = ProtoWriter.StartSubItem(var_i, dest);
@@ -245,7 +245,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Int32 val_money = instance.money;
         // Here 0 is the skipped value and -1 is sent, the reverse of the level-up reply. A
         // negative int32 takes ten bytes as a varint, so -1 costs eleven bytes with its header.
-        if (((global::System.Int32)val_money) != 0)
+        if (val_money != 0)
         {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val_money, dest);
@@ -346,7 +346,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::System.Int32> arr_tarStoneIdxs = instance.tarStoneIdxs;
         if (arr_tarStoneIdxs != null)
         {
-            foreach (global::System.Int32 var_i in (global::System.Collections.Generic.List<global::System.Int32>)arr_tarStoneIdxs)
+            foreach (global::System.Int32 var_i in arr_tarStoneIdxs)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(var_i, dest);
@@ -435,7 +435,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::System.Int32> arr_tarStoneIdxs = instance.tarStoneIdxs;
         if (arr_tarStoneIdxs != null)
         {
-            foreach (global::System.Int32 var_i in (global::System.Collections.Generic.List<global::System.Int32>)arr_tarStoneIdxs)
+            foreach (global::System.Int32 var_i in arr_tarStoneIdxs)
             {
                 ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(var_i, dest);
@@ -522,7 +522,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::System.Int32> arr_petIdx = instance.petIdx;
         if (arr_petIdx != null)
         {
-            foreach (global::System.Int32 var_i in (global::System.Collections.Generic.List<global::System.Int32>)arr_petIdx)
+            foreach (global::System.Int32 var_i in arr_petIdx)
             {
                 ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(var_i, dest);
@@ -587,7 +587,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::System.Int32> arr_petIdx = instance.petIdx;
         if (arr_petIdx != null)
         {
-            foreach (global::System.Int32 var_i in (global::System.Collections.Generic.List<global::System.Int32>)arr_petIdx)
+            foreach (global::System.Int32 var_i in arr_petIdx)
             {
                 ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteInt32(var_i, dest);
@@ -596,7 +596,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         global::System.Collections.Generic.List<global::ixtador.PetStoneInfo> arr_petStoneInfos = instance.petStoneInfos;
         if (arr_petStoneInfos != null)
         {
-            foreach (global::ixtador.PetStoneInfo var_i in (global::System.Collections.Generic.List<global::ixtador.PetStoneInfo>)arr_petStoneInfos)
+            foreach (global::ixtador.PetStoneInfo var_i in arr_petStoneInfos)
             {
                 ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                 var token_var_i = ProtoWriter.StartSubItem(var_i, dest);

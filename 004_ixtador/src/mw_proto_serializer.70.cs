@@ -21,23 +21,23 @@ public sealed partial class mw_proto_serializer : TypeModel
             switch (fieldNumber)
             {
                 case 1:
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
                         // The item is created at the first field seen and registered with the
                         // reader before any field is stored on it. Every branch repeats this
                         // because any field may come first. When the caller passes an item in,
                         // fields merge into it instead.
-                        ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+                        ProtoReader.NoteObject(s2CGroupListAck, source);
                         item = s2CGroupListAck;
                     }
                     item.error = source.ReadInt32();
                     continue;
                 case 2:
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
-                        ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+                        ProtoReader.NoteObject(s2CGroupListAck, source);
                         item = s2CGroupListAck;
                     }
                     S2C_GroupListAck item1 = item;
@@ -60,28 +60,28 @@ public sealed partial class mw_proto_serializer : TypeModel
                     item1.type = value;
                     continue;
                 case 3:
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
-                        ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+                        ProtoReader.NoteObject(s2CGroupListAck, source);
                         item = s2CGroupListAck;
                     }
                     item.curr_idx = source.ReadInt32();
                     continue;
                 case 4:
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
-                        ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+                        ProtoReader.NoteObject(s2CGroupListAck, source);
                         item = s2CGroupListAck;
                     }
                     item.all_idx = source.ReadInt32();
                     continue;
                 case 5:
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
-                        ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+                        ProtoReader.NoteObject(s2CGroupListAck, source);
                         item = s2CGroupListAck;
                     }
                     List<GroupInfo> groupInfos = item.groupInfos;
@@ -108,23 +108,23 @@ public sealed partial class mw_proto_serializer : TypeModel
                     while (source.TryReadFieldHeader(field));
                     continue;
                 default:
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
-                        ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+                        ProtoReader.NoteObject(s2CGroupListAck, source);
                         item = s2CGroupListAck;
                     }
                     // Any other field number is copied raw into the item's extension data, so a
                     // later Write can emit it again.
-                    source.AppendExtensionData((IExtensible)item);
+                    source.AppendExtensionData(item);
                     continue;
             }
         // If no field created an item and none was passed in, a new empty one is still returned,
         // so an empty message never yields null.
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupListAck s2CGroupListAck = new S2C_GroupListAck();
-            ProtoReader.NoteObject((Object)s2CGroupListAck, source);
+            ProtoReader.NoteObject(s2CGroupListAck, source);
             item = s2CGroupListAck;
         }
         return item;
@@ -136,8 +136,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(C2S_GroupJoinReq item, ProtoWriter dest) {
         // Exact-type check: a subclass is rejected, since only this type's fields would be written
         // and its own would be lost.
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupJoinReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupJoinReq), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupJoinReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupJoinReq), item.GetType());
         int group_id = item.group_id;
         // group_id is written even when 0. The header byte is 8 ((1 << 3) | 0 for Varint), so
         // group_id 0 encodes as the two bytes 8, 0.
@@ -145,7 +145,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         ProtoWriter.WriteInt32(group_id, dest);
         // Kept unknown fields go out after the known ones, so relaying a message keeps fields this
         // side does not understand.
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -158,29 +158,29 @@ public sealed partial class mw_proto_serializer : TypeModel
         {
             if (fieldNumber != 1)
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupJoinReq c2SGroupJoinReq = new C2S_GroupJoinReq();
-                    ProtoReader.NoteObject((Object)c2SGroupJoinReq, source);
+                    ProtoReader.NoteObject(c2SGroupJoinReq, source);
                     item = c2SGroupJoinReq;
                 }
-                source.AppendExtensionData((IExtensible)item);
+                source.AppendExtensionData(item);
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupJoinReq c2SGroupJoinReq = new C2S_GroupJoinReq();
-                    ProtoReader.NoteObject((Object)c2SGroupJoinReq, source);
+                    ProtoReader.NoteObject(c2SGroupJoinReq, source);
                     item = c2SGroupJoinReq;
                 }
                 item.group_id = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupJoinReq c2SGroupJoinReq = new C2S_GroupJoinReq();
-            ProtoReader.NoteObject((Object)c2SGroupJoinReq, source);
+            ProtoReader.NoteObject(c2SGroupJoinReq, source);
             item = c2SGroupJoinReq;
         }
         return item;
@@ -190,8 +190,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes a join reply: error (1) always, group_id (2) only when non-zero.
     /// </summary>
     private static void Write(S2C_GroupJoinAck item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupJoinAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupJoinAck), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupJoinAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupJoinAck), item.GetType());
         int error = item.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative error such as -1 is sign-extended and takes ten bytes after the header;
@@ -205,7 +205,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupId, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -219,20 +219,20 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 if (fieldNumber != 2)
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupJoinAck s2CGroupJoinAck = new S2C_GroupJoinAck();
-                        ProtoReader.NoteObject((Object)s2CGroupJoinAck, source);
+                        ProtoReader.NoteObject(s2CGroupJoinAck, source);
                         item = s2CGroupJoinAck;
                     }
-                    source.AppendExtensionData((IExtensible)item);
+                    source.AppendExtensionData(item);
                 }
                 else
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupJoinAck s2CGroupJoinAck = new S2C_GroupJoinAck();
-                        ProtoReader.NoteObject((Object)s2CGroupJoinAck, source);
+                        ProtoReader.NoteObject(s2CGroupJoinAck, source);
                         item = s2CGroupJoinAck;
                     }
                     item.group_id = source.ReadInt32();
@@ -240,19 +240,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupJoinAck s2CGroupJoinAck = new S2C_GroupJoinAck();
-                    ProtoReader.NoteObject((Object)s2CGroupJoinAck, source);
+                    ProtoReader.NoteObject(s2CGroupJoinAck, source);
                     item = s2CGroupJoinAck;
                 }
                 item.error = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupJoinAck s2CGroupJoinAck = new S2C_GroupJoinAck();
-            ProtoReader.NoteObject((Object)s2CGroupJoinAck, source);
+            ProtoReader.NoteObject(s2CGroupJoinAck, source);
             item = s2CGroupJoinAck;
         }
         return item;
@@ -262,10 +262,10 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes a leave request.
     /// </summary>
     private static void Write(C2S_GroupLeaveReq item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupLeaveReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupLeaveReq), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupLeaveReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupLeaveReq), item.GetType());
         // No fields of its own, so an instance without extension data encodes as zero bytes.
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -276,18 +276,18 @@ public sealed partial class mw_proto_serializer : TypeModel
         // No field number is known here, so every field goes to extension data.
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if ((Object)item == null)
+            if (item == null)
             {
                 C2S_GroupLeaveReq c2SGroupLeaveReq = new C2S_GroupLeaveReq();
-                ProtoReader.NoteObject((Object)c2SGroupLeaveReq, source);
+                ProtoReader.NoteObject(c2SGroupLeaveReq, source);
                 item = c2SGroupLeaveReq;
             }
-            source.AppendExtensionData((IExtensible)item);
+            source.AppendExtensionData(item);
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupLeaveReq c2SGroupLeaveReq = new C2S_GroupLeaveReq();
-            ProtoReader.NoteObject((Object)c2SGroupLeaveReq, source);
+            ProtoReader.NoteObject(c2SGroupLeaveReq, source);
             item = c2SGroupLeaveReq;
         }
         return item;
@@ -297,12 +297,12 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes a leave reply: error as field 1, always, even when 0.
     /// </summary>
     private static void Write(S2C_GroupLeaveAck item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupLeaveAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupLeaveAck), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupLeaveAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupLeaveAck), item.GetType());
         int error = item.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -314,29 +314,29 @@ public sealed partial class mw_proto_serializer : TypeModel
         {
             if (fieldNumber != 1)
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupLeaveAck s2CgroupLeaveAck = new S2C_GroupLeaveAck();
-                    ProtoReader.NoteObject((Object)s2CgroupLeaveAck, source);
+                    ProtoReader.NoteObject(s2CgroupLeaveAck, source);
                     item = s2CgroupLeaveAck;
                 }
-                source.AppendExtensionData((IExtensible)item);
+                source.AppendExtensionData(item);
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupLeaveAck s2CgroupLeaveAck = new S2C_GroupLeaveAck();
-                    ProtoReader.NoteObject((Object)s2CgroupLeaveAck, source);
+                    ProtoReader.NoteObject(s2CgroupLeaveAck, source);
                     item = s2CgroupLeaveAck;
                 }
                 item.error = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupLeaveAck s2CgroupLeaveAck = new S2C_GroupLeaveAck();
-            ProtoReader.NoteObject((Object)s2CgroupLeaveAck, source);
+            ProtoReader.NoteObject(s2CgroupLeaveAck, source);
             item = s2CgroupLeaveAck;
         }
         return item;
@@ -347,15 +347,15 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// carries only extension data.
     /// </summary>
     private static void Write(C2S_GroupCreateReq item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupCreateReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupCreateReq), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupCreateReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupCreateReq), item.GetType());
         int groupInsIdx = item.group_ins_idx;
         if (groupInsIdx != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -367,29 +367,29 @@ public sealed partial class mw_proto_serializer : TypeModel
         {
             if (fieldNumber != 1)
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupCreateReq c2SGroupCreateReq = new C2S_GroupCreateReq();
-                    ProtoReader.NoteObject((Object)c2SGroupCreateReq, source);
+                    ProtoReader.NoteObject(c2SGroupCreateReq, source);
                     item = c2SGroupCreateReq;
                 }
-                source.AppendExtensionData((IExtensible)item);
+                source.AppendExtensionData(item);
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupCreateReq c2SGroupCreateReq = new C2S_GroupCreateReq();
-                    ProtoReader.NoteObject((Object)c2SGroupCreateReq, source);
+                    ProtoReader.NoteObject(c2SGroupCreateReq, source);
                     item = c2SGroupCreateReq;
                 }
                 item.group_ins_idx = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupCreateReq c2SGroupCreateReq = new C2S_GroupCreateReq();
-            ProtoReader.NoteObject((Object)c2SGroupCreateReq, source);
+            ProtoReader.NoteObject(c2SGroupCreateReq, source);
             item = c2SGroupCreateReq;
         }
         return item;
@@ -400,8 +400,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// non-zero.
     /// </summary>
     private static void Write(S2C_GroupCreateAck item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupCreateAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupCreateAck), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupCreateAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupCreateAck), item.GetType());
         int error = item.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
@@ -417,7 +417,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -434,20 +434,20 @@ public sealed partial class mw_proto_serializer : TypeModel
                 {
                     if (fieldNumber != 3)
                     {
-                        if ((Object)item == null)
+                        if (item == null)
                         {
                             S2C_GroupCreateAck s2CgroupCreateAck = new S2C_GroupCreateAck();
-                            ProtoReader.NoteObject((Object)s2CgroupCreateAck, source);
+                            ProtoReader.NoteObject(s2CgroupCreateAck, source);
                             item = s2CgroupCreateAck;
                         }
-                        source.AppendExtensionData((IExtensible)item);
+                        source.AppendExtensionData(item);
                     }
                     else
                     {
-                        if ((Object)item == null)
+                        if (item == null)
                         {
                             S2C_GroupCreateAck s2CgroupCreateAck = new S2C_GroupCreateAck();
-                            ProtoReader.NoteObject((Object)s2CgroupCreateAck, source);
+                            ProtoReader.NoteObject(s2CgroupCreateAck, source);
                             item = s2CgroupCreateAck;
                         }
                         item.group_ins_idx = source.ReadInt32();
@@ -455,10 +455,10 @@ public sealed partial class mw_proto_serializer : TypeModel
                 }
                 else
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupCreateAck s2CgroupCreateAck = new S2C_GroupCreateAck();
-                        ProtoReader.NoteObject((Object)s2CgroupCreateAck, source);
+                        ProtoReader.NoteObject(s2CgroupCreateAck, source);
                         item = s2CgroupCreateAck;
                     }
                     item.group_id = source.ReadInt32();
@@ -466,19 +466,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupCreateAck s2CgroupCreateAck = new S2C_GroupCreateAck();
-                    ProtoReader.NoteObject((Object)s2CgroupCreateAck, source);
+                    ProtoReader.NoteObject(s2CgroupCreateAck, source);
                     item = s2CgroupCreateAck;
                 }
                 item.error = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupCreateAck s2CgroupCreateAck = new S2C_GroupCreateAck();
-            ProtoReader.NoteObject((Object)s2CgroupCreateAck, source);
+            ProtoReader.NoteObject(s2CgroupCreateAck, source);
             item = s2CgroupCreateAck;
         }
         return item;
@@ -488,12 +488,12 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes a kick request: tar_uid as field 1, always, even when 0.
     /// </summary>
     private static void Write(C2S_GroupKickReq item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupKickReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupKickReq), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupKickReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupKickReq), item.GetType());
         int tarUid = item.tar_uid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tarUid, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -505,29 +505,29 @@ public sealed partial class mw_proto_serializer : TypeModel
         {
             if (fieldNumber != 1)
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupKickReq c2SgroupKickReq = new C2S_GroupKickReq();
-                    ProtoReader.NoteObject((Object)c2SgroupKickReq, source);
+                    ProtoReader.NoteObject(c2SgroupKickReq, source);
                     item = c2SgroupKickReq;
                 }
-                source.AppendExtensionData((IExtensible)item);
+                source.AppendExtensionData(item);
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupKickReq c2SgroupKickReq = new C2S_GroupKickReq();
-                    ProtoReader.NoteObject((Object)c2SgroupKickReq, source);
+                    ProtoReader.NoteObject(c2SgroupKickReq, source);
                     item = c2SgroupKickReq;
                 }
                 item.tar_uid = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupKickReq c2SgroupKickReq = new C2S_GroupKickReq();
-            ProtoReader.NoteObject((Object)c2SgroupKickReq, source);
+            ProtoReader.NoteObject(c2SgroupKickReq, source);
             item = c2SgroupKickReq;
         }
         return item;
@@ -537,8 +537,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes a kick reply: error (1) always, tar_uid (2) only when non-zero.
     /// </summary>
     private static void Write(S2C_GroupKickAck item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupKickAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupKickAck), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupKickAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupKickAck), item.GetType());
         int error = item.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
@@ -548,7 +548,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tarUid, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -562,20 +562,20 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 if (fieldNumber != 2)
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupKickAck s2CgroupKickAck = new S2C_GroupKickAck();
-                        ProtoReader.NoteObject((Object)s2CgroupKickAck, source);
+                        ProtoReader.NoteObject(s2CgroupKickAck, source);
                         item = s2CgroupKickAck;
                     }
-                    source.AppendExtensionData((IExtensible)item);
+                    source.AppendExtensionData(item);
                 }
                 else
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupKickAck s2CgroupKickAck = new S2C_GroupKickAck();
-                        ProtoReader.NoteObject((Object)s2CgroupKickAck, source);
+                        ProtoReader.NoteObject(s2CgroupKickAck, source);
                         item = s2CgroupKickAck;
                     }
                     item.tar_uid = source.ReadInt32();
@@ -583,19 +583,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupKickAck s2CgroupKickAck = new S2C_GroupKickAck();
-                    ProtoReader.NoteObject((Object)s2CgroupKickAck, source);
+                    ProtoReader.NoteObject(s2CgroupKickAck, source);
                     item = s2CgroupKickAck;
                 }
                 item.error = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupKickAck s2CgroupKickAck = new S2C_GroupKickAck();
-            ProtoReader.NoteObject((Object)s2CgroupKickAck, source);
+            ProtoReader.NoteObject(s2CgroupKickAck, source);
             item = s2CgroupKickAck;
         }
         return item;
@@ -605,12 +605,12 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes an invite request: tar_uid as field 1, always, even when 0.
     /// </summary>
     private static void Write(C2S_GroupInviteReq item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupInviteReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupInviteReq), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupInviteReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupInviteReq), item.GetType());
         int tarUid = item.tar_uid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tarUid, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -622,29 +622,29 @@ public sealed partial class mw_proto_serializer : TypeModel
         {
             if (fieldNumber != 1)
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupInviteReq c2SgroupInviteReq = new C2S_GroupInviteReq();
-                    ProtoReader.NoteObject((Object)c2SgroupInviteReq, source);
+                    ProtoReader.NoteObject(c2SgroupInviteReq, source);
                     item = c2SgroupInviteReq;
                 }
-                source.AppendExtensionData((IExtensible)item);
+                source.AppendExtensionData(item);
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupInviteReq c2SgroupInviteReq = new C2S_GroupInviteReq();
-                    ProtoReader.NoteObject((Object)c2SgroupInviteReq, source);
+                    ProtoReader.NoteObject(c2SgroupInviteReq, source);
                     item = c2SgroupInviteReq;
                 }
                 item.tar_uid = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupInviteReq c2SgroupInviteReq = new C2S_GroupInviteReq();
-            ProtoReader.NoteObject((Object)c2SgroupInviteReq, source);
+            ProtoReader.NoteObject(c2SgroupInviteReq, source);
             item = c2SgroupInviteReq;
         }
         return item;
@@ -654,8 +654,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes an invite reply: error (1) always, tar_uid (2) and tar_group (3) only when non-zero.
     /// </summary>
     private static void Write(S2C_GroupInviteAck item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupInviteAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupInviteAck), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupInviteAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupInviteAck), item.GetType());
         int error = item.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
@@ -671,7 +671,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(tarGroup, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -687,20 +687,20 @@ public sealed partial class mw_proto_serializer : TypeModel
                 {
                     if (fieldNumber != 3)
                     {
-                        if ((Object)item == null)
+                        if (item == null)
                         {
                             S2C_GroupInviteAck s2CgroupInviteAck = new S2C_GroupInviteAck();
-                            ProtoReader.NoteObject((Object)s2CgroupInviteAck, source);
+                            ProtoReader.NoteObject(s2CgroupInviteAck, source);
                             item = s2CgroupInviteAck;
                         }
-                        source.AppendExtensionData((IExtensible)item);
+                        source.AppendExtensionData(item);
                     }
                     else
                     {
-                        if ((Object)item == null)
+                        if (item == null)
                         {
                             S2C_GroupInviteAck s2CgroupInviteAck = new S2C_GroupInviteAck();
-                            ProtoReader.NoteObject((Object)s2CgroupInviteAck, source);
+                            ProtoReader.NoteObject(s2CgroupInviteAck, source);
                             item = s2CgroupInviteAck;
                         }
                         item.tar_group = source.ReadInt32();
@@ -708,10 +708,10 @@ public sealed partial class mw_proto_serializer : TypeModel
                 }
                 else
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         S2C_GroupInviteAck s2CgroupInviteAck = new S2C_GroupInviteAck();
-                        ProtoReader.NoteObject((Object)s2CgroupInviteAck, source);
+                        ProtoReader.NoteObject(s2CgroupInviteAck, source);
                         item = s2CgroupInviteAck;
                     }
                     item.tar_uid = source.ReadInt32();
@@ -719,19 +719,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupInviteAck s2CgroupInviteAck = new S2C_GroupInviteAck();
-                    ProtoReader.NoteObject((Object)s2CgroupInviteAck, source);
+                    ProtoReader.NoteObject(s2CgroupInviteAck, source);
                     item = s2CgroupInviteAck;
                 }
                 item.error = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupInviteAck s2CgroupInviteAck = new S2C_GroupInviteAck();
-            ProtoReader.NoteObject((Object)s2CgroupInviteAck, source);
+            ProtoReader.NoteObject(s2CgroupInviteAck, source);
             item = s2CgroupInviteAck;
         }
         return item;
@@ -741,21 +741,21 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes an invite notice: groupInfo as nested message field 1.
     /// </summary>
     private static void Write(S2C_GroupInviteNtf item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupInviteNtf))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupInviteNtf), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupInviteNtf))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupInviteNtf), item.GetType());
         GroupInfo groupInfo = item.groupInfo;
         // A null groupInfo writes nothing for field 1, and a reader then leaves its groupInfo as
         // it was.
-        if ((Object)groupInfo != null)
+        if (groupInfo != null)
         {
             // WireType.String is the length-delimited type used for nested messages. StartSubItem
             // and EndSubItem around Write settle the length.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem((object)groupInfo, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(groupInfo, dest);
             Write(groupInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -768,20 +768,20 @@ public sealed partial class mw_proto_serializer : TypeModel
         {
             if (fieldNumber != 1)
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupInviteNtf s2CgroupInviteNtf = new S2C_GroupInviteNtf();
-                    ProtoReader.NoteObject((Object)s2CgroupInviteNtf, source);
+                    ProtoReader.NoteObject(s2CgroupInviteNtf, source);
                     item = s2CgroupInviteNtf;
                 }
-                source.AppendExtensionData((IExtensible)item);
+                source.AppendExtensionData(item);
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     S2C_GroupInviteNtf s2CgroupInviteNtf = new S2C_GroupInviteNtf();
-                    ProtoReader.NoteObject((Object)s2CgroupInviteNtf, source);
+                    ProtoReader.NoteObject(s2CgroupInviteNtf, source);
                     item = s2CgroupInviteNtf;
                 }
                 S2C_GroupInviteNtf s2CgroupInviteNtf1 = item;
@@ -793,14 +793,14 @@ public sealed partial class mw_proto_serializer : TypeModel
                 ProtoReader.EndSubItem(token, source);
                 // Stored only when the read yields an object, so an existing groupInfo is never
                 // overwritten with null.
-                if ((Object)groupInfo2 != null)
+                if (groupInfo2 != null)
                     s2CgroupInviteNtf1.groupInfo = groupInfo2;
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             S2C_GroupInviteNtf s2CgroupInviteNtf = new S2C_GroupInviteNtf();
-            ProtoReader.NoteObject((Object)s2CgroupInviteNtf, source);
+            ProtoReader.NoteObject(s2CgroupInviteNtf, source);
             item = s2CgroupInviteNtf;
         }
         return item;
@@ -810,8 +810,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes an invite answer: flag (1) and group_id (2), both always.
     /// </summary>
     private static void Write(C2S_GroupInviteRpt item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupInviteRpt))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupInviteRpt), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupInviteRpt))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupInviteRpt), item.GetType());
         // Both fields are written even when 0, so flag 0 goes out explicitly: bytes 8, 0 for flag
         // and 16, 0 for group_id 0.
         int flag = item.flag;
@@ -820,7 +820,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         int groupId = item.group_id;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(groupId, dest);
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -834,20 +834,20 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 if (fieldNumber != 2)
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         C2S_GroupInviteRpt c2SgroupInviteRpt = new C2S_GroupInviteRpt();
-                        ProtoReader.NoteObject((Object)c2SgroupInviteRpt, source);
+                        ProtoReader.NoteObject(c2SgroupInviteRpt, source);
                         item = c2SgroupInviteRpt;
                     }
-                    source.AppendExtensionData((IExtensible)item);
+                    source.AppendExtensionData(item);
                 }
                 else
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         C2S_GroupInviteRpt c2SgroupInviteRpt = new C2S_GroupInviteRpt();
-                        ProtoReader.NoteObject((Object)c2SgroupInviteRpt, source);
+                        ProtoReader.NoteObject(c2SgroupInviteRpt, source);
                         item = c2SgroupInviteRpt;
                     }
                     item.group_id = source.ReadInt32();
@@ -855,19 +855,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupInviteRpt c2SgroupInviteRpt = new C2S_GroupInviteRpt();
-                    ProtoReader.NoteObject((Object)c2SgroupInviteRpt, source);
+                    ProtoReader.NoteObject(c2SgroupInviteRpt, source);
                     item = c2SgroupInviteRpt;
                 }
                 item.flag = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupInviteRpt c2SgroupInviteRpt = new C2S_GroupInviteRpt();
-            ProtoReader.NoteObject((Object)c2SgroupInviteRpt, source);
+            ProtoReader.NoteObject(c2SgroupInviteRpt, source);
             item = c2SgroupInviteRpt;
         }
         return item;
@@ -877,8 +877,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// Writes a target change request: group_id (1) always, group_ins_idx (2) only when non-zero.
     /// </summary>
     private static void Write(C2S_GroupChangeTarReq item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(C2S_GroupChangeTarReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupChangeTarReq), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(C2S_GroupChangeTarReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof(C2S_GroupChangeTarReq), item.GetType());
         int groupId = item.group_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(groupId, dest);
@@ -889,7 +889,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 
     /// <summary>
@@ -903,20 +903,20 @@ public sealed partial class mw_proto_serializer : TypeModel
             {
                 if (fieldNumber != 2)
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         C2S_GroupChangeTarReq c2SgroupChangeTarReq = new C2S_GroupChangeTarReq();
-                        ProtoReader.NoteObject((Object)c2SgroupChangeTarReq, source);
+                        ProtoReader.NoteObject(c2SgroupChangeTarReq, source);
                         item = c2SgroupChangeTarReq;
                     }
-                    source.AppendExtensionData((IExtensible)item);
+                    source.AppendExtensionData(item);
                 }
                 else
                 {
-                    if ((Object)item == null)
+                    if (item == null)
                     {
                         C2S_GroupChangeTarReq c2SgroupChangeTarReq = new C2S_GroupChangeTarReq();
-                        ProtoReader.NoteObject((Object)c2SgroupChangeTarReq, source);
+                        ProtoReader.NoteObject(c2SgroupChangeTarReq, source);
                         item = c2SgroupChangeTarReq;
                     }
                     item.group_ins_idx = source.ReadInt32();
@@ -924,19 +924,19 @@ public sealed partial class mw_proto_serializer : TypeModel
             }
             else
             {
-                if ((Object)item == null)
+                if (item == null)
                 {
                     C2S_GroupChangeTarReq c2SgroupChangeTarReq = new C2S_GroupChangeTarReq();
-                    ProtoReader.NoteObject((Object)c2SgroupChangeTarReq, source);
+                    ProtoReader.NoteObject(c2SgroupChangeTarReq, source);
                     item = c2SgroupChangeTarReq;
                 }
                 item.group_id = source.ReadInt32();
             }
         }
-        if ((Object)item == null)
+        if (item == null)
         {
             C2S_GroupChangeTarReq c2SgroupChangeTarReq = new C2S_GroupChangeTarReq();
-            ProtoReader.NoteObject((Object)c2SgroupChangeTarReq, source);
+            ProtoReader.NoteObject(c2SgroupChangeTarReq, source);
             item = c2SgroupChangeTarReq;
         }
         return item;
@@ -947,8 +947,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// non-zero.
     /// </summary>
     private static void Write(S2C_GroupChangeTarAck item, ProtoWriter dest) {
-        if ((Object)((object)item).GetType() != (Object)typeof(S2C_GroupChangeTarAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupChangeTarAck), ((object)item).GetType());
+        if (item.GetType() != (Object)typeof(S2C_GroupChangeTarAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof(S2C_GroupChangeTarAck), item.GetType());
         int error = item.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(error, dest);
@@ -964,6 +964,6 @@ public sealed partial class mw_proto_serializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(groupInsIdx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)item, dest);
+        ProtoWriter.AppendExtensionData(item, dest);
     }
 }

@@ -23,7 +23,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupChangeTarAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             // A field that repeats is simply reassigned, so the last occurrence wins.
             obj.error = reader.ReadInt32();
@@ -32,7 +32,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupChangeTarAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.group_id = reader.ReadInt32();
             continue;
@@ -40,7 +40,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupChangeTarAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.group_ins_idx = reader.ReadInt32();
             continue;
@@ -48,11 +48,11 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupChangeTarAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             // Unknown field numbers are kept as extension data instead of being skipped, so Write
             // can emit them again.
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
@@ -60,7 +60,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       if (obj == null)
       {
         obj = new ixtador.S2C_GroupChangeTarAck();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -69,8 +69,8 @@ public sealed partial class mw_proto_serializer : TypeModel
     {
       // Only the exact type is accepted. A subclass is rejected with an exception instead of being
       // written with just the base fields.
-      if (((object) obj).GetType() != typeof (ixtador.S2C_GroupUpdateNtf))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_GroupUpdateNtf), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.S2C_GroupUpdateNtf))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_GroupUpdateNtf), obj.GetType());
       if (obj.roleIDs != null)
       {
         List<int> roleIds = obj.roleIDs;
@@ -94,13 +94,13 @@ public sealed partial class mw_proto_serializer : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
         // StartSubItem and EndSubItem wrap the nested message in its length prefix. Each token
         // must be ended after the nested write, in the order it was started.
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj.groupInfo, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.groupInfo, writer);
         mw_proto_serializer.Write(obj.groupInfo, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       // Unknown fields captured on read are appended after the known fields. A message that is
       // read and then written again therefore keeps fields this model does not define.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.S2C_GroupUpdateNtf Read(ixtador.S2C_GroupUpdateNtf obj, ProtoBuf.ProtoReader reader)
@@ -114,7 +114,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupUpdateNtf();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             List<int> roleIds1 = obj.roleIDs;
             if (roleIds1 == null)
@@ -148,7 +148,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupUpdateNtf();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.S2C_GroupUpdateNtf groupUpdateNtf1 = obj;
             ixtador.GroupInfo groupInfo1 = obj.groupInfo;
@@ -168,24 +168,24 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupUpdateNtf();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.S2C_GroupUpdateNtf();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.C2S_GroupInstanceStartReq obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.C2S_GroupInstanceStartReq))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_GroupInstanceStartReq), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.C2S_GroupInstanceStartReq))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_GroupInstanceStartReq), obj.GetType());
       if (obj.fight_check != null)
       {
         List<ixtador.FightCheckInfo> fightCheck = obj.fight_check;
@@ -197,14 +197,14 @@ public sealed partial class mw_proto_serializer : TypeModel
                 {
                     ixtador.FightCheckInfo subItem = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object) subItem, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(subItem, writer);
                     mw_proto_serializer.Write(subItem, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.C2S_GroupInstanceStartReq Read(
@@ -220,7 +220,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_GroupInstanceStartReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             List<ixtador.FightCheckInfo> fightCheckList = obj.fight_check;
             if (fightCheckList == null)
@@ -243,24 +243,24 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_GroupInstanceStartReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.C2S_GroupInstanceStartReq();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.S2C_GroupInstanceStartAck obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.S2C_GroupInstanceStartAck))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_GroupInstanceStartAck), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.S2C_GroupInstanceStartAck))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_GroupInstanceStartAck), obj.GetType());
       int error = obj.error;
       // error and index are always written, even when zero, so the receiver always gets them
       // explicitly.
@@ -298,7 +298,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxHp, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.S2C_GroupInstanceStartAck Read(
@@ -314,7 +314,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.error = reader.ReadInt32();
             continue;
@@ -322,7 +322,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.index = reader.ReadInt32();
             continue;
@@ -330,7 +330,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.instance_id = reader.ReadInt32();
             continue;
@@ -338,7 +338,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.cur_hurt = reader.ReadInt32();
             continue;
@@ -346,7 +346,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.max_hurt = reader.ReadInt32();
             continue;
@@ -354,7 +354,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.max_hp = reader.ReadInt32();
             continue;
@@ -362,32 +362,32 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_GroupInstanceStartAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.S2C_GroupInstanceStartAck();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.C2S_EggOpenReq obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.C2S_EggOpenReq))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_EggOpenReq), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.C2S_EggOpenReq))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_EggOpenReq), obj.GetType());
       if (obj.egg_info != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj.egg_info, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.egg_info, writer);
         mw_proto_serializer.Write(obj.egg_info, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.C2S_EggOpenReq Read(ixtador.C2S_EggOpenReq obj, ProtoBuf.ProtoReader reader)
@@ -401,7 +401,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_EggOpenReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.C2S_EggOpenReq c2SEggOpenReq = obj;
             ixtador.ItemInfo eggInfo = obj.egg_info;
@@ -419,24 +419,24 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_EggOpenReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.C2S_EggOpenReq();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.S2C_EggOpenAck obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.S2C_EggOpenAck))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_EggOpenAck), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.S2C_EggOpenAck))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_EggOpenAck), obj.GetType());
       // error is always written; the two sub-messages are only written when set.
       int error = obj.error;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -444,18 +444,18 @@ public sealed partial class mw_proto_serializer : TypeModel
       if (obj.item_info != null)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj.item_info, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.item_info, writer);
         mw_proto_serializer.Write(obj.item_info, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
       if (obj.reward != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj.reward, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.reward, writer);
         mw_proto_serializer.Write(obj.reward, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.S2C_EggOpenAck Read(ixtador.S2C_EggOpenAck obj, ProtoBuf.ProtoReader reader)
@@ -469,7 +469,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_EggOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.error = reader.ReadInt32();
             continue;
@@ -477,7 +477,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_EggOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.S2C_EggOpenAck s2cEggOpenAck1 = obj;
             ixtador.ItemInfo itemInfo = obj.item_info;
@@ -494,7 +494,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_EggOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.S2C_EggOpenAck s2cEggOpenAck2 = obj;
             ixtador.RewardInfo reward = obj.reward;
@@ -511,26 +511,26 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_EggOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.S2C_EggOpenAck();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.C2S_YuanBaoOpenReq obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.C2S_YuanBaoOpenReq))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_YuanBaoOpenReq), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.C2S_YuanBaoOpenReq))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_YuanBaoOpenReq), obj.GetType());
       // There are no fields of its own, so only extension data is written.
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.C2S_YuanBaoOpenReq Read(
@@ -543,21 +543,21 @@ public sealed partial class mw_proto_serializer : TypeModel
       {
         if (obj == null) {
             obj = new ixtador.C2S_YuanBaoOpenReq();
-            ProtoReader.NoteObject((object)obj, reader);
+            ProtoReader.NoteObject(obj, reader);
         }
-        reader.AppendExtensionData((IExtensible)obj);
+        reader.AppendExtensionData(obj);
       }
       if (obj == null) {
           obj = new ixtador.C2S_YuanBaoOpenReq();
-          ProtoReader.NoteObject((object)obj, reader);
+          ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.S2C_YuanBaoOpenAck obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.S2C_YuanBaoOpenAck))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_YuanBaoOpenAck), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.S2C_YuanBaoOpenAck))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_YuanBaoOpenAck), obj.GetType());
       int error = obj.error;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(error, writer);
@@ -571,11 +571,11 @@ public sealed partial class mw_proto_serializer : TypeModel
       if (obj.reward != null)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-        SubItemToken token = ProtoWriter.StartSubItem((object) obj.reward, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.reward, writer);
         mw_proto_serializer.Write(obj.reward, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.S2C_YuanBaoOpenAck Read(ixtador.S2C_YuanBaoOpenAck obj, ProtoBuf.ProtoReader reader)
@@ -589,7 +589,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_YuanBaoOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.error = reader.ReadInt32();
             continue;
@@ -597,7 +597,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_YuanBaoOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.curr_count = reader.ReadInt32();
             continue;
@@ -605,7 +605,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_YuanBaoOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.S2C_YuanBaoOpenAck s2cYuanBaoOpenAck = obj;
             ixtador.RewardInfo reward = obj.reward;
@@ -622,31 +622,31 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_YuanBaoOpenAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.S2C_YuanBaoOpenAck();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.C2S_ChangeNameReq obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.C2S_ChangeNameReq))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_ChangeNameReq), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.C2S_ChangeNameReq))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_ChangeNameReq), obj.GetType());
       // An empty string is still written, as a header with zero length; only null is skipped.
       if (obj.name != null)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
         ProtoWriter.WriteString(obj.name, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.C2S_ChangeNameReq Read(ixtador.C2S_ChangeNameReq obj, ProtoBuf.ProtoReader reader)
@@ -660,7 +660,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_ChangeNameReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.C2S_ChangeNameReq c2SChangeNameReq = obj;
             string num = reader.ReadString();
@@ -675,24 +675,24 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_ChangeNameReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.C2S_ChangeNameReq();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.S2C_ChangeNameAck obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.S2C_ChangeNameAck))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_ChangeNameAck), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.S2C_ChangeNameAck))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_ChangeNameAck), obj.GetType());
       int error = obj.error;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(error, writer);
@@ -718,7 +718,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(yuanbaoUnbind, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.S2C_ChangeNameAck Read(ixtador.S2C_ChangeNameAck obj, ProtoBuf.ProtoReader reader)
@@ -732,7 +732,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_ChangeNameAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.error = reader.ReadInt32();
             continue;
@@ -740,7 +740,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_ChangeNameAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             ixtador.S2C_ChangeNameAck s2cChangeNameAck = obj;
             string num = reader.ReadString();
@@ -754,7 +754,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_ChangeNameAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.yuanbao = reader.ReadInt32();
             continue;
@@ -762,7 +762,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_ChangeNameAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.yuanbao_unbind = reader.ReadInt32();
             continue;
@@ -770,24 +770,24 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.S2C_ChangeNameAck();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.S2C_ChangeNameAck();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
 
     private static void Write(ixtador.C2S_FightExHeroChangeReq obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (ixtador.C2S_FightExHeroChangeReq))
-        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_FightExHeroChangeReq), ((object) obj).GetType());
+      if (obj.GetType() != typeof (ixtador.C2S_FightExHeroChangeReq))
+        TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_FightExHeroChangeReq), obj.GetType());
       int fightIdx = obj.fight_idx;
       // Both indexes are always written, zero included.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -795,7 +795,7 @@ public sealed partial class mw_proto_serializer : TypeModel
       int fightOutIdx = obj.fight_out_idx;
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(fightOutIdx, writer);
-      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static ixtador.C2S_FightExHeroChangeReq Read(
@@ -811,7 +811,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_FightExHeroChangeReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.fight_idx = reader.ReadInt32();
             continue;
@@ -819,7 +819,7 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_FightExHeroChangeReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
             obj.fight_out_idx = reader.ReadInt32();
             continue;
@@ -827,16 +827,16 @@ public sealed partial class mw_proto_serializer : TypeModel
             if (obj == null)
             {
               obj = new ixtador.C2S_FightExHeroChangeReq();
-              ProtoReader.NoteObject((object) obj, reader);
+              ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((IExtensible) obj);
+            reader.AppendExtensionData(obj);
             continue;
         }
       }
       if (obj == null)
       {
         obj = new ixtador.C2S_FightExHeroChangeReq();
-        ProtoReader.NoteObject((object) obj, reader);
+        ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }

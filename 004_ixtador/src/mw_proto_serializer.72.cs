@@ -63,7 +63,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     /// members of a derived type would otherwise be dropped without notice.
     /// </summary>
     private static void Write(ixtador.KingPersonMyTeamInfo obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.KingPersonMyTeamInfo))    { ThrowUnexpectedSubtype(typeof(ixtador.KingPersonMyTeamInfo), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.KingPersonMyTeamInfo))    { ThrowUnexpectedSubtype(typeof(ixtador.KingPersonMyTeamInfo), obj.GetType()); }        
         if(obj.fight_common_idxs != null)
         {
             List<int> fight_common_idxs = obj.fight_common_idxs;               
@@ -169,7 +169,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.KingPersonMyTeamInfo(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.C2S_KingPersonSignReq obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.C2S_KingPersonSignReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonSignReq), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.C2S_KingPersonSignReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonSignReq), obj.GetType()); }        
         int type = obj.type;        
         // type is written even when it is zero, so a reader always sees field 1 for this message.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
@@ -215,7 +215,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.C2S_KingPersonSignReq(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.S2C_KingPersonSignAck obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.S2C_KingPersonSignAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonSignAck), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.S2C_KingPersonSignAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonSignAck), obj.GetType()); }        
         int error = obj.error;        
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(error, dest);        
@@ -259,7 +259,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.S2C_KingPersonSignAck(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.TopTeamUIDs obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.TopTeamUIDs))    { ThrowUnexpectedSubtype(typeof(ixtador.TopTeamUIDs), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.TopTeamUIDs))    { ThrowUnexpectedSubtype(typeof(ixtador.TopTeamUIDs), obj.GetType()); }        
         if(obj.team_suids != null)
         {
             List<long> team_suids = obj.team_suids;               
@@ -355,7 +355,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.TopTeamUIDs(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.C2S_KingPersonAllReq obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.C2S_KingPersonAllReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonAllReq), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.C2S_KingPersonAllReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonAllReq), obj.GetType()); }        
         int type = obj.type;        
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
@@ -375,7 +375,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.C2S_KingPersonAllReq(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.S2C_KingPersonAllAck obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.S2C_KingPersonAllAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonAllAck), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.S2C_KingPersonAllAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonAllAck), obj.GetType()); }        
         int error = obj.error;        
         // error, type and state are written even at zero, so these three fields are always present
         // in the reply.
@@ -504,7 +504,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.S2C_KingPersonAllAck(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.C2S_KingPersonCommonReq obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.C2S_KingPersonCommonReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonCommonReq), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.C2S_KingPersonCommonReq))    { ThrowUnexpectedSubtype(typeof(ixtador.C2S_KingPersonCommonReq), obj.GetType()); }        
         int type = obj.type;        
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(type, dest);        
@@ -528,7 +528,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         }        if (instance == null) {  instance = new ixtador.C2S_KingPersonCommonReq(); ProtoReader.NoteObject(instance, source);}        return instance;
     }
     private static void Write(ixtador.S2C_KingPersonCommonAck obj, ProtoWriter dest)
-    { if (((object)obj).GetType() !=  typeof(ixtador.S2C_KingPersonCommonAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonCommonAck), ((object)obj).GetType()); }        
+    { if (obj.GetType() !=  typeof(ixtador.S2C_KingPersonCommonAck))    { ThrowUnexpectedSubtype(typeof(ixtador.S2C_KingPersonCommonAck), obj.GetType()); }        
         int error = obj.error;        
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);        
         ProtoWriter.WriteInt32(error, dest);        

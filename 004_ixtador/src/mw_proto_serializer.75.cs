@@ -87,7 +87,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A derived type would carry members this writer knows
 		// nothing about, so it throws instead of silently truncating.
-		if (((object)obj).GetType() != typeof( ixtador.S2C_LvShopInfoUpdateNtf)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_LvShopInfoUpdateNtf), ((object)obj).GetType());
+		if (obj.GetType() != typeof( ixtador.S2C_LvShopInfoUpdateNtf)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_LvShopInfoUpdateNtf), obj.GetType());
 		// Both fields are written unconditionally, even when zero, so the wire always carries
 		// group_id and end_time. For example, group_id 5 is written as header byte 0x08 followed
 		// by varint 0x05.
@@ -150,7 +150,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(ixtador.C2S_ClientOptReq obj,
 	ProtoBuf.ProtoWriter writer) {
-		if (((object)obj).GetType() != typeof( ixtador.C2S_ClientOptReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_ClientOptReq), ((object)obj).GetType());
+		if (obj.GetType() != typeof( ixtador.C2S_ClientOptReq)) ThrowUnexpectedSubtype(typeof(ixtador.C2S_ClientOptReq), obj.GetType());
 		// The enum is written by explicit mapping, not by casting, so the wire numbers stay fixed
 		// even if the C# enum's underlying values are reordered.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -214,7 +214,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 	private static void Write(ixtador.S2C_ClientOptAck obj,
 	ProtoBuf.ProtoWriter writer) {
 		// Exact-type check, as in the other writers.
-		if (((object)obj).GetType() != typeof( ixtador.S2C_ClientOptAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_ClientOptAck), ((object)obj).GetType());
+		if (obj.GetType() != typeof( ixtador.S2C_ClientOptAck)) ThrowUnexpectedSubtype(typeof(ixtador.S2C_ClientOptAck), obj.GetType());
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		// error is always written, including 0, so a receiver cannot tell an explicit 0 from an
 		// absent field in this writer's output.

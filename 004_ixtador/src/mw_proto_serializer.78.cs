@@ -156,7 +156,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
             // enum exception instead of being written. Adding a member therefore needs a case here
             // and a matching case in Read.
             default:
-    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
     break;
         }
     }
@@ -170,7 +170,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // C# requires c to be definitely assigned before the return, and the default branch never
         // assigns it.
         global::ixtador.AUTHPKGID c = default(global::ixtador.AUTHPKGID);
-        int d = (int)b.ReadInt32();
+        int d = b.ReadInt32();
         switch (d)
         {
             case 1:
@@ -354,7 +354,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
             // As with the message kinds, any other value raises an enum exception instead of being
             // written.
             default:
-    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
     break;
         }
     }
@@ -366,7 +366,7 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
         // The initializer satisfies definite assignment before the return, because the default
         // branch does not assign c.
         global::ixtador.ESvrErrorNo c = default(global::ixtador.ESvrErrorNo);
-        int d = (int)b.ReadInt32();
+        int d = b.ReadInt32();
         switch (d)
         {
             case 0:
@@ -400,6 +400,6 @@ public sealed partial class mw_proto_serializer : global::ProtoBuf.Meta.TypeMode
     protected override int GetKeyImpl(global::System.Type a)
     {
         // IList.IndexOf returns -1 for a type that is not in the list.
-        return ((global::System.Collections.IList)knownTypes).IndexOf((object)a);
+        return ((global::System.Collections.IList)knownTypes).IndexOf(a);
     }
 }

@@ -31,7 +31,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
 		// Re-emits any fields that Read stored as extension data, so a record passed through this
 		// code keeps fields it does not understand.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
 	/// Reads until ReadFieldHeader returns 0, which marks the end of the message or sub-item. If
@@ -76,7 +76,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 			// are kept on obj so that Write can append them again.
 			default:
 				if(obj==null) { obj = new ixtador.LOG_HeroTrainRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		// An empty message reaches this point with obj still null. It still yields a default
@@ -100,7 +100,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		int tmp3 = obj.pos;
 		ProtoBuf.ProtoWriter.WriteFieldHeader( 3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.PVPRankInfo Read(ixtador.PVPRankInfo obj, ProtoBuf.ProtoReader reader)
 	{
@@ -121,7 +121,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) { obj = new ixtador.PVPRankInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		if(obj==null) { obj = new ixtador.PVPRankInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -135,7 +135,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		// A null list writes nothing, and an empty list also writes nothing, so both read back the
 		// same way. The cast means rankInfos must actually be a List of PVPRankInfo at runtime.
-		if (obj.rankInfos != null) { var tmpList = (System.Collections.Generic.List<ixtador.PVPRankInfo>)obj.rankInfos; foreach (var item in tmpList) {
+		if (obj.rankInfos != null) { var tmpList = obj.rankInfos; foreach (var item in tmpList) {
 		// Each element gets its own header for field 2. The list is therefore written unpacked,
 		// one sub-message per entry, and the entry order is kept.
 		ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.String, writer);
@@ -145,7 +145,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 			Write(item, writer);
 		ProtoBuf.ProtoWriter.EndSubItem(tmpToken, writer);
 		} }
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.LOG_JJCRankRpt Read(ixtador.LOG_JJCRankRpt obj, ProtoBuf.ProtoReader reader)
 	{
@@ -181,7 +181,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) { obj = new ixtador.LOG_JJCRankRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		if(obj==null) { obj = new ixtador.LOG_JJCRankRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -214,7 +214,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		int tmp8 = obj.zdl;
 		ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp8, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.LOG_JJCRpt Read(ixtador.LOG_JJCRpt obj, ProtoBuf.ProtoReader reader)
 	{
@@ -255,7 +255,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) { obj = new ixtador.LOG_JJCRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		if(obj==null) { obj = new ixtador.LOG_JJCRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -290,13 +290,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// reader. An empty string is still written, as a zero-length field.
 		if(obj.goodsRegisterID != null)
 		{
-			var tmp7 = (string)obj.goodsRegisterID;
+			var tmp7 = obj.goodsRegisterID;
 			ProtoBuf.ProtoWriter.WriteFieldHeader( 7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(tmp7, writer);
 		}
 		if(obj.orderID != null)
 		{
-			var tmp8 = (string)obj.orderID;
+			var tmp8 = obj.orderID;
 			ProtoBuf.ProtoWriter.WriteFieldHeader( 8, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(tmp8, writer);
 		}
@@ -305,7 +305,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		int tmp9 = obj.ip;
 		ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.LOG_ReceiptSvrRpt Read(ixtador.LOG_ReceiptSvrRpt obj, ProtoBuf.ProtoReader reader)
 	{
@@ -354,7 +354,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) { obj = new ixtador.LOG_ReceiptSvrRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		if(obj==null) { obj = new ixtador.LOG_ReceiptSvrRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -372,7 +372,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
 		if(obj.orderID != null)
 		{
-			var tmp2 = (string)obj.orderID;
+			var tmp2 = obj.orderID;
 			ProtoBuf.ProtoWriter.WriteFieldHeader( 2, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(tmp2, writer);
 		}
@@ -385,11 +385,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		// entirely, rather than writing an empty value.
 		if(obj.userid != null)
 		{
-			var tmp4 = (string)obj.userid;
+			var tmp4 = obj.userid;
 			ProtoBuf.ProtoWriter.WriteFieldHeader( 4, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(tmp4, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.LOG_ReceiptCliRpt Read(ixtador.LOG_ReceiptCliRpt obj, ProtoBuf.ProtoReader reader)
 	{
@@ -416,7 +416,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) { obj = new ixtador.LOG_ReceiptCliRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		if(obj==null) { obj = new ixtador.LOG_ReceiptCliRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -456,7 +456,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 		int tmp9 = obj.vip;
 		ProtoBuf.ProtoWriter.WriteFieldHeader( 9, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tmp9, writer);
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static ixtador.LOG_ShopTradeRpt Read(ixtador.LOG_ShopTradeRpt obj, ProtoBuf.ProtoReader reader)
 	{
@@ -503,7 +503,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
 				break;
 			default:
 				if(obj==null) { obj = new ixtador.LOG_ShopTradeRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-				reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+				reader.AppendExtensionData(obj);
 				break;
 		}
 		if(obj==null) { obj = new ixtador.LOG_ShopTradeRpt(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }

@@ -12,7 +12,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.LOG_GuildRpt obj, ProtoWriter writer) {
         // The exact-type check throws for subclasses so their extra members cannot be lost without
         // notice.
-        if(((object)obj).GetType() != typeof(global::ixtador.LOG_GuildRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_GuildRpt), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.LOG_GuildRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_GuildRpt), obj.GetType());
         {
             int val = obj.uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -139,7 +139,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// written as given, and no ordering between them is checked.
     /// </summary>
     private static void Write(ixtador.LOG_StoneLvUpRpt obj, ProtoWriter writer) {
-        if(((object)obj).GetType() != typeof(global::ixtador.LOG_StoneLvUpRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_StoneLvUpRpt), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.LOG_StoneLvUpRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_StoneLvUpRpt), obj.GetType());
         {
             int val = obj.uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -234,7 +234,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// labels in the Read below.
     /// </summary>
     private static void Write(ixtador.LOG_SoulStoneLvUpRpt obj, ProtoWriter writer) {
-        if(((object)obj).GetType() != typeof(global::ixtador.LOG_SoulStoneLvUpRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_SoulStoneLvUpRpt), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.LOG_SoulStoneLvUpRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_SoulStoneLvUpRpt), obj.GetType());
         {
             int val = obj.uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -292,7 +292,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// Writes a wing report as fields 1 to 6; action is written as a plain int with no range check.
     /// </summary>
     private static void Write(ixtador.LOG_WingRpt obj, ProtoWriter writer) {
-        if(((object)obj).GetType() != typeof(global::ixtador.LOG_WingRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_WingRpt), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.LOG_WingRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_WingRpt), obj.GetType());
         {
             int val = obj.uid;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -369,7 +369,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     /// where uid is field 1, so messages must not be decoded with another report's reader.
     /// </summary>
     private static void Write(ixtador.LOG_HeroInfoRpt obj, ProtoWriter writer) {
-        if(((object)obj).GetType() != typeof(global::ixtador.LOG_HeroInfoRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_HeroInfoRpt), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.LOG_HeroInfoRpt)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.LOG_HeroInfoRpt), obj.GetType());
         {
             // All twelve fields are written unconditionally, so each before/after pair, such as
             // value_bf and value_af, is always present even when both are 0.
@@ -504,7 +504,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel {
     private static void Write(ixtador.C2S_AccountBindReq obj, ProtoWriter writer) {
         // The exact-type check rejects subclasses, because this writer knows only the fields of
         // C2S_AccountBindReq and would silently drop any a subtype adds.
-        if(((object)obj).GetType() != typeof(global::ixtador.C2S_AccountBindReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_AccountBindReq), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::ixtador.C2S_AccountBindReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_AccountBindReq), obj.GetType());
         {
             // Field 1 is always written, even for the enum's default value, so the bind request
             // always carries a login type on the wire.

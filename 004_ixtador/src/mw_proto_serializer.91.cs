@@ -48,7 +48,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrLimitShopInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrLimitShopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrLimitShopInfo), obj.GetType());
-        ixtador.SvrLimitShopInfo typed = (ixtador.SvrLimitShopInfo)obj;
+        ixtador.SvrLimitShopInfo typed = obj;
         System.Collections.Generic.List<ixtador.SvrLimitShopPreInfo> list;
         if ((list = typed.shopInfos) != null) foreach (ixtador.SvrLimitShopPreInfo item0 in list)
         {
@@ -91,7 +91,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrGuildRandShopInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrGuildRandShopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrGuildRandShopInfo), obj.GetType());
-        ixtador.SvrGuildRandShopInfo typed = (ixtador.SvrGuildRandShopInfo)obj;
+        ixtador.SvrGuildRandShopInfo typed = obj;
         int tmp;
         tmp = (typed).randshop_idx;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -148,7 +148,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrGuildInsRankNode obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrGuildInsRankNode)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrGuildInsRankNode), obj.GetType());
-        ixtador.SvrGuildInsRankNode typed = (ixtador.SvrGuildInsRankNode)obj;
+        ixtador.SvrGuildInsRankNode typed = obj;
         int tmp;
         tmp = (typed).guild_id;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -187,7 +187,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrGuildInsRankInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrGuildInsRankInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrGuildInsRankInfo), obj.GetType());
-        ixtador.SvrGuildInsRankInfo typed = (ixtador.SvrGuildInsRankInfo)obj;
+        ixtador.SvrGuildInsRankInfo typed = obj;
         System.Collections.Generic.List<ixtador.SvrGuildInsRankNode> list;
         if ((list = typed.rank_node_infos) != null) foreach (ixtador.SvrGuildInsRankNode item0 in list)
         {
@@ -230,7 +230,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrGuildGlobalInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrGuildGlobalInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrGuildGlobalInfo), obj.GetType());
-        ixtador.SvrGuildGlobalInfo typed = (ixtador.SvrGuildGlobalInfo)obj;
+        ixtador.SvrGuildGlobalInfo typed = obj;
         ixtador.SvrGuildRandShopInfo obj0 = typed.rand_shop;
         if (obj0 != null)
         {
@@ -291,7 +291,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrKingPersonInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrKingPersonInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrKingPersonInfo), obj.GetType());
-        ixtador.SvrKingPersonInfo typed = (ixtador.SvrKingPersonInfo)obj;
+        ixtador.SvrKingPersonInfo typed = obj;
         // suid is 64-bit, so it uses WriteInt64; required, so 0 is written too.
         long tmp0;
         tmp0 = (typed).suid;
@@ -349,7 +349,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrKingCheepupInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrKingCheepupInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrKingCheepupInfo), obj.GetType());
-        ixtador.SvrKingCheepupInfo typed = (ixtador.SvrKingCheepupInfo)obj;
+        ixtador.SvrKingCheepupInfo typed = obj;
         long tmp0;
         tmp0 = (typed).suid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -386,7 +386,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrKingPersonGlobalInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrKingPersonGlobalInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrKingPersonGlobalInfo), obj.GetType());
-        ixtador.SvrKingPersonGlobalInfo typed = (ixtador.SvrKingPersonGlobalInfo)obj;
+        ixtador.SvrKingPersonGlobalInfo typed = obj;
         System.Collections.Generic.List<ixtador.SvrKingPersonInfo> list;
         if ((list = typed.uid_infos) != null) foreach (ixtador.SvrKingPersonInfo item0 in list)
         {
@@ -463,7 +463,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SoulInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SoulInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SoulInfo), obj.GetType());
-        ixtador.SoulInfo typed = (ixtador.SoulInfo)obj;
+        ixtador.SoulInfo typed = obj;
         int tmp;
         tmp = (typed).level;
         if (tmp != 0)
@@ -494,7 +494,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SoulExInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SoulExInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SoulExInfo), obj.GetType());
-        ixtador.SoulExInfo typed = (ixtador.SoulExInfo)obj;
+        ixtador.SoulExInfo typed = obj;
         int tmp;
         tmp = (typed).exp;
         if (tmp != 0)
@@ -547,7 +547,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.OffRewardPerInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.OffRewardPerInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.OffRewardPerInfo), obj.GetType());
-        ixtador.OffRewardPerInfo typed = (ixtador.OffRewardPerInfo)obj;
+        ixtador.OffRewardPerInfo typed = obj;
         int tmp;
         tmp = (typed).index;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -583,7 +583,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.OffRewardInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.OffRewardInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.OffRewardInfo), obj.GetType());
-        ixtador.OffRewardInfo typed = (ixtador.OffRewardInfo)obj;
+        ixtador.OffRewardInfo typed = obj;
         int tmp;
         tmp = (typed).last_recode_date;
         if (tmp != 0)
@@ -672,7 +672,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.FightExPosInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.FightExPosInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightExPosInfo), obj.GetType());
-        ixtador.FightExPosInfo typed = (ixtador.FightExPosInfo)obj;
+        ixtador.FightExPosInfo typed = obj;
         int tmp;
         tmp = (typed).index;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -723,7 +723,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.FightExInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.FightExInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.FightExInfo), obj.GetType());
-        ixtador.FightExInfo typed = (ixtador.FightExInfo)obj;
+        ixtador.FightExInfo typed = obj;
         System.Collections.Generic.List<ixtador.FightExPosInfo> list;
         if ((list = typed.fight_ex_info) != null) foreach (ixtador.FightExPosInfo item0 in list)
         {
@@ -766,7 +766,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.MysticShopInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.MysticShopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.MysticShopInfo), obj.GetType());
-        ixtador.MysticShopInfo typed = (ixtador.MysticShopInfo)obj;
+        ixtador.MysticShopInfo typed = obj;
         int tmp;
         tmp = (typed).tick;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -802,7 +802,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.KingOtherInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.KingOtherInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.KingOtherInfo), obj.GetType());
-        ixtador.KingOtherInfo typed = (ixtador.KingOtherInfo)obj;
+        ixtador.KingOtherInfo typed = obj;
         ixtador.Role3rdData obj0 = typed.king_champion;
         if (obj0 != null)
         {
@@ -875,7 +875,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.RoleRedPacket obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.RoleRedPacket)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RoleRedPacket), obj.GetType());
-        ixtador.RoleRedPacket typed = (ixtador.RoleRedPacket)obj;
+        ixtador.RoleRedPacket typed = obj;
         int tmp;
         tmp = (typed).type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -911,7 +911,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.RoleRedPacketInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.RoleRedPacketInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.RoleRedPacketInfo), obj.GetType());
-        ixtador.RoleRedPacketInfo typed = (ixtador.RoleRedPacketInfo)obj;
+        ixtador.RoleRedPacketInfo typed = obj;
         System.Collections.Generic.List<ixtador.RoleRedPacket> list;
         if ((list = typed.redpacket) != null) foreach (ixtador.RoleRedPacket item0 in list)
         {
@@ -954,7 +954,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.LvShopInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.LvShopInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.LvShopInfo), obj.GetType());
-        ixtador.LvShopInfo typed = (ixtador.LvShopInfo)obj;
+        ixtador.LvShopInfo typed = obj;
         System.Collections.Generic.List<int> list;
         if ((list = typed.lv_group) != null) foreach (int item0 in list)
         {
@@ -973,7 +973,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.KingPersonTeamBaseInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.KingPersonTeamBaseInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.KingPersonTeamBaseInfo), obj.GetType());
-        ixtador.KingPersonTeamBaseInfo typed = (ixtador.KingPersonTeamBaseInfo)obj;
+        ixtador.KingPersonTeamBaseInfo typed = obj;
         long tmp0;
         tmp0 = (typed).suid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1042,7 +1042,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.KingPersonHeroInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.KingPersonHeroInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.KingPersonHeroInfo), obj.GetType());
-        ixtador.KingPersonHeroInfo typed = (ixtador.KingPersonHeroInfo)obj;
+        ixtador.KingPersonHeroInfo typed = obj;
         int tmp;
         tmp = (typed).hero_idx;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -1088,7 +1088,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.KingPersonTeamInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.KingPersonTeamInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.KingPersonTeamInfo), obj.GetType());
-        ixtador.KingPersonTeamInfo typed = (ixtador.KingPersonTeamInfo)obj;
+        ixtador.KingPersonTeamInfo typed = obj;
         int tmp;
         tmp = (typed).zdl;
         if (tmp != 0)
@@ -1143,7 +1143,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.KingPersonTeamDetailInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.KingPersonTeamDetailInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.KingPersonTeamDetailInfo), obj.GetType());
-        ixtador.KingPersonTeamDetailInfo typed = (ixtador.KingPersonTeamDetailInfo)obj;
+        ixtador.KingPersonTeamDetailInfo typed = obj;
         ixtador.KingPersonTeamBaseInfo obj0 = typed.team_base_info;
         if (obj0 != null)
         {

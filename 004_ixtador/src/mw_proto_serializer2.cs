@@ -14,7 +14,7 @@ public sealed partial class mw_proto_serializer : TypeModel
         // Only the exact type is accepted. A subclass could carry fields this method does not
         // write, so it is rejected instead of being silently cut short.
         if (obj.GetType() != typeof(ixtador.SvrPVPPosInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrPVPPosInfo), obj.GetType());
-        ixtador.SvrPVPPosInfo typed = (ixtador.SvrPVPPosInfo)obj;
+        ixtador.SvrPVPPosInfo typed = obj;
         int tmp;
 
         tmp = (typed).pos;
@@ -94,7 +94,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrPVPInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrPVPInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrPVPInfo), obj.GetType());
-        ixtador.SvrPVPInfo typed = (ixtador.SvrPVPInfo)obj;
+        ixtador.SvrPVPInfo typed = obj;
         System.Collections.Generic.List<ixtador.SvrPVPPosInfo> list;
         // Each element of a repeated message gets its own header and length-prefixed block. A null
         // list writes nothing, the same as an empty one.
@@ -142,7 +142,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrAllPVPRoleInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrAllPVPRoleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrAllPVPRoleInfo), obj.GetType());
-        ixtador.SvrAllPVPRoleInfo typed = (ixtador.SvrAllPVPRoleInfo)obj;
+        ixtador.SvrAllPVPRoleInfo typed = obj;
         int tmp;
 
         long tmp0;
@@ -209,7 +209,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrAllPVPInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrAllPVPInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrAllPVPInfo), obj.GetType());
-        ixtador.SvrAllPVPInfo typed = (ixtador.SvrAllPVPInfo)obj;
+        ixtador.SvrAllPVPInfo typed = obj;
         System.Collections.Generic.List<ixtador.SvrAllPVPRoleInfo> list;
         if ((list = typed.infos) != null) foreach (ixtador.SvrAllPVPRoleInfo item0 in list)
         {
@@ -253,7 +253,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.SvrWBossInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.SvrWBossInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.SvrWBossInfo), obj.GetType());
-        ixtador.SvrWBossInfo typed = (ixtador.SvrWBossInfo)obj;
+        ixtador.SvrWBossInfo typed = obj;
         int tmp;
 
         tmp = (typed).hpParam;
@@ -283,7 +283,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.OffLineGiftInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.OffLineGiftInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.OffLineGiftInfo), obj.GetType());
-        ixtador.OffLineGiftInfo typed = (ixtador.OffLineGiftInfo)obj;
+        ixtador.OffLineGiftInfo typed = obj;
 
 
         int tmp2;
@@ -375,7 +375,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.OffInteractionInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.OffInteractionInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.OffInteractionInfo), obj.GetType());
-        ixtador.OffInteractionInfo typed = (ixtador.OffInteractionInfo)obj;
+        ixtador.OffInteractionInfo typed = obj;
         int tmp;
         tmp = (typed).type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -437,7 +437,7 @@ public sealed partial class mw_proto_serializer : TypeModel
     private static void Write(ixtador.OffLineFriendInfo obj, ProtoWriter dest)
     {
         if (obj.GetType() != typeof(ixtador.OffLineFriendInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.OffLineFriendInfo), obj.GetType());
-        ixtador.OffLineFriendInfo typed = (ixtador.OffLineFriendInfo)obj;
+        ixtador.OffLineFriendInfo typed = obj;
         int tmp;
         tmp = (typed).uid;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

@@ -14,8 +14,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter writer = dest;
         // Only the exact type is accepted. A subclass could carry members this method never
         // writes, so it is rejected rather than silently cut down to the base fields.
-        if (((object)obj).GetType() != typeof(ixtador.C2S_VsHundredEnd_Req))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredEnd_Req), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.C2S_VsHundredEnd_Req))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredEnd_Req), obj.GetType());
         // instance and flag are always written, even when zero, so the receiver always gets them.
         // They are not left to its defaults.
         int num1 = obj.instance;
@@ -26,7 +26,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteInt32(num2, writer);
         // A null list writes nothing. An empty list also writes nothing, so a reader cannot tell
         // the two apart. Each element goes out as its own field-3 record and is not packed.
-        IEnumerator<ixtador.VHHeroInfo> enumerator1 = (IEnumerator<ixtador.VHHeroInfo>) obj.sor_hero_info?.GetEnumerator();
+        IEnumerator<ixtador.VHHeroInfo> enumerator1 = obj.sor_hero_info?.GetEnumerator();
         if (enumerator1 != null)
         {
             try
@@ -38,7 +38,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     // StartSubItem holds space for the length prefix and EndSubItem fills it in.
                     // The two calls must pair up around the nested Write, or the lengths of
                     // everything after this point come out wrong.
-                    ProtoBuf.SubItemToken token1 = ProtoWriter.StartSubItem((object) current1, writer);
+                    ProtoBuf.SubItemToken token1 = ProtoWriter.StartSubItem(current1, writer);
                     mw_proto_serializer.Write(current1, writer);
                     ProtoWriter.EndSubItem(token1, writer);
                 }
@@ -50,7 +50,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 enumerator1.Dispose();
             }
         }
-        IEnumerator<ixtador.VHHeroInfo> enumerator2 = (IEnumerator<ixtador.VHHeroInfo>) obj.tar_hero_info?.GetEnumerator();
+        IEnumerator<ixtador.VHHeroInfo> enumerator2 = obj.tar_hero_info?.GetEnumerator();
         if (enumerator2 != null)
         {
             try
@@ -59,7 +59,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 {
                     ixtador.VHHeroInfo current = enumerator2.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                    ProtoBuf.SubItemToken token2 = ProtoWriter.StartSubItem((object) current, writer);
+                    ProtoBuf.SubItemToken token2 = ProtoWriter.StartSubItem(current, writer);
                     mw_proto_serializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token2, writer);
                 }
@@ -69,7 +69,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 enumerator2.Dispose();
             }
         }
-        IEnumerator<ixtador.FightCheckInfo> enumerator3 = (IEnumerator<ixtador.FightCheckInfo>) obj.fight_check?.GetEnumerator();
+        IEnumerator<ixtador.FightCheckInfo> enumerator3 = obj.fight_check?.GetEnumerator();
         if (enumerator3 != null)
         {
             try
@@ -78,7 +78,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 {
                     ixtador.FightCheckInfo current = enumerator3.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-                    ProtoBuf.SubItemToken token3 = ProtoWriter.StartSubItem((object) current, writer);
+                    ProtoBuf.SubItemToken token3 = ProtoWriter.StartSubItem(current, writer);
                     mw_proto_serializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token3, writer);
                 }
@@ -90,7 +90,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept from an earlier Read are sent back out after the known ones, so a
         // peer's newer fields survive a round trip.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                         // The new instance is registered with the reader before any field is
                         // stored, so reference tracking can resolve it while it is still being
                         // filled.
-                        ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+                        ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
                         obj = c2SVsHundredEndReq;
                     }
                     // If field 1 appears more than once, the last value wins.
@@ -125,7 +125,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.C2S_VsHundredEnd_Req c2SVsHundredEndReq;
-                        ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+                        ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
                         obj = c2SVsHundredEndReq;
                     }
                     obj.flag = source.ReadInt32();
@@ -134,7 +134,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.C2S_VsHundredEnd_Req c2SVsHundredEndReq;
-                        ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+                        ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
                         obj = c2SVsHundredEndReq;
                     }
                     // Entries are added to the list already on obj, so merging into an existing
@@ -162,7 +162,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.C2S_VsHundredEnd_Req c2SVsHundredEndReq;
-                        ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+                        ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
                         obj = c2SVsHundredEndReq;
                     }
                     List<ixtador.VHHeroInfo> vhHeroInfoList3 = obj.tar_hero_info;
@@ -183,7 +183,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.C2S_VsHundredEnd_Req c2SVsHundredEndReq;
-                        ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+                        ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
                         obj = c2SVsHundredEndReq;
                     }
                     List<ixtador.FightCheckInfo> fightCheckInfoList1 = obj.fight_check;
@@ -204,12 +204,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.C2S_VsHundredEnd_Req c2SVsHundredEndReq;
-                        ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+                        ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
                         obj = c2SVsHundredEndReq;
                     }
                     // A field number this type does not know is kept as extension data instead of
                     // being dropped, so Write can send it back out.
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -218,7 +218,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             ixtador.C2S_VsHundredEnd_Req c2SVsHundredEndReq;
-            ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req()), source);
+            ProtoBuf.ProtoReader.NoteObject(c2SVsHundredEndReq = new ixtador.C2S_VsHundredEnd_Req(), source);
             obj = c2SVsHundredEndReq;
         }
         return obj;
@@ -231,12 +231,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.S2C_VsHundredEnd_Ack obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter writer = dest;
-        if (((object)obj).GetType() != typeof(ixtador.S2C_VsHundredEnd_Ack))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredEnd_Ack), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.S2C_VsHundredEnd_Ack))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredEnd_Ack), obj.GetType());
         int num = obj.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
-        IEnumerator<ixtador.RewardInfo> enumerator = (IEnumerator<ixtador.RewardInfo>) obj.reward?.GetEnumerator();
+        IEnumerator<ixtador.RewardInfo> enumerator = obj.reward?.GetEnumerator();
         if (enumerator != null)
         {
             try
@@ -245,7 +245,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 {
                     ixtador.RewardInfo current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     mw_proto_serializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -261,11 +261,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (vsHundredInfo != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) vsHundredInfo, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(vsHundredInfo, writer);
             mw_proto_serializer.Write(vsHundredInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static ixtador.S2C_VsHundredEnd_Ack Read(
@@ -280,7 +280,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredEnd_Ack hundredEndAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack(), source);
                         obj = hundredEndAck;
                     }
                     obj.error = source.ReadInt32();
@@ -289,7 +289,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredEnd_Ack hundredEndAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack(), source);
                         obj = hundredEndAck;
                     }
                     List<ixtador.RewardInfo> rewardInfoList1 = obj.reward;
@@ -310,7 +310,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredEnd_Ack hundredEndAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack(), source);
                         obj = hundredEndAck;
                     }
                     ixtador.S2C_VsHundredEnd_Ack hundredEndAck1 = obj;
@@ -331,17 +331,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredEnd_Ack hundredEndAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack(), source);
                         obj = hundredEndAck;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             ixtador.S2C_VsHundredEnd_Ack hundredEndAck;
-            ProtoBuf.ProtoReader.NoteObject((object) (hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack()), source);
+            ProtoBuf.ProtoReader.NoteObject(hundredEndAck = new ixtador.S2C_VsHundredEnd_Ack(), source);
             obj = hundredEndAck;
         }
         return obj;
@@ -353,9 +353,9 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ixtador.C2S_VsHundredReset_Req obj, ProtoBuf.ProtoWriter dest)
     {
-        if (((object)obj).GetType() != typeof(ixtador.C2S_VsHundredReset_Req))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredReset_Req), ((object)obj).GetType());
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        if (obj.GetType() != typeof(ixtador.C2S_VsHundredReset_Req))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredReset_Req), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static ixtador.C2S_VsHundredReset_Req Read(
@@ -368,16 +368,16 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
             if (obj == null)
             {
                 ixtador.C2S_VsHundredReset_Req accS2CVsHundredResetReq;
-                ProtoBuf.ProtoReader.NoteObject((object) (accS2CVsHundredResetReq = new ixtador.C2S_VsHundredReset_Req()), source);
+                ProtoBuf.ProtoReader.NoteObject(accS2CVsHundredResetReq = new ixtador.C2S_VsHundredReset_Req(), source);
                 obj = accS2CVsHundredResetReq;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+            source.AppendExtensionData(obj);
         }
         // An empty payload, the usual case for this message, still yields an instance.
         if (obj == null)
         {
             ixtador.C2S_VsHundredReset_Req accS2CVsHundredResetReq;
-            ProtoBuf.ProtoReader.NoteObject((object) (accS2CVsHundredResetReq = new ixtador.C2S_VsHundredReset_Req()), source);
+            ProtoBuf.ProtoReader.NoteObject(accS2CVsHundredResetReq = new ixtador.C2S_VsHundredReset_Req(), source);
             obj = accS2CVsHundredResetReq;
         }
         return obj;
@@ -386,8 +386,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.S2C_VsHundredReset_Ack obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter writer = dest;
-        if (((object)obj).GetType() != typeof(ixtador.S2C_VsHundredReset_Ack))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredReset_Ack), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.S2C_VsHundredReset_Ack))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredReset_Ack), obj.GetType());
         int num1 = obj.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num1, writer);
@@ -396,7 +396,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (version != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) version, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(version, writer);
             mw_proto_serializer.Write(version, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -412,11 +412,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (vsHundredInfo != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) vsHundredInfo, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(vsHundredInfo, writer);
             mw_proto_serializer.Write(vsHundredInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static ixtador.S2C_VsHundredReset_Ack Read(
@@ -431,7 +431,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredReset_Ack hundredResetAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredResetAck = new ixtador.S2C_VsHundredReset_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredResetAck = new ixtador.S2C_VsHundredReset_Ack(), source);
                         obj = hundredResetAck;
                     }
                     obj.error = source.ReadInt32();
@@ -440,7 +440,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredReset_Ack hundredResetAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredResetAck = new ixtador.S2C_VsHundredReset_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredResetAck = new ixtador.S2C_VsHundredReset_Ack(), source);
                         obj = hundredResetAck;
                     }
                     ixtador.S2C_VsHundredReset_Ack hundredResetAck1 = obj;
@@ -459,7 +459,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredReset_Ack hundredResetAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredResetAck = new ixtador.S2C_VsHundredReset_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredResetAck = new ixtador.S2C_VsHundredReset_Ack(), source);
                         obj = hundredResetAck;
                     }
                     obj.reset_count = source.ReadInt32();
@@ -468,7 +468,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredReset_Ack hundredResetAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredResetAck = new ixtador.S2C_VsHundredReset_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredResetAck = new ixtador.S2C_VsHundredReset_Ack(), source);
                         obj = hundredResetAck;
                     }
                     ixtador.S2C_VsHundredReset_Ack hundredResetAck2 = obj;
@@ -485,17 +485,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredReset_Ack hundredResetAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredResetAck = new ixtador.S2C_VsHundredReset_Ack()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredResetAck = new ixtador.S2C_VsHundredReset_Ack(), source);
                         obj = hundredResetAck;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             ixtador.S2C_VsHundredReset_Ack hundredResetAck;
-            ProtoBuf.ProtoReader.NoteObject((object) (hundredResetAck = new ixtador.S2C_VsHundredReset_Ack()), source);
+            ProtoBuf.ProtoReader.NoteObject(hundredResetAck = new ixtador.S2C_VsHundredReset_Ack(), source);
             obj = hundredResetAck;
         }
         return obj;
@@ -509,8 +509,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.C2S_VsHundredCleanReq obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter writer = dest;
-        if (((object)obj).GetType() != typeof(ixtador.C2S_VsHundredCleanReq))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredCleanReq), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.C2S_VsHundredCleanReq))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_VsHundredCleanReq), obj.GetType());
         ixtador.EVsHundredCleanType type1 = obj.type;
         // The field header is written before the enum value is checked.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -519,13 +519,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE)
         {
             if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL)
-                ProtoWriter.ThrowEnumException(writer, (object) type2);
+                ProtoWriter.ThrowEnumException(writer, type2);
             else
                 ProtoWriter.WriteInt32(1, dest);
         }
         else
             ProtoWriter.WriteInt32(0, dest);
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static ixtador.C2S_VsHundredCleanReq Read(
@@ -542,17 +542,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 if (obj == null)
                 {
                     ixtador.C2S_VsHundredCleanReq hundredCleanReq;
-                    ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanReq = new ixtador.C2S_VsHundredCleanReq()), source);
+                    ProtoBuf.ProtoReader.NoteObject(hundredCleanReq = new ixtador.C2S_VsHundredCleanReq(), source);
                     obj = hundredCleanReq;
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                source.AppendExtensionData(obj);
             }
             else
             {
                 if (obj == null)
                 {
                     ixtador.C2S_VsHundredCleanReq hundredCleanReq;
-                    ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanReq = new ixtador.C2S_VsHundredCleanReq()), source);
+                    ProtoBuf.ProtoReader.NoteObject(hundredCleanReq = new ixtador.C2S_VsHundredCleanReq(), source);
                     obj = hundredCleanReq;
                 }
                 ixtador.C2S_VsHundredCleanReq hundredCleanReq1 = obj;
@@ -577,7 +577,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (obj == null)
         {
             ixtador.C2S_VsHundredCleanReq c2SVsHundredCleanReq;
-            ProtoBuf.ProtoReader.NoteObject((object) (c2SVsHundredCleanReq = new ixtador.C2S_VsHundredCleanReq()), source);
+            ProtoBuf.ProtoReader.NoteObject(c2SVsHundredCleanReq = new ixtador.C2S_VsHundredCleanReq(), source);
             obj = c2SVsHundredCleanReq;
         }
         return obj;
@@ -586,8 +586,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.S2C_VsHundredCleanAck obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter writer = dest;
-        if (((object)obj).GetType() != typeof(ixtador.S2C_VsHundredCleanAck))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredCleanAck), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.S2C_VsHundredCleanAck))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.S2C_VsHundredCleanAck), obj.GetType());
         // error is always written, including 0.
         int num = obj.error;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -600,7 +600,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_SINGLE)
         {
             if (type2 != ixtador.EVsHundredCleanType.E_VSHUNDRED_CLEAN_TYPE_ALL)
-                ProtoWriter.ThrowEnumException(writer, (object) type2);
+                ProtoWriter.ThrowEnumException(writer, type2);
             else
                 ProtoWriter.WriteInt32(1, dest);
         }
@@ -612,7 +612,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (reward != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) reward, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
             mw_proto_serializer.Write(reward, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -620,11 +620,11 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         if (vsHundredInfo != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) vsHundredInfo, writer);
+            ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(vsHundredInfo, writer);
             mw_proto_serializer.Write(vsHundredInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static ixtador.S2C_VsHundredCleanAck Read(
@@ -640,7 +640,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredCleanAck hundredCleanAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanAck = new ixtador.S2C_VsHundredCleanAck()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredCleanAck = new ixtador.S2C_VsHundredCleanAck(), source);
                         obj = hundredCleanAck;
                     }
                     obj.error = source.ReadInt32();
@@ -649,7 +649,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredCleanAck hundredCleanAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanAck = new ixtador.S2C_VsHundredCleanAck()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredCleanAck = new ixtador.S2C_VsHundredCleanAck(), source);
                         obj = hundredCleanAck;
                     }
                     ixtador.S2C_VsHundredCleanAck hundredCleanAck1 = obj;
@@ -673,7 +673,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredCleanAck hundredCleanAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanAck = new ixtador.S2C_VsHundredCleanAck()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredCleanAck = new ixtador.S2C_VsHundredCleanAck(), source);
                         obj = hundredCleanAck;
                     }
                     ixtador.S2C_VsHundredCleanAck hundredCleanAck2 = obj;
@@ -692,7 +692,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredCleanAck hundredCleanAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanAck = new ixtador.S2C_VsHundredCleanAck()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredCleanAck = new ixtador.S2C_VsHundredCleanAck(), source);
                         obj = hundredCleanAck;
                     }
                     ixtador.S2C_VsHundredCleanAck hundredCleanAck3 = obj;
@@ -709,17 +709,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.S2C_VsHundredCleanAck hundredCleanAck;
-                        ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanAck = new ixtador.S2C_VsHundredCleanAck()), source);
+                        ProtoBuf.ProtoReader.NoteObject(hundredCleanAck = new ixtador.S2C_VsHundredCleanAck(), source);
                         obj = hundredCleanAck;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             ixtador.S2C_VsHundredCleanAck hundredCleanAck;
-            ProtoBuf.ProtoReader.NoteObject((object) (hundredCleanAck = new ixtador.S2C_VsHundredCleanAck()), source);
+            ProtoBuf.ProtoReader.NoteObject(hundredCleanAck = new ixtador.S2C_VsHundredCleanAck(), source);
             obj = hundredCleanAck;
         }
         return obj;
@@ -731,8 +731,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.BossState obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter writer = dest;
-        if (((object)obj).GetType() != typeof(ixtador.BossState))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.BossState), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.BossState))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.BossState), obj.GetType());
         // Int32 values go out as plain varints with no zigzag step. A negative value is
         // sign-extended and takes 10 bytes; for example, -1 encodes as ten bytes, while 100 takes
         // one.
@@ -742,7 +742,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         int num2 = obj.max_hp;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num2, writer);
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -759,7 +759,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.BossState bossState;
-                        ProtoBuf.ProtoReader.NoteObject((object) (bossState = new ixtador.BossState()), source);
+                        ProtoBuf.ProtoReader.NoteObject(bossState = new ixtador.BossState(), source);
                         obj = bossState;
                     }
                     obj.all_hurt = source.ReadInt32();
@@ -768,7 +768,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.BossState bossState;
-                        ProtoBuf.ProtoReader.NoteObject((object) (bossState = new ixtador.BossState()), source);
+                        ProtoBuf.ProtoReader.NoteObject(bossState = new ixtador.BossState(), source);
                         obj = bossState;
                     }
                     obj.max_hp = source.ReadInt32();
@@ -777,17 +777,17 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                     if (obj == null)
                     {
                         ixtador.BossState bossState;
-                        ProtoBuf.ProtoReader.NoteObject((object) (bossState = new ixtador.BossState()), source);
+                        ProtoBuf.ProtoReader.NoteObject(bossState = new ixtador.BossState(), source);
                         obj = bossState;
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                    source.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             ixtador.BossState bossState;
-            ProtoBuf.ProtoReader.NoteObject((object) (bossState = new ixtador.BossState()), source);
+            ProtoBuf.ProtoReader.NoteObject(bossState = new ixtador.BossState(), source);
             obj = bossState;
         }
         return obj;
@@ -799,8 +799,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     private static void Write(ixtador.C2S_BossInsHurtRpt obj, ProtoBuf.ProtoWriter dest)
     {
         ProtoBuf.ProtoWriter writer = dest;
-        if (((object)obj).GetType() != typeof(ixtador.C2S_BossInsHurtRpt))
-            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_BossInsHurtRpt), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ixtador.C2S_BossInsHurtRpt))
+            TypeModel.ThrowUnexpectedSubtype(typeof (ixtador.C2S_BossInsHurtRpt), obj.GetType());
         int num1 = obj.instance_id;
         // An instance_id of -1 is treated as "not set" and left off the wire. A reader then sees
         // whatever default the type has for it. Other values, including 0, are sent.
@@ -822,7 +822,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteInt32(num3, writer);
         // Each check is its own length-prefixed field-4 record. A null or empty list writes
         // nothing.
-        IEnumerator<ixtador.FightCheckInfo> enumerator = (IEnumerator<ixtador.FightCheckInfo>) obj.fight_check?.GetEnumerator();
+        IEnumerator<ixtador.FightCheckInfo> enumerator = obj.fight_check?.GetEnumerator();
         if (enumerator != null)
         {
             try
@@ -831,7 +831,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 {
                     ixtador.FightCheckInfo current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                    ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+                    ProtoBuf.SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     mw_proto_serializer.Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -841,6 +841,6 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
                 enumerator.Dispose();
             }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

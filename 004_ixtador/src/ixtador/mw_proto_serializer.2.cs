@@ -57,10 +57,10 @@
             }
             // error is written even when 0, so the receiver always sees an explicit result code on
             // the wire.
-            global::System.Int32 __value0 = (global::System.Int32)instance.error;
+            global::System.Int32 __value0 = instance.error;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
-            global::System.Int32 __value1 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value1 = instance.biaoche_id;
             // -1 marks "no value" and is left off the wire. When the field is absent, Read leaves
             // the property as constructed, so a round trip gives back -1 only if the object starts
             // out at -1. A negative Int32 is sign-extended to a 10-byte varint, while an id like 5
@@ -70,7 +70,7 @@
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value1, dest);
             }
             // Same -1 convention as biaoche_id.
-            global::System.Int32 __value2 = (global::System.Int32)instance.curr_yabiao;
+            global::System.Int32 __value2 = instance.curr_yabiao;
             if (__value2 != -1) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value2, dest);
@@ -214,7 +214,7 @@
             if (instance.GetType() != typeof(ixtador.BiaoCheState)) {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.BiaoCheState), instance.GetType());
             }
-            global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value0 = instance.biaoche_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             if (instance.roleInfo != null) {
@@ -225,13 +225,13 @@
                     global::ProtoBuf.ProtoWriter.EndSubItem(__token2, dest);
                 }
             }
-            global::System.Int32 __value3 = (global::System.Int32)instance.curr_state;
+            global::System.Int32 __value3 = instance.curr_state;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value3, dest);
-            global::System.Int32 __value4 = (global::System.Int32)instance.jiebiao_count;
+            global::System.Int32 __value4 = instance.jiebiao_count;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value4, dest);
-            global::System.Int32 __value5 = (global::System.Int32)instance.lost_count;
+            global::System.Int32 __value5 = instance.lost_count;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value5, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -323,7 +323,7 @@
             if (instance.GetType() != typeof(ixtador.C2S_BiaoCheState_Req)) {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_BiaoCheState_Req), instance.GetType());
             }
-            global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value0 = instance.biaoche_id;
             // 0 is left off the wire. A request for id 0 arrives with field 1 absent, and the
             // reader keeps the constructed value.
             if (__value0 != 0) {
@@ -369,7 +369,7 @@
             if (instance.GetType() != typeof(ixtador.S2C_BiaoCheState_Ack)) {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_BiaoCheState_Ack), instance.GetType());
             }
-            global::System.Int32 __value0 = (global::System.Int32)instance.error;
+            global::System.Int32 __value0 = instance.error;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // biaoche_info is optional. If it is null, the ack carries only error and any
@@ -473,7 +473,7 @@
             if (instance.GetType() != typeof(ixtador.S2C_JieBiaoList_Ack)) {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_JieBiaoList_Ack), instance.GetType());
             }
-            global::System.Int32 __value0 = (global::System.Int32)instance.error;
+            global::System.Int32 __value0 = instance.error;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // The list is repeated, not packed: each element gets its own field-2 header and
@@ -564,7 +564,7 @@
             if (instance.GetType() != typeof(ixtador.C2S_JieBiaoStart_Req)) {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_JieBiaoStart_Req), instance.GetType());
             }
-            global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value0 = instance.biaoche_id;
             // As in the state request, id 0 is omitted on write.
             if (__value0 != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -609,7 +609,7 @@
             if (instance.GetType() != typeof(ixtador.S2C_JieBiaoStart_Ack)) {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_JieBiaoStart_Ack), instance.GetType());
             }
-            global::System.Int32 __value0 = (global::System.Int32)instance.error;
+            global::System.Int32 __value0 = instance.error;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // version is optional. When it is null no field 2 is written, and the reader leaves
@@ -624,7 +624,7 @@
             }
             // This ack omits biaoche_id when it is 0, whereas BiaoCheState and the PVP notices
             // always write it. An absent field here reads back as whatever the constructor set.
-            global::System.Int32 __value3 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value3 = instance.biaoche_id;
             if (__value3 != 0) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(__value3, dest);
@@ -700,7 +700,7 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_JieBiaoPVPStandBy_Ntf), instance.GetType());
             }
             // Always written, even when 0, so the receiver always gets an explicit id.
-            global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value0 = instance.biaoche_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -743,7 +743,7 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_JieBiaoPVPReady_Rpt), instance.GetType());
             }
             // biaoche_id is written unconditionally, like the other PVP messages.
-            global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value0 = instance.biaoche_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             // fight_check uses the same repeated, unpacked encoding as biaoche_infos: one field-2
@@ -828,7 +828,7 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_JieBiaoPVPStart_Ntf), instance.GetType());
             }
             // The start notice carries only biaoche_id, always written, plus any extension data.
-            global::System.Int32 __value0 = (global::System.Int32)instance.biaoche_id;
+            global::System.Int32 __value0 = instance.biaoche_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(__value0, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -94,7 +94,7 @@ using ProtoBuf.Serializers;
         {
             // Only the exact type is accepted. A subclass throws, because its extra members would
             // be silently dropped by this field list.
-            if((object)obj.GetType() != (object)typeof(global::ixtador.S2C_TaskUpdateNtf))
+            if(obj.GetType() != (object)typeof(global::ixtador.S2C_TaskUpdateNtf))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_TaskUpdateNtf), obj.GetType());
             }
@@ -237,7 +237,7 @@ using ProtoBuf.Serializers;
         /// </summary>
         private static void Write(global::ixtador.C2S_MainTaskReq obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.C2S_MainTaskReq))
+            if(obj.GetType() != (object)typeof(global::ixtador.C2S_MainTaskReq))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_MainTaskReq), obj.GetType());
             }
@@ -287,7 +287,7 @@ using ProtoBuf.Serializers;
         /// </summary>
         private static void Write(global::ixtador.S2C_MainTaskAck obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.S2C_MainTaskAck))
+            if(obj.GetType() != (object)typeof(global::ixtador.S2C_MainTaskAck))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_MainTaskAck), obj.GetType());
             }
@@ -348,7 +348,7 @@ using ProtoBuf.Serializers;
         /// </summary>
         private static void Write(global::ixtador.PVPTarget obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.PVPTarget))
+            if(obj.GetType() != (object)typeof(global::ixtador.PVPTarget))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.PVPTarget), obj.GetType());
             }
@@ -459,7 +459,7 @@ using ProtoBuf.Serializers;
         /// </summary>
         private static void Write(global::ixtador.C2S_PVPRefreshReq obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.C2S_PVPRefreshReq))
+            if(obj.GetType() != (object)typeof(global::ixtador.C2S_PVPRefreshReq))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_PVPRefreshReq), obj.GetType());
             }
@@ -546,7 +546,7 @@ using ProtoBuf.Serializers;
         /// </summary>
         private static void Write(global::ixtador.S2C_PVPRefreshAck obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.S2C_PVPRefreshAck))
+            if(obj.GetType() != (object)typeof(global::ixtador.S2C_PVPRefreshAck))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.S2C_PVPRefreshAck), obj.GetType());
             }
@@ -705,7 +705,7 @@ using ProtoBuf.Serializers;
 
         private static void Write(global::ixtador.C2S_PVPRefreshRpt obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.C2S_PVPRefreshRpt))
+            if(obj.GetType() != (object)typeof(global::ixtador.C2S_PVPRefreshRpt))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_PVPRefreshRpt), obj.GetType());
             }
@@ -749,7 +749,7 @@ using ProtoBuf.Serializers;
         /// </summary>
         private static void Write(global::ixtador.C2S_PVPStartReq obj, ProtoWriter writer)
         {
-            if((object)obj.GetType() != (object)typeof(global::ixtador.C2S_PVPStartReq))
+            if(obj.GetType() != (object)typeof(global::ixtador.C2S_PVPStartReq))
             {
                 mw_proto_serializer.ThrowUnexpectedSubtype(typeof(global::ixtador.C2S_PVPStartReq), obj.GetType());
             }

@@ -62,7 +62,7 @@
             // Unknown fields captured by Read are emitted after all known fields, so data from a
             // newer schema survives a read-write round trip. Their original position among the
             // known fields is not kept.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Fills obj, or a new instance when obj is null, until the message ends. A field seen
@@ -108,7 +108,7 @@
                         // An unrecognised field number is stored raw on the object rather than
                         // skipped, so the matching Write can send it out again.
                         if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.GuildAllotInfo(), source);
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     
                 }
@@ -166,7 +166,7 @@
                     ProtoWriter.EndSubItem(token, dest);                    
                 }
             }
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads a GuildWar message. Elements of fields 2 and 3 are read one entry at a time, each
@@ -224,7 +224,7 @@
                     
                     default:
                         if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.GuildWar(), source);
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     
                 }
@@ -253,7 +253,7 @@
                     ProtoWriter.EndSubItem(token, dest);                    
                 }
             }
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads a GuildShop message, collecting every field 1 entry as a separate limit record.
@@ -283,7 +283,7 @@
                     
                     default:
                         if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.GuildShop(), source);
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     
                 }
@@ -308,7 +308,7 @@
             }
             else {
             }
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static global::ixtador.GuildSkill Read(global::ixtador.GuildSkill obj, ProtoBuf.ProtoReader source)
         {
@@ -323,7 +323,7 @@
                     
                     default:
                         if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.GuildSkill(), source);
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     
                 }
@@ -465,7 +465,7 @@
             }
             else {
             }
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads GuildOtherInfo. Nested messages in fields 7 and 10 merge into existing instances;
@@ -635,7 +635,7 @@
                     
                     default:
                         if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.GuildOtherInfo(), source);
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     
                 }
@@ -705,7 +705,7 @@
             }
             else {
             }
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads GuildData. A nested message appearing more than once is merged into the instance
@@ -793,7 +793,7 @@
                     
                     default:
                         if(obj == null) ProtoReader.NoteObject(obj = new global::ixtador.GuildData(), source);
-                        source.AppendExtensionData((IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         break;
                     
                 }
