@@ -20,7 +20,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		ProtoBuf.SubItemToken token;
 		if (version != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			// The same token variable is reused for every sub-item. Each StartSubItem must be
 			// matched by its own EndSubItem before the next one starts, or the length prefixes
 			// nest wrongly.
@@ -31,7 +31,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		ixtador.RoleEconomic economic_info = message.economic_info;
 		if (economic_info != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(economic_info, writer);
 			Write(economic_info, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -49,7 +49,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					ixtador.HeroInfo current = enumerator.Current;
 					// Tag byte for field 3 with wire type 2 is (3 << 3) | 2 = 26.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -70,7 +70,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.ItemInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -91,7 +91,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.EquipInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -112,7 +112,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.StoneInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -133,7 +133,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.PetInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -154,7 +154,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.PetStoneInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -175,7 +175,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.BuffInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -198,7 +198,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				{
 					int current = enumerator.Current;
 					// Tag for field 10 with wire type 0 is (10 << 3) | 0 = 80.
-					ProtoBuf.ProtoWriter.WriteFieldHeader(10, (ProtoBuf.WireType)0, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -216,7 +216,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(11, (ProtoBuf.WireType)0, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(current, writer);
 				}
 			}
@@ -235,7 +235,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					ixtador.MountInfo current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(12, (ProtoBuf.WireType)2, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
 					token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 					Write(current, writer);
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -349,7 +349,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 														// one length prefix, then bare varints until the
 														// block ends. Any other wire type means one value
 														// per header.
-														if (reader.WireType != (ProtoBuf.WireType)2)
+														if (reader.WireType != ProtoBuf.WireType.String)
 														{
 															int fieldNumber = reader.FieldNumber;
 															do
@@ -363,7 +363,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 															ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 															// HasSubValue stops at the end of the packed block,
 															// so an empty block adds nothing.
-															while (ProtoBuf.ProtoReader.HasSubValue((ProtoBuf.WireType)0, reader))
+															while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 															{
 																list.Add(reader.ReadInt32());
 															}
@@ -388,7 +388,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 													// encodings of field 10 must be accepted, because
 													// the sender may pack even though Write here does
 													// not.
-													if (reader.WireType != (ProtoBuf.WireType)2)
+													if (reader.WireType != ProtoBuf.WireType.String)
 													{
 														int fieldNumber = reader.FieldNumber;
 														do
@@ -400,7 +400,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 													else
 													{
 														ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-														while (ProtoBuf.ProtoReader.HasSubValue((ProtoBuf.WireType)0, reader))
+														while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 														{
 															list.Add(reader.ReadInt32());
 														}
@@ -649,13 +649,13 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_FightHeroChangeReq), message.GetType());
 		}
 		int type = message.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		int fight_idx = message.fight_idx;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(fight_idx, writer);
 		int fight_out_idx = message.fight_out_idx;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(fight_out_idx, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -733,21 +733,21 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		}
 		// error is always written, even when it is zero.
 		int error = message.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(error, writer);
 		int type = message.type;
 		// type is left out when it equals -1. A reader that gets no field 2 keeps whatever value
 		// the constructor set, so -1 only survives a round trip if that is also the default.
 		if (type != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(type, writer);
 		}
 		ixtador.RoleDateVer version = message.version;
 		ProtoBuf.SubItemToken token;
 		if (version != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -756,7 +756,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		ixtador.TeamInfo teamInfo = message.teamInfo;
 		if (teamInfo != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 			token = ProtoBuf.ProtoWriter.StartSubItem(teamInfo, writer);
 			Write(teamInfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -873,12 +873,12 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_RoleReq), message.GetType());
 		}
 		int uid = message.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(uid, writer);
 		ixtador.RoleDateVer version = message.version;
 		if (version != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			// The token here is local to this block. Start and End must still pair up exactly to
 			// close the length prefix.
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
@@ -959,14 +959,14 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_RoleAck), message.GetType());
 		}
 		int uid = message.uid;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(uid, writer);
 		string name = message.name;
 		// Null and empty names both write nothing, so after a round trip the reader cannot tell
 		// which one was sent.
 		if (name != null && name != "")
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			// WriteString encodes the string as UTF-8 behind a length prefix; the field header
 			// already declares wire type 2.
 			ProtoBuf.ProtoWriter.WriteString(name, writer);
@@ -976,7 +976,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
 		{
 			// Here version is field 3, while in C2S_RoleReq it is field 2. Field numbers are per
 			// message type and must match the reader for this type.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);

@@ -10,10 +10,10 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_PVPStartAck), value.GetType());
 		}
 		int error = value.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(error, writer);
 		ixtador.EPVPType pvpType = value.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ixtador.EPVPType ePVPType = pvpType;
 		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
@@ -33,7 +33,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 		ixtador.EPVPStartOptType opt = value.opt;
 		if (opt != ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ixtador.EPVPStartOptType ePVPStartOptType = opt;
 			if (ePVPStartOptType != ixtador.EPVPStartOptType.E_PVP_START_OPT_TYPE_NOR)
 			{
@@ -54,13 +54,13 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int num = value.instance_id;
 		if (num != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		ixtador.PVPTarget target = value.target;
 		if (target != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(target, writer);
 			mw_proto_serializer.Write(target, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -68,13 +68,13 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int num2 = value.flag;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		ixtador.RoleDateVer version = value.version;
 		if (version != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			mw_proto_serializer.Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
@@ -82,13 +82,13 @@ public sealed partial class mw_proto_serializer : TypeModel
 		int num3 = value.yuanbao;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = value.yuanbao_unbind;
 		if (num4 != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(9, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -286,10 +286,10 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_PVPEndReq), value.GetType());
 		}
 		int num = value.instance_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		ixtador.EPVPType pvpType = value.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ixtador.EPVPType ePVPType = pvpType;
 		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
@@ -307,12 +307,12 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		int num2 = value.tickcount;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		int num3 = value.flag;
 		if (num3 != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		List<ixtador.FightCheckInfo> fight_check = value.fight_check;
@@ -321,7 +321,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			List<ixtador.FightCheckInfo> list = fight_check;
 			foreach (ixtador.FightCheckInfo current in list)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType) 2, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
 				mw_proto_serializer.Write(current, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
@@ -454,7 +454,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_PVPEndAck), value.GetType());
 		}
 		ixtador.EPVPType pvpType = value.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ixtador.EPVPType ePVPType = pvpType;
 		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
@@ -472,18 +472,18 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		int error = value.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(error, writer);
 		int num = value.pos;
 		if (num != -1)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = value.pt;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -585,7 +585,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_PVPResetReq), value.GetType());
 		}
 		ixtador.EPVPType pvpType = value.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ixtador.EPVPType ePVPType = pvpType;
 		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
@@ -662,7 +662,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.S2C_PVPResetAck), value.GetType());
 		}
 		ixtador.EPVPType pvpType = value.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ixtador.EPVPType ePVPType = pvpType;
 		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
@@ -680,18 +680,18 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		int error = value.error;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(error, writer);
 		ixtador.RoleDateVer version = value.version;
 		if (version != null)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(version, writer);
 			mw_proto_serializer.Write(version, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		int currCount = value.curr_count;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(currCount, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
@@ -801,36 +801,36 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.PVPRecordInfoPer), value.GetType());
 		}
 		int svrId = value.svr_id;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(svrId, writer);
 		int num = value.time;
 		if (num != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = value.val;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		string playerName = value.playerName;
 		if (playerName != null && !(playerName == ""))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, (ProtoBuf.WireType)2, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(playerName, writer);
 		}
 		int num3 = value.playerLevel;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = value.result;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, (ProtoBuf.WireType)0, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -948,7 +948,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ixtador.C2S_PVPRecordReq), value.GetType());
 		}
 		ixtador.EPVPType pvpType = value.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ixtador.EPVPType ePVPType = pvpType;
 		if (ePVPType != ixtador.EPVPType.E_PVP_TYPE_NORMAL)
 		{
@@ -966,7 +966,7 @@ public sealed partial class mw_proto_serializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 		}
 		int version = value.version;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, (ProtoBuf.WireType)0, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(version, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
