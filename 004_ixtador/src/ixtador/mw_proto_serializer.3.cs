@@ -3,7 +3,6 @@
 
 using System;
 using pb = global::ProtoBuf;
-using pbc = global::ProtoBuf.Meta;
 using pbm = global::ProtoBuf.Meta;
 using scg = global::System.Collections.Generic;
   public sealed partial class mw_proto_serializer : pb::Meta.TypeModel {
