@@ -614,8 +614,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes an S2C_EnergySendNtf (its Read is in mw_proto_serializer.49.cs). uid is always
-    /// written, and version is skipped when null.
+    /// Writes an S2C_EnergySendNtf (its Read is in mw_proto_serializer.EnergyRelationInteraction.cs).
+    /// uid is always written, and version is skipped when null.
     /// </summary>
     private static void Write(ixtador.S2C_EnergySendNtf instance, global::ProtoBuf.ProtoWriter dest)
     {
@@ -640,7 +640,7 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads an S2C_TreasuryRobStartAck; its Write is in mw_proto_serializer.65.cs.
+    /// Reads an S2C_TreasuryRobStartAck; its Write is in mw_proto_serializer.TreasuryStartEndProtect.cs.
     /// </summary>
     private static ixtador.S2C_TreasuryRobStartAck Read(ixtador.S2C_TreasuryRobStartAck instance, global::ProtoBuf.ProtoReader source)
     {
@@ -1147,8 +1147,8 @@ public sealed partial class mw_proto_serializer : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes an S2C_TopRankInfoNtf (its Read is in mw_proto_serializer.66.cs). Its only member is
-    /// field 2, skipped when null.
+    /// Writes an S2C_TopRankInfoNtf (its Read is in mw_proto_serializer.MonopolyAndSoul.cs). Its only
+    /// member is field 2, skipped when null.
     /// </summary>
     private static void Write(ixtador.S2C_TopRankInfoNtf instance, global::ProtoBuf.ProtoWriter dest)
     {

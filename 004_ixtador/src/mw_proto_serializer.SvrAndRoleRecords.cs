@@ -11,7 +11,7 @@ using ProtoBuf.Meta;
 public sealed partial class mw_proto_serializer : TypeModel
 {
     /// <summary>
-    /// Reads SvrLimitShopPreInfo; its Write is in mw_proto_serializer.cs.
+    /// Reads SvrLimitShopPreInfo; its Write is in mw_proto_serializer.SvrFriendsAndRanks.cs.
     /// </summary>
     private static ixtador.SvrLimitShopPreInfo Read(ixtador.SvrLimitShopPreInfo obj, ProtoReader source)
     {
